@@ -1,0 +1,145 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="leave_apt_list.aspx.cs" Inherits="TelneRa.UI.hr.attendance.leave_apt_list" %>
+
+<%@ Register Assembly="Telerik.Web.UI" Namespace="Telerik.Web.UI" TagPrefix="telerik" %>
+
+<!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
+<html xmlns="http://www.w3.org/1999/xhtml">
+<head runat="server">
+    <meta http-equiv="Content-Type" content="text/html; charset=utf-8" />
+    <meta name="viewport" content="width=device-width, initial-scale=1.0, maximum-scale=1.0, user-scalable=0" />
+    <title>员工请假审核</title>
+    <telerik:RadStyleSheetManager ID="RadStyleSheetManager1" runat="server" />
+</head>
+<body>
+    <form id="form1" runat="server">
+    <telerik:RadScriptManager ID="RadScriptManager1" runat="server">
+        <Scripts>
+            <asp:ScriptReference Assembly="Telerik.Web.UI" Name="Telerik.Web.UI.Common.Core.js" />
+            <asp:ScriptReference Assembly="Telerik.Web.UI" Name="Telerik.Web.UI.Common.jQuery.js" />
+            <asp:ScriptReference Assembly="Telerik.Web.UI" Name="Telerik.Web.UI.Common.jQueryInclude.js" />
+        </Scripts>
+    </telerik:RadScriptManager>
+    <script type="text/javascript" src="../../script/window_utility.js"></script>
+    <telerik:RadCodeBlock ID="RadCodeBlock1" runat="server">
+    </telerik:RadCodeBlock>
+    <telerik:RadAjaxManager ID="RadAjaxManager1" runat="server" DefaultLoadingPanelID="RadAjaxLoadingPanel1"
+        OnAjaxRequest="RadAjaxManager1_AjaxRequest">
+        <AjaxSettings>
+            <telerik:AjaxSetting AjaxControlID="RadAjaxManager1">
+                <UpdatedControls>
+                    <telerik:AjaxUpdatedControl ControlID="dgv_list" />
+                </UpdatedControls>
+            </telerik:AjaxSetting>
+            <telerik:AjaxSetting AjaxControlID="dgv_list">
+                <UpdatedControls>
+                    <telerik:AjaxUpdatedControl ControlID="dgv_list" />
+                </UpdatedControls>
+            </telerik:AjaxSetting>
+        </AjaxSettings>
+    </telerik:RadAjaxManager>
+    <telerik:RadSkinManager ID="RadSkinManager1" runat="server" />
+    <telerik:RadFormDecorator ID="RadFormDecorator1" runat="server" DecoratedControls="All" />
+    <telerik:RadAjaxLoadingPanel ID="RadAjaxLoadingPanel1" runat="server">
+    </telerik:RadAjaxLoadingPanel>
+    <telerik:RadWindowManager ID="RadWindowManager1" runat="server">
+    </telerik:RadWindowManager>
+    <div id="pnl_script" runat="server" style="display: none;">
+    </div>
+    <input type="hidden" id="hid_module" runat="server" />
+    <input type="hidden" id="hid_other" runat="server" />
+                        <telerik:RadSplitter ID="spl_file" runat="server" Width="100%" Height="100%">
+                            <telerik:RadPane ID="pnl_folder" runat="server" Width="180px">
+                                <telerik:RadTreeView ID="tree_folder" runat="server" Width="100%" OnClientNodeClicked="OnClientNodeClicked">
+                                    <Nodes>
+                                        <telerik:RadTreeNode ImageUrl="../../skin/img/icons/16x16/data_chooser.png" Text="请假申请"
+                                            Value="Leave" Expanded="True">
+                                            <Nodes>
+                                                <telerik:RadTreeNode Text="待审核" Selected="True" Value="leave_drafts" ImageUrl="../../skin/img/icons/16x16/bullet_orange.png" />
+                                                <telerik:RadTreeNode Text="已审核" Value="leave_published" ImageUrl="../../skin/img/icons/16x16/bullet_green.png" />
+                                                <telerik:RadTreeNode Text="设定请假流程" Value="set_leave_flow" ImageUrl="../../skin/img/icons/16x16/document_mark_as_final.png" />
+                                                <telerik:RadTreeNode Text="设定销假流程" Value="set_leave_cancel" ImageUrl="../../skin/img/icons/16x16/application_delete.png" />
+                                            </Nodes>
+                                        </telerik:RadTreeNode>
+                                        <telerik:RadTreeNode ImageUrl="../../skin/img/icons/16x16/travel.png" Text="出差申请"
+                                            Value="Btrip">
+                                            <Nodes>
+                                                <telerik:RadTreeNode Text="待审核" Value="btrip_drafts" ImageUrl="../../skin/img/icons/16x16/bullet_orange.png" />
+                                                <telerik:RadTreeNode Text="已审核" Value="btrip_published" ImageUrl="../../skin/img/icons/16x16/bullet_green.png" />
+                                                <telerik:RadTreeNode Text="设定出差申请流程" Value="set_btrip_flow" ImageUrl="../../skin/img/icons/16x16/document_mark_as_final.png" />
+                                                <telerik:RadTreeNode Text="设定出差取消流程" Value="set_btrip_cancel" ImageUrl="../../skin/img/icons/16x16/application_delete.png" />
+                                            </Nodes>
+                                        </telerik:RadTreeNode>
+                                    </Nodes>
+                                </telerik:RadTreeView>
+                            </telerik:RadPane>
+                            <telerik:RadPane ID="pnl_file" runat="server">
+                                <telerik:RadGrid ID="dgv_list" runat="server" AllowPaging="True" AutoGenerateColumns="False"
+                                    CellSpacing="0" Culture="zh-CN" GridLines="None" PageSize="15" OnNeedDataSource="dgv_list_NeedDataSource">
+                                    <ClientSettings EnableRowHoverStyle="True">
+                                        <Selecting AllowRowSelect="True" />
+                                        <ClientEvents OnRowClick="OnClientRowClick" />
+                                    </ClientSettings>
+                                    <MasterTableView>
+                                        <NoRecordsTemplate>
+                                            暂无请假申请
+                                        </NoRecordsTemplate>
+                                        <CommandItemSettings ExportToPdfText="Export to PDF" />
+                                        <RowIndicatorColumn FilterControlAltText="Filter RowIndicator column">
+                                            <HeaderStyle Width="20px" />
+                                        </RowIndicatorColumn>
+                                        <ExpandCollapseColumn FilterControlAltText="Filter ExpandColumn column">
+                                            <HeaderStyle Width="20px" />
+                                        </ExpandCollapseColumn>
+                                        <EditFormSettings>
+                                            <EditColumn FilterControlAltText="Filter EditCommandColumn column">
+                                            </EditColumn>
+                                        </EditFormSettings>
+                                        <Columns>
+                                            <telerik:GridTemplateColumn HeaderText="申请人">
+                                                <ItemTemplate>
+                                                    <img src='../../<%# FormatAvatar(Eval("Author.MyContact.Avatar")) %>' alt='<%# HttpUtility.HtmlEncode(Convert.ToString(Eval("Author.MyContact.FullName"))) %>'
+                                                        style="float: left; border: 1px solid #ccc; padding: 1px;" />
+                                                    <dl style="float: left; padding-left: 5px;">
+                                                        <dt>
+                                                            <%# HttpUtility.HtmlEncode(Convert.ToString(Eval("Author.MyContact.FullName"))) %></dt>
+                                                        <dd>
+                                                            <%# FormatDept(Eval("Author.Department")) %>&nbsp;&nbsp;<%# FormatRole(Eval("Author.Role")) %></dd>
+                                                    </dl>
+                                                </ItemTemplate>
+                                                <ItemStyle Width="260px" />
+                                            </telerik:GridTemplateColumn>
+                                            <telerik:GridTemplateColumn HeaderText="请假类别">
+                                                <ItemTemplate>
+                                                    <%# FormatLeaveType(Eval("Leave")) %>
+                                                </ItemTemplate>
+                                                <ItemStyle Width="60px" />
+                                            </telerik:GridTemplateColumn>
+                                            <telerik:GridTemplateColumn HeaderText="请假事由">
+                                                <ItemTemplate>
+                                                    <%# FormatReason(Eval("Subject")) %>
+                                                </ItemTemplate>
+                                            </telerik:GridTemplateColumn>
+                                            <telerik:GridDateTimeColumn HeaderText="开始日期" DataField="StartDate" DataFormatString="{0:yyyy-MM-dd}">
+                                                <ItemStyle Width="80px" HorizontalAlign="Center" />
+                                                <HeaderStyle Width="80px" HorizontalAlign="Center" />
+                                            </telerik:GridDateTimeColumn>
+                                            <telerik:GridDateTimeColumn HeaderText="结束日期" DataField="EndDate" DataFormatString="{0:yyyy-MM-dd}">
+                                                <ItemStyle Width="80px" HorizontalAlign="Center" />
+                                                <HeaderStyle Width="80px" HorizontalAlign="Center" />
+                                            </telerik:GridDateTimeColumn>
+                                            <telerik:GridBoundColumn HeaderText="申请日期" DataField="CreationDate" DataFormatString="{0:yyyy-MM-dd}">
+                                                <ItemStyle Width="80px" HorizontalAlign="Center" />
+                                                <HeaderStyle Width="80px" HorizontalAlign="Center" />
+                                            </telerik:GridBoundColumn>
+                                        </Columns>
+                                    </MasterTableView>
+                                    <FilterMenu EnableImageSprites="False">
+                                    </FilterMenu>
+                                    <HeaderContextMenu CssClass="GridContextMenu GridContextMenu_Default">
+                                    </HeaderContextMenu>
+                                </telerik:RadGrid>
+                            </telerik:RadPane>
+                        </telerik:RadSplitter>
+    </form>
+</body>
+</html>

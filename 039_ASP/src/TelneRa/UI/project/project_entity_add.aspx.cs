@@ -1,0 +1,45 @@
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using Telerik.Web.UI;
+using TelneRa.Framework;
+using TelneRa.Config.ConfigCore;
+using TelneRa.Framework.Messages.Entity;
+using TelneRa.UI.Common;
+using TelneRa.UI.page.schedule;
+using TelneRa.UI.NoticeToRemoteServicesAdp;
+
+namespace TelneRa.UI.project
+{
+    /// <summary>
+    /// 创建新项目。
+    /// </summary>
+    public partial class project_entity_add : Page_Base
+    {
+        #region 事件
+
+        /// <summary>
+        /// 添加成功窗口模块关闭前确认操作
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        protected void RadAjaxManager1_AjaxRequest(object sender, Telerik.Web.UI.AjaxRequestEventArgs e)
+        {
+            // Only the "close" argument is handled; any other AjaxRequest argument does nothing.
+            switch (e.Argument)
+            {
+                case "close":
+                    {
+                        // Writes an inline script into the response, so it runs only when the
+                        // browser executes returned markup; it reopens the 'rw_detail' window and
+                        // then calls set_cancel to close this form.
+                        this.Response.Write("<script>window.radopen(null, 'rw_detail'); set_cancel();</script>");
+                        break;
+                    }
+            }
+        }
+
+        #endregion
+
+    }
+}
