@@ -1,0 +1,98 @@
+-- TelneRa database, PostgreSQL 15 (plainest form). Tables live in schema dbo; the role's search_path is dbo, public.
+create schema if not exists dbo;
+set search_path = dbo, public;
+
+-- ==== core: T-SQL helper functions and operators ====
+
+-- ==== core: membership (company, department, user, role) ====
+
+-- ==== part 001_ASP ====
+
+-- ==== part 002_ASP ====
+
+-- ==== part 003_TelneRaUIcommunicationsysmaildia ====
+
+-- ==== part 004_ASP ====
+
+-- ==== part 005_TelneRa ====
+
+-- ==== part 006_TelneRaUIsystemregister ====
+
+-- ==== part 007_TelneRa ====
+
+-- ==== part 008_TelneRa ====
+
+-- ==== part 009_TelneRaUIworkflowdialog ====
+
+-- ==== part 010_TelneRa ====
+
+-- ==== part 011_TelneRa ====
+
+-- ==== part 012_ASP ====
+
+-- ==== part 013_ASP ====
+
+-- ==== part 014_TelneRa ====
+
+-- ==== part 015_ASP ====
+
+-- ==== part 016_TelneRa ====
+
+-- ==== part 017_ASP ====
+
+-- ==== part 018_ASP ====
+
+-- ==== part 019_TelneRa ====
+
+-- ==== part 020_TelneRa ====
+
+-- ==== part 021_ASP ====
+
+-- ==== part 022_ASP ====
+
+-- ==== part 023_TelneRaUIcmsnotice ====
+
+-- ==== part 024_TelneRa ====
+
+-- ==== part 025_TelneRa ====
+
+-- ==== part 026_TelneRa ====
+
+-- ==== part 027_ASP ====
+
+-- ==== part 028_TelneRa ====
+
+-- ==== part 029_ASP ====
+
+-- ==== part 030_ASP ====
+
+-- ==== part 031_TelneRa ====
+
+-- ==== part 032_ASP ====
+
+-- ==== part 033_TelneRa ====
+
+-- ==== part 034_TelneRa ====
+
+-- ==== part 035_TelneRa ====
+
+-- ==== part 036_ASP ====
+
+-- ==== part 037_ASP ====
+
+-- ==== part 038_TelneRa ====
+
+-- ==== part 039_ASP ====
+
+-- ==== part 040_ASP ====
+
+-- ==== part 041_ASP ====
+
+-- ==== part 042_TelneRa ====
+
+-- ==== part 043_TelneRaUIcmsnotice ====
+
+-- ==== part 044_ASP ====
+
+-- ==== part 045_TelneRaUIcmsdialog ====
+
