@@ -74,6 +74,7 @@ set search_path = dbo, public;
 -- ==== part 035_TelneRa ====
 
 -- ==== part 036_ASP ====
+insert into asset_enum(enum_type, enum_name) values ('brand', '房屋'), ('brand', '生产设备'), ('brand', '工具、仪器及管理工具');
 
 -- ==== part 037_ASP ====
 
@@ -82,6 +83,7 @@ set search_path = dbo, public;
 -- ==== part 039_ASP ====
 
 -- ==== part 040_ASP ====
+insert into book_catalog(catalog_name) values ('计算机'), ('管理'), ('文学');
 
 -- ==== part 041_ASP ====
 

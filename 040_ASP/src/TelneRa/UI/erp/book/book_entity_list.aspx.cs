@@ -29,12 +29,6 @@ namespace TelneRa.UI.erp.book
         /// </summary>
         protected void dgv_list_NeedDataSource(object sender, GridNeedDataSourceEventArgs e)
         {
-            // On the first GET the grid is left unbound, so rows appear only after a postback such
-            // as an AJAX request or paging.
-            if (!Page.IsPostBack)
-            {
-                return;
-            }
             // int.Parse throws when book_catalog_id is missing or not a whole number.
             int book_catalog_id= int.Parse(Request["book_catalog_id"]);
             // The grid's page index is zero-based, so one is added; page index 0 asks for page 1.

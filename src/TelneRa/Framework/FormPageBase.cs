@@ -1,0 +1,6 @@
+using TelneRa.UI;
+
+namespace TelneRa.Framework
+{
+    public class FormPageBase : PageBase { }
+}

@@ -1,0 +1,6 @@
+using TelneRa.UI;
+
+namespace TelneRa.Framework.Web.UI
+{
+    public class ExtPageBase : PageBase { }
+}

@@ -1,0 +1,6 @@
+using TelneRa.UI;
+
+namespace TelneRa.Solution
+{
+    public class AdminBasePage : PageBase { }
+}

@@ -1,0 +1,86 @@
+using System;
+using System.Collections;
+
+namespace TelneRa.UI
+{
+    // 页面基类的其他名称：都派生自 PageBase，只加各自的页面用到的成员
+
+    /// <summary>一般页面的基类</summary>
+    public class BasePage : PageBase
+    {
+        /// <summary>按查询条件刷新页面（树、列表的选中状态），返回所用的条件</summary>
+        protected virtual Filter UpdateUI(Filter filter)
+        {
+            return filter;
+        }
+    }
+
+    public class BasePageAdmin : PageBase { }
+    public class AdminPageBase : PageBase { }
+    public class SortPage : PageBase { }
+    public class FMUIBase : PageBase { }
+    public class WebStyleBaseForm : PageBase { }
+    public class WindowPageBase : PageBase { }
+    public class BaseWindow : PageBase { }
+    public class AbstractAuthenticationPage : PageBase { }
+    public class SystemDialogPage : PageBase { }
+    public class Page_Base : PageBase { }
+    public class ProjectModel_Milestone : PageBase { }
+    public class AbsConsoleSystemPage : PageBase { }
+
+    /// <summary>文档对话框的基类：保存按钮由页面实现</summary>
+    public class DocumentUI : PageBase
+    {
+        public virtual void btn_save_Click(object sender, EventArgs e) { }
+    }
+
+    /// <summary>表单页面的基类</summary>
+    public class FormPage : PageBase
+    {
+        /// <summary>返回查询条件所在的 Session 键</summary>
+        public virtual string get_filterSession()
+        {
+            return "";
+        }
+    }
+
+    /// <summary>系统设置页面的基类</summary>
+    public class SystemCenterPageBase : PageBase
+    {
+        /// <summary>读出设置填入页面</summary>
+        protected virtual void Load_Data_Info() { }
+    }
+
+    /// <summary>业务操作的保存结果</summary>
+    [Serializable]
+    public class SaveChangesResult
+    {
+        public bool IsSuccess { get; set; }
+        public string Tip { get; set; }
+    }
+
+    /// <summary>模板列表页面（工具栏、分页列表）的基类</summary>
+    public class CustomTemplateInterface : PageBase
+    {
+        protected override void OnLoad(EventArgs e)
+        {
+            InitBeforPageData();
+            InitToolbarItems();
+            InitPageData();
+            base.OnLoad(e);
+        }
+
+        protected virtual void InitBeforPageData() { }
+        protected virtual void InitToolbarItems() { }
+        protected virtual void InitPageData() { }
+        /// <summary>页面外部子控件的点击</summary>
+        protected virtual void fireClickOuterSubControl(string oper_type) { }
+        /// <summary>工具栏操作分发</summary>
+        protected virtual void doOperate(string oper_type) { }
+        /// <summary>保存更改的扩展处理</summary>
+        protected virtual SaveChangesResult doExtendSaveChanges(EventArgs e)
+        {
+            return new SaveChangesResult { IsSuccess = true };
+        }
+    }
+}

@@ -1,0 +1,4 @@
+namespace TelneRa.UI.framework.security
+{
+    public class security_page : PageBase { }
+}

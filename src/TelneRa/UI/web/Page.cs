@@ -1,0 +1,4 @@
+namespace TelneRa.UI.web
+{
+    public class Page : PageBase { }
+}

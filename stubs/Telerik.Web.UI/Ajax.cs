@@ -1,0 +1,256 @@
+// Stand-in for Telerik.Web.UI (commercial, served by no registry): AJAX manager, panels, script/style/skin managers,
+// code blocks and form decorator. There is no partial rendering: an "AJAX request" is an ordinary postback of the
+// manager (IPostBackEventHandler), raised by a small $find(id).ajaxRequest(arg) script the manager writes.
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace Telerik.Web.UI
+{
+    public class AjaxRequestEventArgs : EventArgs
+    {
+        public AjaxRequestEventArgs(string argument) { Argument = argument; }
+        public string Argument { get; }
+    }
+
+    public class AjaxUpdatedControl
+    {
+        public AjaxUpdatedControl() { }
+        public AjaxUpdatedControl(string controlID, string loadingPanelID) { ControlID = controlID; LoadingPanelID = loadingPanelID; }
+        public string ControlID { get; set; }
+        public string LoadingPanelID { get; set; }
+        public Unit UpdatePanelHeight { get; set; }
+        public UpdatePanelRenderMode UpdatePanelRenderMode { get; set; }
+    }
+
+    public class AjaxUpdatedControlsCollection : Collection<AjaxUpdatedControl> { }
+
+    public class AjaxSetting
+    {
+        public AjaxSetting() { }
+        public AjaxSetting(string ajaxControlID) { AjaxControlID = ajaxControlID; }
+        public string AjaxControlID { get; set; }
+        public string EventName { get; set; }
+        public AjaxUpdatedControlsCollection UpdatedControls { get; } = new AjaxUpdatedControlsCollection();
+    }
+
+    /// <summary>Which control updates which: kept for the pages that read it, inert here (every postback renders the whole page).</summary>
+    public class AjaxSettingsCollection : Collection<AjaxSetting>
+    {
+        public void AddAjaxSetting(Control ajaxifiedControl, Control updatedControl) => AddAjaxSetting(ajaxifiedControl, updatedControl, null);
+        public void AddAjaxSetting(Control ajaxifiedControl, Control updatedControl, RadAjaxLoadingPanel loadingPanel)
+        {
+            var s = new AjaxSetting(ajaxifiedControl.ID);
+            s.UpdatedControls.Add(new AjaxUpdatedControl(updatedControl.ID, loadingPanel?.ID));
+            Add(s);
+        }
+        public void AddAjaxSetting(Control ajaxifiedControl, Control updatedControl, RadAjaxLoadingPanel loadingPanel, UpdatePanelRenderMode mode)
+            => AddAjaxSetting(ajaxifiedControl, updatedControl, loadingPanel);
+    }
+
+    public class AjaxClientEvents
+    {
+        public string OnRequestStart { get; set; }
+        public string OnResponseEnd { get; set; }
+    }
+
+    /// <summary>Base of the AJAX manager and panel: raises AjaxRequest on its own postback, writes ResponseScripts at render.</summary>
+    public class RadAjaxControl : RadWebControl, IPostBackEventHandler
+    {
+        public delegate void AjaxRequestDelegate(object sender, AjaxRequestEventArgs e);
+        public event AjaxRequestDelegate AjaxRequest;
+        public List<string> ResponseScripts { get; } = new List<string>();
+        public AjaxClientEvents ClientEvents { get; } = new AjaxClientEvents();
+        public string LoadingPanelID { get; set; }
+        public bool EnableAJAX { get; set; } = true;
+        public bool EnableHistory { get; set; }
+        public bool EnablePageHeadUpdate { get; set; }
+        public bool IsAjaxRequest => Page != null && Page.IsPostBack && Page.Request.Form["__EVENTTARGET"] == UniqueID;
+
+        public void Alert(string message) => ResponseScripts.Add("alert(" + HttpUtility.JavaScriptStringEncode(message ?? "", true) + ");");
+        public void Redirect(string url) => ResponseScripts.Add("window.location.href=" + HttpUtility.JavaScriptStringEncode(ResolveUrl(url), true) + ";");
+        public void FocusControl(string clientId) => ResponseScripts.Add("var f=document.getElementById('" + clientId + "');if(f)f.focus();");
+        public void FocusControl(Control control) => FocusControl(control.ClientID);
+
+        public void RaisePostBackEvent(string eventArgument) => RaisePostBackEvent(new AjaxRequestEventArgs(eventArgument));
+        protected virtual void RaisePostBackEvent(AjaxRequestEventArgs e) => AjaxRequest?.Invoke(this, e);
+
+        protected override void OnPreRender(EventArgs e)
+        {
+            base.OnPreRender(e);
+            if (Page != null)
+            {
+                Page.ClientScript.GetPostBackEventReference(this, ""); // makes the page register __doPostBack
+                ScriptSupport.RegisterFind(Page);
+            }
+        }
+
+        protected override void Render(HtmlTextWriter writer)
+        {
+            writer.AddAttribute(HtmlTextWriterAttribute.Id, ClientID);
+            writer.AddAttribute("data-uniqueid", UniqueID);
+            writer.AddStyleAttribute(HtmlTextWriterStyle.Display, "none");
+            writer.RenderBeginTag(HtmlTextWriterTag.Span);
+            writer.RenderEndTag();
+            ScriptSupport.Write(writer, ResponseScripts);
+        }
+    }
+
+    /// <summary>The few lines of client script that stand for Telerik's client objects: $find(id) returns an object whose ajaxRequest posts back.</summary>
+    internal static class ScriptSupport
+    {
+        const string Find =
+            "if(typeof $find!=='function'){window.$find=function(id){var e=document.getElementById(id);if(!e)return null;" +
+            "var u=e.getAttribute('data-uniqueid')||id;return{get_element:function(){return e;}," +
+            "ajaxRequest:function(a){__doPostBack(u,a==null?'':String(a));}," +
+            "ajaxRequestWithTarget:function(t,a){__doPostBack(t,a==null?'':String(a));}," +
+            "get_value:function(){return e.value;},set_value:function(v){e.value=v;}};};}";
+
+        internal static void RegisterFind(Page page)
+        {
+            page.ClientScript.GetPostBackEventReference(page, "");
+            page.ClientScript.RegisterClientScriptBlock(typeof(ScriptSupport), "find", Find, true);
+        }
+
+        internal static void Write(HtmlTextWriter writer, IList<string> scripts)
+        {
+            if (scripts.Count == 0) return;
+            writer.Write("<script type=\"text/javascript\">\n");
+            foreach (string s in scripts) writer.Write(s.Replace("</script", "<\\/script") + "\n");
+            writer.Write("</script>");
+        }
+    }
+
+    public class RadAjaxManager : RadAjaxControl
+    {
+        public AjaxSettingsCollection AjaxSettings { get; } = new AjaxSettingsCollection();
+        public string DefaultLoadingPanelID { get; set; }
+        public bool UpdatePanelsRenderMode { get; set; }
+        public static RadAjaxManager GetCurrent(Page page) => Find(page);
+
+        static RadAjaxManager Find(Control c)
+        {
+            if (c == null) return null;
+            if (c is RadAjaxManager m) return m;
+            foreach (Control child in c.Controls) { var f = Find(child); if (f != null) return f; }
+            return null;
+        }
+    }
+
+    public class RadAjaxManagerProxy : RadWebControl
+    {
+        public AjaxSettingsCollection AjaxSettings { get; } = new AjaxSettingsCollection();
+        protected override void Render(HtmlTextWriter writer) { }
+    }
+
+    /// <summary>A panel whose content renders as is; it can raise AjaxRequest too.</summary>
+    public class RadAjaxPanel : RadAjaxControl
+    {
+        public string LoadingPanelID2 { get; set; }
+        protected override void Render(HtmlTextWriter writer)
+        {
+            writer.AddAttribute(HtmlTextWriterAttribute.Id, ClientID);
+            writer.AddAttribute("data-uniqueid", UniqueID);
+            if (!Width.IsEmpty) writer.AddStyleAttribute(HtmlTextWriterStyle.Width, Width.ToString());
+            if (!Height.IsEmpty) writer.AddStyleAttribute(HtmlTextWriterStyle.Height, Height.ToString());
+            if (!string.IsNullOrEmpty(CssClass)) writer.AddAttribute(HtmlTextWriterAttribute.Class, CssClass);
+            writer.RenderBeginTag(HtmlTextWriterTag.Div);
+            RenderChildren(writer);
+            writer.RenderEndTag();
+            ScriptSupport.Write(writer, ResponseScripts);
+        }
+    }
+
+    /// <summary>Shown by Telerik while a request runs; renders nothing here.</summary>
+    public class RadAjaxLoadingPanel : RadWebControl
+    {
+        public bool IsSticky { get; set; }
+        public int InitialDelayTime { get; set; }
+        public int MinDisplayTime { get; set; }
+        public int Transparency { get; set; }
+        public string BackgroundPosition { get; set; }
+        protected override void Render(HtmlTextWriter writer) { }
+    }
+
+    /// <summary>Page base Telerik offered for AJAX pages; an ordinary page here.</summary>
+    public class RadAjaxPage : Page { }
+
+    /// <summary>Telerik's script manager: registers __doPostBack and the $find stand-in; it loads no script files.</summary>
+    public class RadScriptManager : Control
+    {
+        public ScriptReferenceCollection Scripts { get; } = new ScriptReferenceCollection();
+        public ServiceReferenceCollection Services { get; } = new ServiceReferenceCollection();
+        public CompositeScriptReference CompositeScript { get; } = new CompositeScriptReference();
+        public int AsyncPostBackTimeout { get; set; }
+        public bool EnableScriptCombine { get; set; }
+        public bool OutputCompression { get; set; }
+        public bool EnablePartialRendering { get; set; } = true;
+        public bool EnablePageMethods { get; set; }
+        public bool EnableScriptGlobalization { get; set; }
+        public bool EnableScriptLocalization { get; set; }
+        public bool EnableCdn { get; set; }
+        public bool EnableTheming { get; set; }
+        public bool IsInAsyncPostBack => false;
+        public static RadScriptManager GetCurrent(Page page) => null;
+
+        protected override void OnPreRender(EventArgs e)
+        {
+            base.OnPreRender(e);
+            if (Page != null) ScriptSupport.RegisterFind(Page);
+        }
+    }
+
+    public class StyleSheetReference
+    {
+        public string Path { get; set; }
+        public string Name { get; set; }
+        public string Assembly { get; set; }
+    }
+
+    /// <summary>Combines Telerik's skin style sheets; there are none here, so it renders nothing.</summary>
+    public class RadStyleSheetManager : Control
+    {
+        public List<StyleSheetReference> StyleSheets { get; } = new List<StyleSheetReference>();
+        public bool EnableStyleSheetCombine { get; set; }
+        public bool OutputCompression { get; set; }
+        public bool CdnSettings { get; set; }
+        protected override void Render(HtmlTextWriter writer)
+        {
+            foreach (var s in StyleSheets)
+                if (!string.IsNullOrEmpty(s.Path)) writer.Write("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + HttpUtility.HtmlAttributeEncode(ResolveClientUrl(s.Path)) + "\" />");
+        }
+    }
+
+    public class RadSkinManager : Control
+    {
+        public string Skin { get; set; }
+        public bool ShowChooser { get; set; }
+        public bool PersistenceKey { get; set; }
+        protected override void Render(HtmlTextWriter writer) { }
+    }
+
+    [Flags]
+    public enum FormDecoratorDecoratedControls
+    {
+        None = 0, CheckBoxes = 1, RadioButtons = 2, Buttons = 4, Scrollbars = 8, Textbox = 16, Textarea = 32, Fieldset = 64,
+        Label = 128, H4H5H6 = 256, Select = 512, Zone = 1024, GridFormDetailsViews = 2048, ValidationSummary = 4096, LoginControls = 8192,
+        Default = CheckBoxes | RadioButtons | Buttons | Scrollbars, All = 16383
+    }
+
+    /// <summary>Styled the page's form elements with client script; renders nothing here.</summary>
+    public class RadFormDecorator : RadWebControl
+    {
+        public FormDecoratorDecoratedControls DecoratedControls { get; set; }
+        public FormDecoratorDecoratedControls ControlsToSkip { get; set; }
+        public string DecorationZoneID { get; set; }
+        protected override void Render(HtmlTextWriter writer) { }
+    }
+
+    /// <summary>Holds server code blocks inside script: renders its content as is.</summary>
+    public class RadCodeBlock : Control { }
+
+    public class RadScriptBlock : Control { }
+}

@@ -1,0 +1,321 @@
+// Stand-in for Telerik.Web.UI (commercial, served by no registry): text, numeric and date inputs. They render plain
+// <input>/<textarea> elements and read their values from the ordinary postback.
+using System;
+using System.Globalization;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace Telerik.Web.UI
+{
+    public enum InputMode { SingleLine, MultiLine, Password }
+    public enum NumericType { Number, Currency, Percent }
+    public enum SelectionOnFocus { None, CaretToBeginning, CaretToEnd, SelectAll }
+    public enum ResizeMode { None, Vertical, Horizontal, Both }
+
+    public class InputClientEvents
+    {
+        public string OnBlur { get; set; }
+        public string OnFocus { get; set; }
+        public string OnKeyPress { get; set; }
+        public string OnLoad { get; set; }
+        public string OnValueChanged { get; set; }
+        public string OnValueChanging { get; set; }
+        public string OnButtonClick { get; set; }
+        public string OnError { get; set; }
+    }
+
+    public class NumberFormatSettings
+    {
+        public int DecimalDigits { get; set; } = 2;
+        public string GroupSeparator { get; set; } = ",";
+        public string DecimalSeparator { get; set; } = ".";
+        public int GroupSizes { get; set; } = 3;
+        public bool AllowRounding { get; set; } = true;
+        public bool KeepNotRoundedValue { get; set; }
+        public string PositivePattern { get; set; }
+        public string NegativePattern { get; set; }
+    }
+
+    public class IncrementSettings
+    {
+        public double Step { get; set; } = 1;
+        public bool InterceptArrowKeys { get; set; } = true;
+        public bool InterceptMouseWheel { get; set; } = true;
+    }
+
+    /// <summary>Base of the text inputs: a TextBox with an empty message (placeholder) and Telerik's settings.</summary>
+    public class RadInputControl : TextBox
+    {
+        public string EmptyMessage { get; set; }
+        public string Label { get; set; }
+        public string Skin { get; set; }
+        public bool EnableEmbeddedSkins { get; set; } = true;
+        public bool ShowButton { get; set; }
+        public string InvalidStyleDuration { get; set; }
+        public SelectionOnFocus SelectionOnFocus { get; set; }
+        public InputClientEvents ClientEvents { get; } = new InputClientEvents();
+        public RenderMode RenderMode { get; set; }
+        public Style EnabledStyle => ControlStyle;
+        public Style HoveredStyle { get; } = new Style();
+        public Style FocusedStyle { get; } = new Style();
+        public Style ReadOnlyStyle { get; } = new Style();
+        public Style DisabledStyle { get; } = new Style();
+        public virtual string DisplayText { get; set; }
+
+        public new InputMode TextMode
+        {
+            get => (InputMode)(int)base.TextMode;
+            set => base.TextMode = (TextBoxMode)(int)value;
+        }
+
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            base.AddAttributesToRender(writer);
+            if (!string.IsNullOrEmpty(EmptyMessage)) writer.AddAttribute("placeholder", EmptyMessage);
+        }
+
+        protected override void Render(HtmlTextWriter writer)
+        {
+            if (!string.IsNullOrEmpty(Label))
+            {
+                writer.AddAttribute(HtmlTextWriterAttribute.For, ClientID);
+                writer.RenderBeginTag(HtmlTextWriterTag.Label);
+                writer.WriteEncodedText(Label);
+                writer.RenderEndTag();
+            }
+            base.Render(writer);
+        }
+    }
+
+    public class RadTextBox : RadInputControl
+    {
+        public ResizeMode Resize { get; set; }
+    }
+
+    /// <summary>A text box whose Value is a number (null when empty or not a number).</summary>
+    public class RadNumericTextBox : RadInputControl
+    {
+        public NumberFormatSettings NumberFormat { get; } = new NumberFormatSettings();
+        public IncrementSettings IncrementSettings { get; } = new IncrementSettings();
+        public NumericType Type { get; set; }
+        public bool ShowSpinButtons { get; set; }
+        public double MinValue { get; set; } = -70368744177664;
+        public double MaxValue { get; set; } = 70368744177664;
+
+        public double? Value
+        {
+            get
+            {
+                double d;
+                string t = (Text ?? "").Replace(NumberFormat.GroupSeparator ?? ",", "").Trim().TrimEnd('%');
+                return double.TryParse(t, NumberStyles.Any, CultureInfo.InvariantCulture, out d) ? d : (double?)null;
+            }
+            set
+            {
+                Text = value.HasValue ? Math.Round(value.Value, NumberFormat.DecimalDigits).ToString("0." + new string('#', Math.Max(NumberFormat.DecimalDigits, 0)), CultureInfo.InvariantCulture) : "";
+            }
+        }
+
+        public object DbValue
+        {
+            get => Value.HasValue ? (object)Value.Value : DBNull.Value;
+            set => Value = value == null || value == DBNull.Value || Convert.ToString(value) == "" ? (double?)null : Convert.ToDouble(value, CultureInfo.InvariantCulture);
+        }
+
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            base.AddAttributesToRender(writer);
+            writer.AddAttribute("inputmode", "decimal");
+        }
+    }
+
+    internal static class DateText
+    {
+        static readonly string[] Formats = { "yyyy-MM-dd HH:mm:ss", "yyyy-MM-dd HH:mm", "yyyy-MM-dd H:mm", "yyyy-MM-dd", "yyyy/M/d H:mm", "yyyy/M/d", "HH:mm:ss", "HH:mm", "H:mm" };
+
+        internal static DateTime? Parse(string text)
+        {
+            text = (text ?? "").Trim().Replace('T', ' ');
+            if (text == "") return null;
+            DateTime d;
+            if (DateTime.TryParseExact(text, Formats, CultureInfo.InvariantCulture, DateTimeStyles.AllowWhiteSpaces, out d)) return d;
+            if (DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.AllowWhiteSpaces, out d)) return d;
+            return null;
+        }
+
+        internal static DateTime? FromObject(object value)
+        {
+            if (value == null || value == DBNull.Value) return null;
+            if (value is DateTime d) return d;
+            return Parse(Convert.ToString(value));
+        }
+    }
+
+    /// <summary>A text box holding a date.</summary>
+    public class RadDateInput : RadInputControl
+    {
+        public string DateFormat { get; set; } = "yyyy-MM-dd";
+        public string DisplayDateFormat { get; set; }
+        public DateTime MinDate { get; set; } = new DateTime(1980, 1, 1);
+        public DateTime MaxDate { get; set; } = new DateTime(2099, 12, 31);
+
+        public DateTime? SelectedDate
+        {
+            get => DateText.Parse(Text);
+            set => Text = value.HasValue ? value.Value.ToString(DateFormat ?? "yyyy-MM-dd", CultureInfo.InvariantCulture) : "";
+        }
+
+        public object DbSelectedDate
+        {
+            get => SelectedDate.HasValue ? (object)SelectedDate.Value : null;
+            set => SelectedDate = DateText.FromObject(value);
+        }
+    }
+
+    /// <summary>Settings of the pop-up calendar (there is no pop-up here).</summary>
+    public class RadCalendar : RadWebControl
+    {
+        public DateTime? SelectedDate { get; set; }
+        public DateTime RangeMinDate { get; set; }
+        public DateTime RangeMaxDate { get; set; }
+        public bool ShowRowHeaders { get; set; } = true;
+        public bool ShowOtherMonthsDays { get; set; } = true;
+        public bool EnableMultiSelect { get; set; }
+        public bool UseColumnHeadersAsSelectors { get; set; }
+        public bool UseRowHeadersAsSelectors { get; set; }
+        public FirstDayOfWeek FirstDayOfWeek { get; set; }
+        public string FastNavigationNextText { get; set; }
+        public string FastNavigationPrevText { get; set; }
+        public CultureInfo CultureInfo { get; set; }
+        protected override void Render(HtmlTextWriter writer) { }
+    }
+
+    public class DatePickingCalendar : RadCalendar { }
+
+    public class TimeView
+    {
+        public TimeSpan StartTime { get; set; } = TimeSpan.Zero;
+        public TimeSpan EndTime { get; set; } = new TimeSpan(23, 59, 59);
+        public TimeSpan Interval { get; set; } = TimeSpan.FromHours(1);
+        public int Columns { get; set; } = 3;
+        public string TimeFormat { get; set; }
+        public string HeaderText { get; set; }
+        public CultureInfo Culture { get; set; }
+    }
+
+    public class DatePopupButton
+    {
+        public string ToolTip { get; set; }
+        public string ImageUrl { get; set; }
+        public string HoverImageUrl { get; set; }
+        public bool Visible { get; set; } = true;
+        public string CssClass { get; set; }
+    }
+
+    /// <summary>A date picker: one text input holding yyyy-MM-dd (the date time picker adds HH:mm, the time picker holds HH:mm).</summary>
+    public class RadDatePicker : RadWebControl, IPostBackDataHandler
+    {
+        protected virtual string Format => "yyyy-MM-dd";
+        protected virtual string InputType => "date";
+
+        public RadDateInput DateInput { get; } = new RadDateInput();
+        public RadCalendar Calendar { get; } = new RadCalendar();
+        public DatePopupButton DatePopupButton { get; } = new DatePopupButton();
+        public bool ShowPopupOnFocus { get; set; }
+        public bool EnableTyping { get; set; } = true;
+        public bool AutoPostBack { get; set; }
+        public CultureInfo Culture { get; set; }
+        public int ZIndex { get; set; }
+        public InputClientEvents ClientEvents => DateInput.ClientEvents;
+        public DateTime MinDate { get; set; } = new DateTime(1980, 1, 1);
+        public DateTime MaxDate { get; set; } = new DateTime(2099, 12, 31);
+        public event Calendar.SelectedDateChangedEventHandler SelectedDateChanged;
+
+        public DateTime? SelectedDate
+        {
+            get => ViewState["d"] as DateTime?;
+            set => ViewState["d"] = value;
+        }
+
+        public object DbSelectedDate
+        {
+            get => SelectedDate.HasValue ? (object)SelectedDate.Value : null;
+            set => SelectedDate = DateText.FromObject(value);
+        }
+
+        public bool IsEmpty => !SelectedDate.HasValue;
+        public void Clear() => SelectedDate = null;
+
+        protected override void OnPreRender(EventArgs e)
+        {
+            base.OnPreRender(e);
+            Page?.RegisterRequiresPostBack(this);
+        }
+
+        public bool LoadPostData(string postDataKey, System.Collections.Specialized.NameValueCollection postCollection)
+        {
+            string posted = postCollection[postDataKey];
+            if (posted == null || !Enabled) return false;
+            DateTime? old = SelectedDate;
+            SelectedDate = DateText.Parse(posted);
+            if (old == SelectedDate) return false;
+            oldDate = old;
+            return true;
+        }
+
+        DateTime? oldDate;
+
+        public void RaisePostDataChangedEvent() =>
+            SelectedDateChanged?.Invoke(this, new Calendar.SelectedDateChangedEventArgs(oldDate, SelectedDate));
+
+        protected override void Render(HtmlTextWriter writer)
+        {
+            writer.AddAttribute(HtmlTextWriterAttribute.Type, "text");
+            writer.AddAttribute(HtmlTextWriterAttribute.Id, ClientID);
+            writer.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID);
+            writer.AddAttribute("data-type", InputType);
+            writer.AddAttribute("placeholder", string.IsNullOrEmpty(DateInput.EmptyMessage) ? Format : DateInput.EmptyMessage);
+            writer.AddAttribute(HtmlTextWriterAttribute.Value, SelectedDate.HasValue ? SelectedDate.Value.ToString(Format, CultureInfo.InvariantCulture) : "");
+            if (!Enabled) writer.AddAttribute(HtmlTextWriterAttribute.Disabled, "disabled");
+            if (DateInput.ReadOnly || !EnableTyping) writer.AddAttribute(HtmlTextWriterAttribute.ReadOnly, "readonly");
+            if (!Width.IsEmpty) writer.AddStyleAttribute(HtmlTextWriterStyle.Width, Width.ToString());
+            if (!string.IsNullOrEmpty(CssClass)) writer.AddAttribute(HtmlTextWriterAttribute.Class, CssClass);
+            if (!string.IsNullOrEmpty(ToolTip)) writer.AddAttribute(HtmlTextWriterAttribute.Title, ToolTip);
+            if (AutoPostBack && Page != null) writer.AddAttribute(HtmlTextWriterAttribute.Onchange, Page.ClientScript.GetPostBackEventReference(this, ""));
+            writer.RenderBeginTag(HtmlTextWriterTag.Input);
+            writer.RenderEndTag();
+        }
+    }
+
+    public class RadDateTimePicker : RadDatePicker
+    {
+        protected override string Format => "yyyy-MM-dd HH:mm";
+        protected override string InputType => "datetime";
+        public TimeView TimeView { get; } = new TimeView();
+        public DatePopupButton TimePopupButton { get; } = new DatePopupButton();
+    }
+
+    public class RadTimePicker : RadDateTimePicker
+    {
+        protected override string Format => "HH:mm";
+        protected override string InputType => "time";
+
+        public TimeSpan? SelectedTime
+        {
+            get => SelectedDate?.TimeOfDay;
+            set => SelectedDate = value.HasValue ? DateTime.Today.Add(value.Value) : (DateTime?)null;
+        }
+    }
+}
+
+namespace Telerik.Web.UI.Calendar
+{
+    public class SelectedDateChangedEventArgs : EventArgs
+    {
+        public SelectedDateChangedEventArgs(DateTime? oldDate, DateTime? newDate) { OldDate = oldDate; NewDate = newDate; }
+        public DateTime? OldDate { get; }
+        public DateTime? NewDate { get; }
+    }
+
+    public delegate void SelectedDateChangedEventHandler(object sender, SelectedDateChangedEventArgs e);
+}

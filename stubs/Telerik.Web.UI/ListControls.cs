@@ -1,0 +1,655 @@
+// Stand-in for Telerik.Web.UI (commercial, served by no registry): combo box, list box, auto-complete box and button.
+// The combo box renders a <select> (or check boxes, or a text input with its templates), the list box a <select>
+// list (or check boxes); both read the selection back from the ordinary postback and keep their items in view state.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace Telerik.Web.UI
+{
+    /// <summary>An item of a combo box or list box.</summary>
+    public class RadListItem : ControlItem
+    {
+        public RadListItem() { }
+        public RadListItem(string text) { Text = text; }
+        public RadListItem(string text, string value) { Text = text; Value = value; }
+        public bool Selected { get; set; }
+        public bool Checked { get; set; }
+        public bool Checkable { get; set; } = true;
+        public string ImageUrl { get; set; }
+        public bool IsSeparator { get; set; }
+        public string PostedKey => string.IsNullOrEmpty(Value) ? Text : Value;
+
+        internal override object SaveItem() => new object[] { base.SaveItem(), Selected, Checked, ImageUrl };
+        internal override void LoadItem(object state)
+        {
+            var s = (object[])state;
+            base.LoadItem(s[0]);
+            Selected = (bool)s[1]; Checked = (bool)s[2]; ImageUrl = (string)s[3];
+        }
+    }
+
+    /// <summary>Items, data binding, selection, check boxes and postback reading shared by the combo box and the list box.</summary>
+    public abstract class RadListControlBase<T> : RadDataBoundControl, IPostBackDataHandler where T : RadListItem, new()
+    {
+        ControlItemCollection<T> items;
+        public ControlItemCollection<T> ItemsBase => items ?? (items = CreateItems());
+        protected abstract ControlItemCollection<T> CreateItems();
+
+        public bool AutoPostBack { get; set; }
+        public bool CheckBoxes { get; set; }
+        public bool CausesValidation { get; set; }
+        public string ValidationGroup { get; set; }
+        public ITemplate ItemTemplate { get; set; }
+
+        public virtual int SelectedIndex
+        {
+            get { for (int i = 0; i < ItemsBase.Count; i++) if (ItemsBase[i].Selected) return i; return -1; }
+            set { for (int i = 0; i < ItemsBase.Count; i++) ItemsBase[i].Selected = i == value; }
+        }
+
+        public T SelectedItem => SelectedIndex < 0 ? null : ItemsBase[SelectedIndex];
+
+        public virtual string SelectedValue
+        {
+            get => SelectedItem?.Value ?? "";
+            set { int i = ItemsBase.FindIndexByValue(value); if (i >= 0 || ItemsBase.Count > 0) SelectedIndex = i; }
+        }
+
+        public IList<T> CheckedItems { get { var l = new List<T>(); foreach (T i in ItemsBase) if (i.Checked) l.Add(i); return l; } }
+        public IList<T> SelectedItems { get { var l = new List<T>(); foreach (T i in ItemsBase) if (i.Selected) l.Add(i); return l; } }
+        public T FindItemByValue(string value) => ItemsBase.FindItemByValue(value);
+        public T FindItemByText(string text) => ItemsBase.FindItemByText(text);
+        public int FindItemIndexByValue(string value) => ItemsBase.FindIndexByValue(value);
+        public int FindItemIndexByText(string text) => ItemsBase.FindIndexByText(text);
+        public void ClearSelection() { foreach (T i in ItemsBase) i.Selected = false; }
+        public void ClearCheckedItems() { foreach (T i in ItemsBase) i.Checked = false; }
+
+        protected virtual void OnItemDataBound(T item) { }
+        protected abstract void OnSelectionChanged(T oldItem);
+        protected virtual bool MultipleSelection => false;
+        protected virtual void OnItemsChecked() { }
+
+        protected override void OnDataBinding(EventArgs e)
+        {
+            base.OnDataBinding(e);
+            if (DataSource == null) return;
+            if (!AppendDataBoundItems) { ItemsBase.Clear(); ClearTemplates(); }
+            foreach (object row in DataHelper.Rows(DataSource, DataMember))
+            {
+                var item = new T { DataItem = row };
+                item.Text = DataHelper.Text(row, DataTextField, DataTextFormatString) ?? (string.IsNullOrEmpty(DataTextField) ? Convert.ToString(row) : "");
+                item.Value = DataHelper.Field(row, DataValueField) ?? "";
+                ItemsBase.Add(item);
+                if (ItemTemplate != null) AddTemplate(item);
+                OnItemDataBound(item);
+            }
+            OnDataBoundEvent();
+        }
+
+        // Templated items join the control tree, so their controls get ids, view state and postback data.
+        void AddTemplate(T item)
+        {
+            ItemTemplate.InstantiateIn(item);
+            Controls.Add(item);
+        }
+
+        void ClearTemplates() { foreach (T i in ItemsBase) if (Controls.Contains(i)) Controls.Remove(i); }
+
+        protected override void OnInit(EventArgs e)
+        {
+            base.OnInit(e);
+            if (ItemTemplate != null) foreach (T i in ItemsBase) if (!Controls.Contains(i)) AddTemplate(i);
+        }
+
+        protected override void LoadViewState(object savedState)
+        {
+            var s = savedState as Pair;
+            if (s == null) { base.LoadViewState(savedState); return; }
+            base.LoadViewState(s.First);
+            ItemsBase.Load(s.Second);
+        }
+
+        protected override object SaveViewState() => new Pair(base.SaveViewState(), ItemsBase.Save());
+
+        protected override void OnPreRender(EventArgs e)
+        {
+            base.OnPreRender(e);
+            Page?.RegisterRequiresPostBack(this);
+        }
+
+        bool LoadPosted(NameValueCollection post)
+        {
+            if (post[UniqueID + "$s"] == null || !Enabled) return false;   // not rendered in the posted form
+            if (CheckBoxes)
+            {
+                var keys = new HashSet<string>(post.GetValues(UniqueID + "$c") ?? new string[0]);
+                bool changed = false;
+                for (int n = 0; n < ItemsBase.Count; n++)
+                {
+                    bool c = keys.Contains(n.ToString());
+                    if (c != ItemsBase[n].Checked) { ItemsBase[n].Checked = c; changed = true; }
+                }
+                if (changed) checkedChanged = true;
+            }
+            return LoadSelection(post);
+        }
+
+        bool checkedChanged;
+        T oldItem;
+
+        /// <summary>Reads the posted selection; true when it changed.</summary>
+        protected virtual bool LoadSelection(NameValueCollection post)
+        {
+            var values = post.GetValues(UniqueID);
+            if (values == null) return false;
+            var chosen = new HashSet<string>(values);
+            T old = SelectedItem;
+            bool changed = false, found = false;
+            foreach (T i in ItemsBase)
+            {
+                bool sel = (!found || MultipleSelection) && chosen.Contains(i.PostedKey);
+                found |= sel;
+                if (sel != i.Selected) { i.Selected = sel; changed = true; }
+            }
+            oldItem = old;
+            return changed;
+        }
+
+        public bool LoadPostData(string postDataKey, NameValueCollection postCollection) => LoadPosted(postCollection);
+
+        public void RaisePostDataChangedEvent()
+        {
+            if (checkedChanged) OnItemsChecked();
+            OnSelectionChanged(oldItem);
+        }
+
+        protected string AutoPostBackScript => AutoPostBack && Page != null ? Page.ClientScript.GetPostBackEventReference(this, "") : null;
+
+        protected void RenderMarker(HtmlTextWriter w)
+        {
+            w.AddAttribute(HtmlTextWriterAttribute.Type, "hidden");
+            w.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID + "$s");
+            w.AddAttribute(HtmlTextWriterAttribute.Value, "1");
+            w.RenderBeginTag(HtmlTextWriterTag.Input);
+            w.RenderEndTag();
+        }
+
+        protected void RenderCheckBoxes(HtmlTextWriter w)
+        {
+            w.RenderBeginTag(HtmlTextWriterTag.Ul);
+            for (int n = 0; n < ItemsBase.Count; n++)
+            {
+                T i = ItemsBase[n];
+                w.RenderBeginTag(HtmlTextWriterTag.Li);
+                w.RenderBeginTag(HtmlTextWriterTag.Label);
+                w.AddAttribute(HtmlTextWriterAttribute.Type, "checkbox");
+                w.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID + "$c");
+                w.AddAttribute(HtmlTextWriterAttribute.Value, n.ToString());
+                w.AddAttribute("data-value", i.Value);
+                if (i.Checked) w.AddAttribute(HtmlTextWriterAttribute.Checked, "checked");
+                if (!i.Enabled || !i.Checkable) w.AddAttribute(HtmlTextWriterAttribute.Disabled, "disabled");
+                if (AutoPostBackScript != null) w.AddAttribute(HtmlTextWriterAttribute.Onclick, AutoPostBackScript);
+                w.RenderBeginTag(HtmlTextWriterTag.Input);
+                w.RenderEndTag();
+                w.WriteEncodedText(i.Text ?? "");
+                w.RenderEndTag();
+                w.RenderEndTag();
+            }
+            w.RenderEndTag();
+        }
+
+        protected void RenderSelect(HtmlTextWriter w, bool multiple, int size)
+        {
+            w.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID);
+            if (multiple) w.AddAttribute(HtmlTextWriterAttribute.Multiple, "multiple");
+            if (size > 0) w.AddAttribute(HtmlTextWriterAttribute.Size, size.ToString());
+            if (!Enabled) w.AddAttribute(HtmlTextWriterAttribute.Disabled, "disabled");
+            if (AutoPostBackScript != null) w.AddAttribute(HtmlTextWriterAttribute.Onchange, AutoPostBackScript);
+            if (!Width.IsEmpty) w.AddStyleAttribute(HtmlTextWriterStyle.Width, "100%");
+            w.RenderBeginTag(HtmlTextWriterTag.Select);
+            foreach (T i in ItemsBase)
+            {
+                w.AddAttribute(HtmlTextWriterAttribute.Value, i.PostedKey);
+                if (i.Selected) w.AddAttribute(HtmlTextWriterAttribute.Selected, "selected");
+                if (!i.Enabled || i.IsSeparator) w.AddAttribute(HtmlTextWriterAttribute.Disabled, "disabled");
+                w.RenderBeginTag(HtmlTextWriterTag.Option);
+                w.WriteEncodedText(i.Text ?? "");
+                w.RenderEndTag();
+            }
+            w.RenderEndTag();
+        }
+
+        protected void RenderOuter(HtmlTextWriter w, Action<HtmlTextWriter> inner)
+        {
+            w.AddAttribute(HtmlTextWriterAttribute.Id, ClientID);
+            if (!string.IsNullOrEmpty(CssClass)) w.AddAttribute(HtmlTextWriterAttribute.Class, CssClass);
+            if (!Width.IsEmpty) w.AddStyleAttribute(HtmlTextWriterStyle.Width, Width.ToString());
+            if (!Height.IsEmpty) w.AddStyleAttribute(HtmlTextWriterStyle.Height, Height.ToString());
+            if (!string.IsNullOrEmpty(ToolTip)) w.AddAttribute(HtmlTextWriterAttribute.Title, ToolTip);
+            if (!Visible) return;
+            w.AddStyleAttribute(HtmlTextWriterStyle.Display, "inline-block");
+            w.RenderBeginTag(HtmlTextWriterTag.Div);
+            RenderMarker(w);
+            inner(w);
+            w.RenderEndTag();
+        }
+    }
+
+    // ---- combo box ----
+
+    public class RadComboBoxItem : RadListItem
+    {
+        public RadComboBoxItem() { }
+        public RadComboBoxItem(string text) : base(text) { }
+        public RadComboBoxItem(string text, string value) : base(text, value) { }
+        public RadComboBox ComboBoxParent => Owner as RadComboBox;
+    }
+
+    public class RadComboBoxItemCollection : ControlItemCollection<RadComboBoxItem>
+    {
+        public RadComboBoxItemCollection(Control owner) : base(owner) { }
+        public void Add(string text) => Add(new RadComboBoxItem(text));
+        public void Sort() { var l = new List<RadComboBoxItem>(this); l.Sort((a, b) => string.CompareOrdinal(a.Text, b.Text)); Clear(); AddRange(l); }
+    }
+
+    public class RadComboBoxSelectedIndexChangedEventArgs : EventArgs
+    {
+        public RadComboBoxSelectedIndexChangedEventArgs(string text, string oldText, string value, string oldValue)
+        { Text = text; OldText = oldText; Value = value; OldValue = oldValue; }
+        public string Text { get; }
+        public string OldText { get; }
+        public string Value { get; }
+        public string OldValue { get; }
+    }
+
+    public delegate void RadComboBoxSelectedIndexChangedEventHandler(object sender, RadComboBoxSelectedIndexChangedEventArgs e);
+
+    public class RadComboBoxItemEventArgs : EventArgs
+    {
+        public RadComboBoxItemEventArgs(RadComboBoxItem item) { Item = item; }
+        public RadComboBoxItem Item { get; }
+    }
+
+    public delegate void RadComboBoxItemEventHandler(object sender, RadComboBoxItemEventArgs e);
+
+    public class RadComboBoxItemsRequestedEventArgs : EventArgs
+    {
+        public string Text { get; set; }
+        public int NumberOfItems { get; set; }
+        public bool EndOfItems { get; set; }
+        public string Message { get; set; }
+        public IDictionary<string, object> Context { get; } = new Dictionary<string, object>();
+    }
+
+    public delegate void RadComboBoxItemsRequestedEventHandler(object sender, RadComboBoxItemsRequestedEventArgs e);
+
+    public class RadComboBoxCheckAllCheckEventArgs : EventArgs { }
+
+    public enum RadComboBoxFilter { None, Contains, StartsWith }
+    public enum RadComboBoxCheckedItemsTexts { FitInInput, DisplayAllInInput }
+
+    /// <summary>A drop-down list: a &lt;select&gt;; with AllowCustomText a text input, with CheckBoxes a list of check boxes,
+    /// with an ItemTemplate a text input followed by each item's template.</summary>
+    public class RadComboBox : RadListControlBase<RadComboBoxItem>
+    {
+        protected override ControlItemCollection<RadComboBoxItem> CreateItems() => new RadComboBoxItemCollection(this);
+        public RadComboBoxItemCollection Items => (RadComboBoxItemCollection)ItemsBase;
+
+        public bool AllowCustomText { get; set; }
+        public bool MarkFirstMatch { get; set; }
+        public bool EnableLoadOnDemand { get; set; }
+        public bool EnableVirtualScrolling { get; set; }
+        public bool ShowMoreResultsBox { get; set; }
+        public bool ShowToggleImage { get; set; } = true;
+        public bool ShowDropDownOnTextboxClick { get; set; } = true;
+        public bool HighlightTemplatedItems { get; set; }
+        public bool EnableTextSelection { get; set; } = true;
+        public bool CheckedItemsTextOverflows { get; set; }
+        public bool EnableCheckAllItemsCheckBox { get; set; }
+        public RadComboBoxCheckedItemsTexts CheckedItemsTexts { get; set; }
+        public RadComboBoxFilter Filter { get; set; }
+        public int ItemsPerRequest { get; set; }
+        public string EmptyMessage { get; set; }
+        public string Label { get; set; }
+        public string DropDownCssClass { get; set; }
+        public Unit DropDownWidth { get; set; }
+        public Unit MaxHeight { get; set; }
+        public Unit DropDownHeight { get; set; }
+        public bool ReadOnly { get; set; }
+        public ITemplate HeaderTemplate { get; set; }
+        public ITemplate FooterTemplate { get; set; }
+        public string OnClientSelectedIndexChanged { get; set; }
+        public string OnClientSelectedIndexChanging { get; set; }
+        public string OnClientDropDownOpening { get; set; }
+        public string OnClientDropDownClosing { get; set; }
+        public string OnClientItemsRequesting { get; set; }
+        public string OnClientItemChecked { get; set; }
+        public string OnClientLoad { get; set; }
+        public string OnClientBlur { get; set; }
+        public string OnClientKeyPressing { get; set; }
+        public string OnClientTextChange { get; set; }
+
+        public event RadComboBoxSelectedIndexChangedEventHandler SelectedIndexChanged;
+        public event RadComboBoxItemEventHandler ItemDataBound;
+        public event RadComboBoxItemEventHandler ItemCreated;
+        public event RadComboBoxItemsRequestedEventHandler ItemsRequested;
+        public event EventHandler TextChanged;
+        public event EventHandler ItemChecked;
+
+        /// <summary>The selected item's text, or the typed text when custom text is allowed.</summary>
+        public string Text
+        {
+            get => ViewState["t"] as string ?? SelectedItem?.Text ?? "";
+            set
+            {
+                ViewState["t"] = value;
+                int i = Items.FindIndexByText(value);
+                if (i >= 0) SelectedIndex = i;
+            }
+        }
+
+        public override int SelectedIndex
+        {
+            get => base.SelectedIndex;
+            set { base.SelectedIndex = value; ViewState["t"] = null; }
+        }
+
+        public override string SelectedValue
+        {
+            get => base.SelectedValue;
+            set { base.SelectedValue = value; ViewState["t"] = null; }
+        }
+
+        protected override void OnItemDataBound(RadComboBoxItem item)
+        {
+            ItemCreated?.Invoke(this, new RadComboBoxItemEventArgs(item));
+            ItemDataBound?.Invoke(this, new RadComboBoxItemEventArgs(item));
+        }
+
+        string oldText;
+
+        protected override bool LoadSelection(NameValueCollection post)
+        {
+            oldText = Text;
+            string typed = post[UniqueID + "$text"];
+            if (typed == null) return base.LoadSelection(post);
+            int i = Items.FindIndexByText(typed);
+            bool changed = i != SelectedIndex || typed != oldText;
+            base.SelectedIndex = i;
+            ViewState["t"] = i >= 0 ? null : typed;
+            return changed;
+        }
+
+        protected override void OnSelectionChanged(RadComboBoxItem oldItem)
+        {
+            TextChanged?.Invoke(this, EventArgs.Empty);
+            SelectedIndexChanged?.Invoke(this, new RadComboBoxSelectedIndexChangedEventArgs(Text, oldText, SelectedValue, oldItem?.Value ?? ""));
+        }
+
+        protected override void OnItemsChecked() => ItemChecked?.Invoke(this, EventArgs.Empty);
+
+        protected override void Render(HtmlTextWriter writer) => RenderOuter(writer, w =>
+        {
+            if (CheckBoxes) { RenderCheckBoxes(w); return; }
+            if (ItemTemplate == null && !AllowCustomText) { RenderSelect(w, false, 0); return; }
+            w.AddAttribute(HtmlTextWriterAttribute.Type, "text");
+            w.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID + "$text");
+            w.AddAttribute(HtmlTextWriterAttribute.Value, Text);
+            if (!string.IsNullOrEmpty(EmptyMessage)) w.AddAttribute("placeholder", EmptyMessage);
+            if (ItemTemplate == null) w.AddAttribute("list", ClientID + "_list");
+            if (!Enabled) w.AddAttribute(HtmlTextWriterAttribute.Disabled, "disabled");
+            if (ReadOnly) w.AddAttribute(HtmlTextWriterAttribute.ReadOnly, "readonly");
+            if (AutoPostBackScript != null) w.AddAttribute(HtmlTextWriterAttribute.Onchange, AutoPostBackScript);
+            w.RenderBeginTag(HtmlTextWriterTag.Input);
+            w.RenderEndTag();
+            if (ItemTemplate != null) { w.RenderBeginTag(HtmlTextWriterTag.Div); RenderChildren(w); w.RenderEndTag(); return; }
+            w.AddAttribute(HtmlTextWriterAttribute.Id, ClientID + "_list");
+            w.RenderBeginTag("datalist");
+            foreach (var i in Items) { w.AddAttribute(HtmlTextWriterAttribute.Value, i.Text); w.RenderBeginTag(HtmlTextWriterTag.Option); w.RenderEndTag(); }
+            w.RenderEndTag();
+        });
+    }
+
+    // ---- list box ----
+
+    public class RadListBoxItem : RadListItem
+    {
+        public RadListBoxItem() { }
+        public RadListBoxItem(string text) : base(text) { }
+        public RadListBoxItem(string text, string value) : base(text, value) { }
+        public RadListBox ListBox => Owner as RadListBox;
+    }
+
+    public class RadListBoxItemCollection : ControlItemCollection<RadListBoxItem>
+    {
+        public RadListBoxItemCollection(Control owner) : base(owner) { }
+    }
+
+    public class RadListBoxItemEventArgs : EventArgs
+    {
+        public RadListBoxItemEventArgs(RadListBoxItem item) { Item = item; }
+        public RadListBoxItem Item { get; }
+    }
+
+    public delegate void RadListBoxItemEventHandler(object sender, RadListBoxItemEventArgs e);
+
+    public enum ListBoxSelectionMode { Single, Multiple }
+    public enum ListBoxTransferMode { Move, Copy }
+    public enum ListBoxButtonPosition { Left, Right, Top, Bottom }
+
+    /// <summary>A list: a &lt;select size="n"&gt; (multiple when SelectionMode is Multiple), or check boxes.</summary>
+    public class RadListBox : RadListControlBase<RadListBoxItem>
+    {
+        protected override ControlItemCollection<RadListBoxItem> CreateItems() => new RadListBoxItemCollection(this);
+        public RadListBoxItemCollection Items => (RadListBoxItemCollection)ItemsBase;
+        public ListBoxSelectionMode SelectionMode { get; set; }
+        public bool AllowTransfer { get; set; }
+        public bool AllowReorder { get; set; }
+        public bool AllowDelete { get; set; }
+        public bool EnableDragAndDrop { get; set; }
+        public string TransferToID { get; set; }
+        public ListBoxTransferMode TransferMode { get; set; }
+        public ListBoxButtonPosition ButtonSettingsPosition { get; set; }
+        public string EmptyMessage { get; set; }
+        public string OnClientItemChecking { get; set; }
+        public string OnClientItemChecked { get; set; }
+        public string OnClientSelectedIndexChanging { get; set; }
+        public string OnClientSelectedIndexChanged { get; set; }
+        public string OnClientItemDoubleClicked { get; set; }
+        public event RadListBoxItemEventHandler ItemDataBound;
+        public event RadListBoxItemEventHandler ItemCreated;
+        public event EventHandler SelectedIndexChanged;
+        public event EventHandler ItemCheck;
+
+        protected override void OnItemDataBound(RadListBoxItem item)
+        {
+            ItemCreated?.Invoke(this, new RadListBoxItemEventArgs(item));
+            ItemDataBound?.Invoke(this, new RadListBoxItemEventArgs(item));
+        }
+
+        protected override bool MultipleSelection => SelectionMode == ListBoxSelectionMode.Multiple;
+        protected override void OnSelectionChanged(RadListBoxItem oldItem) => SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+        protected override void OnItemsChecked() => ItemCheck?.Invoke(this, EventArgs.Empty);
+
+        protected override void Render(HtmlTextWriter writer) => RenderOuter(writer, w =>
+        {
+            if (CheckBoxes) RenderCheckBoxes(w);
+            else RenderSelect(w, SelectionMode == ListBoxSelectionMode.Multiple, Math.Max(2, Math.Min(Items.Count, 10)));
+        });
+    }
+
+    // ---- auto-complete box ----
+
+    public enum RadAutoCompleteFilter { Contains, StartsWith }
+    public enum RadAutoCompleteInputType { Token, Text }
+
+    public class AutoCompleteBoxEntry
+    {
+        public AutoCompleteBoxEntry() { }
+        public AutoCompleteBoxEntry(string text, string value) { Text = text; Value = value; }
+        public string Text { get; set; }
+        public string Value { get; set; }
+    }
+
+    public class AutoCompleteBoxEntryCollection : List<AutoCompleteBoxEntry> { }
+
+    /// <summary>A text input; entries are the posted text split at ';' (values looked up in the bound data by text).</summary>
+    public class RadAutoCompleteBox : RadDataBoundControl, IPostBackDataHandler
+    {
+        public bool AllowCustomEntry { get; set; }
+        public RadAutoCompleteFilter Filter { get; set; }
+        public RadAutoCompleteInputType InputType { get; set; }
+        public string Delimiter { get; set; } = ";";
+        public Unit DropDownWidth { get; set; }
+        public Unit DropDownHeight { get; set; }
+        public string EmptyMessage { get; set; }
+        public ITemplate DropDownItemTemplate { get; set; }
+        public string OnClientEntryAdded { get; set; }
+        public string OnClientEntryRemoved { get; set; }
+        public AutoCompleteBoxEntryCollection Entries { get; } = new AutoCompleteBoxEntryCollection();
+        public event EventHandler TextChanged;
+
+        public string Text
+        {
+            get => string.Join(Delimiter, Entries.ConvertAll(e => e.Text));
+            set
+            {
+                Entries.Clear();
+                foreach (string t in (value ?? "").Split(Delimiter.ToCharArray(), StringSplitOptions.RemoveEmptyEntries))
+                    if (t.Trim() != "") Entries.Add(new AutoCompleteBoxEntry(t.Trim(), ValueOf(t.Trim())));
+            }
+        }
+
+        string ValueOf(string text)
+        {
+            if (DataSource == null || string.IsNullOrEmpty(DataValueField)) return text;
+            foreach (object row in DataHelper.Rows(DataSource, DataMember))
+                if (DataHelper.Field(row, DataTextField) == text) return DataHelper.Field(row, DataValueField);
+            return text;
+        }
+
+        protected override void LoadViewState(object savedState)
+        {
+            var p = savedState as Pair;
+            base.LoadViewState(p?.First);
+            if (p?.Second is string[] s) for (int i = 0; i + 1 < s.Length; i += 2) Entries.Add(new AutoCompleteBoxEntry(s[i], s[i + 1]));
+        }
+
+        protected override object SaveViewState()
+        {
+            var s = new List<string>();
+            foreach (var e in Entries) { s.Add(e.Text); s.Add(e.Value); }
+            return new Pair(base.SaveViewState(), s.ToArray());
+        }
+
+        protected override void OnPreRender(EventArgs e) { base.OnPreRender(e); Page?.RegisterRequiresPostBack(this); }
+
+        public bool LoadPostData(string postDataKey, NameValueCollection postCollection)
+        {
+            string posted = postCollection[postDataKey];
+            if (posted == null || posted == Text) return false;
+            Text = posted;
+            return true;
+        }
+
+        public void RaisePostDataChangedEvent() => TextChanged?.Invoke(this, EventArgs.Empty);
+
+        protected override void Render(HtmlTextWriter w)
+        {
+            w.AddAttribute(HtmlTextWriterAttribute.Type, "text");
+            w.AddAttribute(HtmlTextWriterAttribute.Id, ClientID);
+            w.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID);
+            w.AddAttribute(HtmlTextWriterAttribute.Value, Text);
+            if (!string.IsNullOrEmpty(EmptyMessage)) w.AddAttribute("placeholder", EmptyMessage);
+            if (!Width.IsEmpty) w.AddStyleAttribute(HtmlTextWriterStyle.Width, Width.ToString());
+            if (!Enabled) w.AddAttribute(HtmlTextWriterAttribute.Disabled, "disabled");
+            w.AddAttribute("list", ClientID + "_list");
+            w.RenderBeginTag(HtmlTextWriterTag.Input);
+            w.RenderEndTag();
+            w.AddAttribute(HtmlTextWriterAttribute.Id, ClientID + "_list");
+            w.RenderBeginTag("datalist");
+            if (DataSource != null)
+                foreach (object row in DataHelper.Rows(DataSource, DataMember))
+                {
+                    w.AddAttribute(HtmlTextWriterAttribute.Value, DataHelper.Field(row, DataTextField) ?? "");
+                    w.RenderBeginTag(HtmlTextWriterTag.Option);
+                    w.RenderEndTag();
+                }
+            w.RenderEndTag();
+        }
+    }
+
+    // ---- button ----
+
+    public enum RadButtonType { StandardButton, LinkButton, ToggleButton, SkinnedButton }
+    public enum ButtonToggleType { None, CheckBox, Radio, CustomToggle }
+
+    public class RadButtonIcon
+    {
+        public string PrimaryIconUrl { get; set; }
+        public string PrimaryIconCssClass { get; set; }
+        public string SecondaryIconCssClass { get; set; }
+    }
+
+    public class RadButtonImage
+    {
+        public string ImageUrl { get; set; }
+        public bool EnableImageButton { get; set; }
+        public bool IsBackgroundImage { get; set; }
+    }
+
+    /// <summary>A submit button; with AutoPostBack off it is a plain button that does not post.</summary>
+    public class RadButton : Button
+    {
+        public bool AutoPostBack { get; set; } = true;
+        public string OnClientClicking { get; set; }
+        public string OnClientClicked { get; set; }
+        public string Skin { get; set; }
+        public bool EnableEmbeddedSkins { get; set; } = true;
+        public RadButtonType ButtonType { get; set; }
+        public ButtonToggleType ToggleType { get; set; }
+        public bool Checked { get; set; }
+        public string GroupName { get; set; }
+        public bool SingleClick { get; set; }
+        public string SingleClickText { get; set; }
+        public string NavigateUrl { get; set; }
+        public string Target { get; set; }
+        public RadButtonIcon Icon { get; } = new RadButtonIcon();
+        public RadButtonImage Image { get; } = new RadButtonImage();
+        public string Value { get; set; }
+
+        protected override void Render(HtmlTextWriter writer)
+        {
+            if (!string.IsNullOrEmpty(NavigateUrl))
+            {
+                writer.AddAttribute(HtmlTextWriterAttribute.Id, ClientID);
+                writer.AddAttribute(HtmlTextWriterAttribute.Href, ResolveClientUrl(NavigateUrl));
+                if (!string.IsNullOrEmpty(Target)) writer.AddAttribute(HtmlTextWriterAttribute.Target, Target);
+                writer.RenderBeginTag(HtmlTextWriterTag.A);
+                writer.WriteEncodedText(Text ?? "");
+                writer.RenderEndTag();
+                return;
+            }
+            if (!AutoPostBack) { UseSubmitBehavior = false; OnClientClick = "return false;"; }
+            base.Render(writer);
+        }
+    }
+}
+
+namespace Telerik.Web.UI.AutoCompleteBox
+{
+    /// <summary>Container of the auto-complete box's drop-down template.</summary>
+    public class DropDownItem : Control, INamingContainer, IDataItemContainer
+    {
+        public object DataItem { get; set; }
+        public int DataItemIndex { get; set; }
+        public int DisplayIndex => DataItemIndex;
+        public string Text { get; set; }
+        public string Value { get; set; }
+    }
+}

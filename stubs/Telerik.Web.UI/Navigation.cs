@@ -1,0 +1,804 @@
+// Stand-in for Telerik.Web.UI (commercial, served by no registry): toolbar, menu, context menu, tree view, panel bar,
+// tab strip and multi-page. Items render as nested <ul>/<li> lists; an item with a NavigateUrl is a link, any other
+// item a link that posts back with its index path ("0:2:1") as argument and raises the click event.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace Telerik.Web.UI
+{
+    public enum ExpandMode { ClientSide, ServerSide, ServerSideCallBack, WebService }
+    public enum ItemFlow { Vertical, Horizontal }
+    public enum ClickableItems { All, Leaves }
+
+    /// <summary>Base of the list-shaped navigation controls: items, hierarchical data binding, view state, postback of clicks.</summary>
+    public abstract class RadNavigationControl<T> : RadDataBoundControl, IPostBackEventHandler where T : NavigationItem, new()
+    {
+        protected RadNavigationControl() : base(HtmlTextWriterTag.Div) { }
+        ControlItemCollection<T> items;
+        protected ControlItemCollection<T> ItemList => items ?? (items = CreateItems());
+        protected abstract ControlItemCollection<T> CreateItems();
+        protected abstract IList<T> ChildrenOf(T item);
+
+        public bool AutoPostBack { get; set; }
+        public bool CausesValidation { get; set; } = true;
+        public string ValidationGroup { get; set; }
+        public string OnClientLoad { get; set; }
+        public string OnClientItemClicking { get; set; }
+        public string OnClientItemClicked { get; set; }
+        public string OnClientMouseOver { get; set; }
+        public string OnClientMouseOut { get; set; }
+
+        /// <summary>Fills a new item from a data row; the controls add their own fields.</summary>
+        protected virtual void FillItem(T item, object row)
+        {
+            item.DataItem = row;
+            item.Text = DataHelper.Text(row, DataTextField, DataTextFormatString) ?? "";
+            item.Value = DataHelper.Field(row, DataValueField) ?? "";
+            item.NavigateUrl = DataHelper.Field(row, DataNavigateUrlField);
+        }
+
+        protected virtual void OnItemDataBound(T item) { }
+
+        protected override void OnDataBinding(EventArgs e)
+        {
+            base.OnDataBinding(e);
+            if (DataSource == null) return;
+            if (!AppendDataBoundItems) ItemList.Clear();
+            var made = new List<T>();
+            DataHelper.BindTree(DataHelper.Rows(DataSource, DataMember), DataFieldID, DataFieldParentID,
+                row => { var i = new T(); FillItem(i, row); made.Add(i); return i; }, ItemList, ChildrenOf);
+            foreach (T i in made) OnItemDataBound(i);
+            OnDataBoundEvent();
+        }
+
+        protected override void LoadViewState(object savedState)
+        {
+            var s = savedState as Pair;
+            if (s == null) { base.LoadViewState(savedState); return; }
+            base.LoadViewState(s.First);
+            ItemList.Load(s.Second);
+        }
+
+        protected override object SaveViewState() => new Pair(base.SaveViewState(), ItemList.Save());
+
+        protected override void OnInit(EventArgs e)
+        {
+            base.OnInit(e);
+            foreach (T i in ItemList.GetAll())
+                if (i.ItemTemplate != null) { i.ItemTemplate.InstantiateIn(i); Controls.Add(i); }
+        }
+
+        protected override void OnPreRender(EventArgs e)
+        {
+            base.OnPreRender(e);
+            if (Page != null) Page.ClientScript.GetPostBackEventReference(this, "");
+        }
+
+        /// <summary>Postback argument: an item path ("0:2:1") or, for a hand-made post, an item's value.</summary>
+        public void RaisePostBackEvent(string eventArgument)
+        {
+            T item = ItemList.FindByPath(eventArgument) ?? FindByValue(eventArgument);
+            if (item == null) return;
+            if (CausesValidation && Page != null) Page.Validate(ValidationGroup);
+            OnItemClick(item, eventArgument);
+        }
+
+        protected abstract void OnItemClick(T item, string argument);
+
+        protected T FindByValue(string value) => FindFirst(i => i.Value == value);
+        protected T FindByText(string text) => FindFirst(i => i.Text == text);
+        protected T FindFirst(Predicate<T> match) { foreach (T i in ItemList.GetAll()) if (match(i)) return i; return null; }
+
+        protected string PostBackScript(T item) => Page == null || !item.PostBack ? null : Page.ClientScript.GetPostBackEventReference(this, item.ItemPath);
+
+        protected override void RenderContents(HtmlTextWriter writer) => RenderList(writer, ItemList);
+
+        protected virtual void RenderList(HtmlTextWriter w, IList list)
+        {
+            if (list == null || list.Count == 0) return;
+            w.RenderBeginTag(HtmlTextWriterTag.Ul);
+            foreach (T item in list)
+            {
+                if (!item.Visible) continue;
+                if (item.IsSeparator) w.AddAttribute(HtmlTextWriterAttribute.Class, "rSeparator");
+                w.RenderBeginTag(HtmlTextWriterTag.Li);
+                if (item.ItemTemplate != null) item.RenderControl(w);
+                else if (!item.IsSeparator) RenderItem(w, item);
+                RenderList(w, item.ChildItems);
+                w.RenderEndTag();
+            }
+            w.RenderEndTag();
+        }
+
+        protected virtual void RenderItem(HtmlTextWriter w, T item) => item.RenderLink(w, PostBackScript(item));
+    }
+
+    // ---- toolbar ----
+
+    public enum ToolBarImagePosition { Left, Right, AboveText, BelowText }
+    public enum ToolBarOrientation { Horizontal, Vertical }
+
+    public class RadToolBarItem : NavigationItem
+    {
+        public string CommandName { get; set; }
+        public string CommandArgument { get; set; }
+        public bool CausesValidation { get; set; } = true;
+        public string ValidationGroup { get; set; }
+        public bool CheckOnClick { get; set; }
+        public bool Checked { get; set; }
+        public string Group { get; set; }
+        public ToolBarImagePosition ImagePosition { get; set; }
+        public string CheckedImageUrl { get; set; }
+        public RadToolBar ToolBar { get { Control c = Owner; while (c is ControlItem i) c = i.Owner; return c as RadToolBar; } }
+
+        internal override object SaveItem() => new object[] { base.SaveItem(), Checked };
+        internal override void LoadItem(object state) { var s = (object[])state; base.LoadItem(s[0]); Checked = (bool)s[1]; }
+    }
+
+    public class RadToolBarButton : RadToolBarItem
+    {
+        public RadToolBarButton() { }
+        public RadToolBarButton(string text) { Text = text; }
+        public RadToolBarButton(string text, bool isChecked, string group) { Text = text; Checked = isChecked; Group = group; }
+        public RadToolBarDropDown DropDown => Owner as RadToolBarDropDown;
+    }
+
+    public class RadToolBarItemCollection : ControlItemCollection<RadToolBarItem>
+    {
+        public RadToolBarItemCollection(Control owner) : base(owner) { }
+    }
+
+    public class RadToolBarButtonCollection : ControlItemCollection<RadToolBarButton>
+    {
+        public RadToolBarButtonCollection(Control owner) : base(owner) { }
+    }
+
+    public class RadToolBarDropDown : RadToolBarItem
+    {
+        public RadToolBarDropDown() { }
+        public RadToolBarDropDown(string text) { Text = text; }
+        RadToolBarButtonCollection buttons;
+        public RadToolBarButtonCollection Buttons => buttons ?? (buttons = new RadToolBarButtonCollection(this));
+        internal override IList ChildItems => Buttons;
+        public Unit DropDownWidth { get; set; }
+        public Unit DropDownHeight { get; set; }
+    }
+
+    public class RadToolBarSplitButton : RadToolBarDropDown
+    {
+        public RadToolBarSplitButton() { }
+        public RadToolBarSplitButton(string text) : base(text) { }
+        public int DefaultButtonIndex { get; set; }
+        public bool EnableDefaultButton { get; set; } = true;
+    }
+
+    public class RadToolBarEventArgs : EventArgs
+    {
+        public RadToolBarEventArgs(RadToolBarItem item) { Item = item; }
+        public RadToolBarItem Item { get; }
+    }
+
+    public delegate void RadToolBarEventHandler(object sender, RadToolBarEventArgs e);
+
+    /// <summary>A toolbar: a list of links; a button posts back and raises ButtonClick with e.Item.</summary>
+    public class RadToolBar : RadNavigationControl<RadToolBarItem>
+    {
+        protected override ControlItemCollection<RadToolBarItem> CreateItems() => new RadToolBarItemCollection(this);
+        protected override IList<RadToolBarItem> ChildrenOf(RadToolBarItem item) => null;
+        public RadToolBarItemCollection Items => (RadToolBarItemCollection)ItemList;
+        public ToolBarOrientation Orientation { get; set; }
+        public bool EnableRoundedCorners { get; set; }
+        public bool EnableShadows { get; set; }
+        public bool SingleClick { get; set; }
+        public string OnClientButtonClicking { get; set; }
+        public string OnClientButtonClicked { get; set; }
+        public string OnClientDropDownOpening { get; set; }
+        public event RadToolBarEventHandler ButtonClick;
+        public event RadToolBarEventHandler ItemCreated;
+
+        public RadToolBarItem FindItemByValue(string value) => FindByValue(value);
+        public RadToolBarItem FindItemByText(string text) => FindByText(text);
+        public RadToolBarItem FindItemByAttribute(string name, string value) => FindFirst(i => i.Attributes[name] == value);
+        public RadToolBarButton FindButtonByCommandName(string command) => FindFirst(i => i is RadToolBarButton && i.CommandName == command) as RadToolBarButton;
+        public IList<RadToolBarItem> GetAllItems() => Items.GetAll();
+
+        protected override void OnItemClick(RadToolBarItem item, string argument)
+        {
+            if (item.CheckOnClick)
+            {
+                if (!string.IsNullOrEmpty(item.Group))
+                    foreach (var other in Items.GetAll()) if (other.Group == item.Group && other != item) other.Checked = false;
+                item.Checked = !item.Checked || !string.IsNullOrEmpty(item.Group);
+            }
+            ButtonClick?.Invoke(this, new RadToolBarEventArgs(item));
+        }
+
+        protected override void RenderItem(HtmlTextWriter w, RadToolBarItem item)
+        {
+            if (item.Checked) w.AddAttribute("data-checked", "true");
+            item.RenderLink(w, item is RadToolBarDropDown && !(item is RadToolBarSplitButton) ? null : PostBackScript(item));
+        }
+    }
+
+    // ---- menu and context menus ----
+
+    public class RadMenuItem : NavigationItem
+    {
+        public RadMenuItem() { }
+        public RadMenuItem(string text) { Text = text; }
+        public RadMenuItem(string text, string navigateUrl) { Text = text; NavigateUrl = navigateUrl; }
+        RadMenuItemCollection items;
+        public RadMenuItemCollection Items => items ?? (items = new RadMenuItemCollection(this));
+        internal override IList ChildItems => Items;
+        public RadMenuItem ParentItem => Owner as RadMenuItem;
+        public RadMenu Menu { get { Control c = Owner; while (c is ControlItem i) c = i.Owner; return c as RadMenu; } }
+        public int Level => ParentItem == null ? 0 : ParentItem.Level + 1;
+        public ItemFlow GroupSettingsFlow { get; set; }
+        public string ClickedCssClass { get; set; }
+        public string SelectedCssClass { get; set; }
+    }
+
+    public class RadMenuItemCollection : ControlItemCollection<RadMenuItem>
+    {
+        public RadMenuItemCollection(Control owner) : base(owner) { }
+        public void Add(string text) => Add(new RadMenuItem(text));
+    }
+
+    public class RadMenuEventArgs : EventArgs
+    {
+        public RadMenuEventArgs(RadMenuItem item) { Item = item; }
+        public RadMenuItem Item { get; }
+    }
+
+    public delegate void RadMenuEventHandler(object sender, RadMenuEventArgs e);
+
+    public class RadMenuItemBinding
+    {
+        public int Depth { get; set; } = -1;
+        public string TextField { get; set; }
+        public string ValueField { get; set; }
+        public string NavigateUrlField { get; set; }
+        public string ImageUrl { get; set; }
+        public string ImageUrlField { get; set; }
+    }
+
+    /// <summary>A menu: nested lists of links; an item without a NavigateUrl posts back and raises ItemClick.</summary>
+    public class RadMenu : RadNavigationControl<RadMenuItem>
+    {
+        protected override ControlItemCollection<RadMenuItem> CreateItems() => new RadMenuItemCollection(this);
+        protected override IList<RadMenuItem> ChildrenOf(RadMenuItem item) => item.Items;
+        public RadMenuItemCollection Items => (RadMenuItemCollection)ItemList;
+        public List<RadMenuItemBinding> DataBindings { get; } = new List<RadMenuItemBinding>();
+        public ItemFlow Flow { get; set; }
+        public bool ClickToOpen { get; set; }
+        public bool EnableImageSprites { get; set; }
+        public bool EnableRoundedCorners { get; set; }
+        public bool EnableShadows { get; set; }
+        public bool EnableSelection { get; set; }
+        public int MaxDataBindDepth { get; set; } = -1;
+        public string OnClientItemOpening { get; set; }
+        public string OnClientShowing { get; set; }
+        public string OnClientShown { get; set; }
+        public string OnClientHidden { get; set; }
+        public event RadMenuEventHandler ItemClick;
+        public event RadMenuEventHandler ItemDataBound;
+        public event RadMenuEventHandler ItemCreated;
+
+        public RadMenuItem FindItemByValue(string value) => FindByValue(value);
+        public RadMenuItem FindItemByText(string text) => FindByText(text);
+        public RadMenuItem FindItemByUrl(string url) => FindFirst(i => i.NavigateUrl == url);
+        public RadMenuItem FindItemByAttribute(string name, string value) => FindFirst(i => i.Attributes[name] == value);
+        public IList<RadMenuItem> GetAllItems() => Items.GetAll();
+        public RadMenuItem SelectedItem => FindFirst(i => i.Selected);
+        public string SelectedValue => SelectedItem?.Value ?? "";
+
+        protected override void OnItemDataBound(RadMenuItem item)
+        {
+            ItemCreated?.Invoke(this, new RadMenuEventArgs(item));
+            ItemDataBound?.Invoke(this, new RadMenuEventArgs(item));
+        }
+
+        protected override void OnItemClick(RadMenuItem item, string argument)
+        {
+            foreach (var i in Items.GetAll()) i.Selected = i == item;
+            ItemClick?.Invoke(this, new RadMenuEventArgs(item));
+        }
+    }
+
+    public class ContextMenuTarget { }
+    public class ContextMenuControlTarget : ContextMenuTarget
+    {
+        public ContextMenuControlTarget() { }
+        public ContextMenuControlTarget(string controlID) { ControlID = controlID; }
+        public string ControlID { get; set; }
+    }
+    public class ContextMenuElementTarget : ContextMenuTarget { public string ElementID { get; set; } }
+    public class ContextMenuTagNameTarget : ContextMenuTarget { public string TagName { get; set; } }
+    public class ContextMenuDocumentTarget : ContextMenuTarget { }
+    public class ContextMenuTargetCollection : List<ContextMenuTarget> { }
+
+    /// <summary>A context menu: shown by client script in Telerik; here its items render as a list like a menu.</summary>
+    public class RadContextMenu : RadMenu
+    {
+        public ContextMenuTargetCollection Targets { get; } = new ContextMenuTargetCollection();
+        public string OnClientItemClosing { get; set; }
+    }
+
+    // ---- tree view ----
+
+    public enum TreeNodeExpandMode { ClientSide, ServerSide, ServerSideCallBack, WebService }
+    public enum TreeViewLoadingStatusPosition { BeforeNodeText, AfterNodeText, BelowNodeText, None }
+    public enum TreeNodeCheckState { Unchecked, Checked, Indeterminate }
+
+    public class RadTreeNode : NavigationItem
+    {
+        public RadTreeNode() { }
+        public RadTreeNode(string text) { Text = text; }
+        public RadTreeNode(string text, string value) { Text = text; Value = value; }
+        public RadTreeNode(string text, string value, string navigateUrl) { Text = text; Value = value; NavigateUrl = navigateUrl; }
+        RadTreeNodeCollection nodes;
+        public RadTreeNodeCollection Nodes => nodes ?? (nodes = new RadTreeNodeCollection(this));
+        internal override IList ChildItems => Nodes;
+        public RadTreeNode ParentNode => Owner as RadTreeNode;
+        public RadTreeView TreeView { get { Control c = Owner; while (c is ControlItem i) c = i.Owner; return c as RadTreeView; } }
+        public int Level => ParentNode == null ? 0 : ParentNode.Level + 1;
+        public bool Checked { get; set; }
+        public bool Checkable { get; set; } = true;
+        public bool Expanded { get; set; }
+        public bool AllowEdit { get; set; } = true;
+        public bool AllowDrag { get; set; } = true;
+        public bool AllowDrop { get; set; } = true;
+        public string Category { get; set; }
+        public string ContextMenuID { get; set; }
+        public bool EnableContextMenu { get; set; } = true;
+        public TreeNodeExpandMode ExpandMode { get; set; }
+        public TreeNodeCheckState CheckState => Checked ? TreeNodeCheckState.Checked : TreeNodeCheckState.Unchecked;
+        public string FullPath => ParentNode == null ? Text : ParentNode.FullPath + "/" + Text;
+        public RadTreeNode Next => ParentNode != null || TreeView != null ? Sibling(1) : null;
+        public RadTreeNode Prev => Sibling(-1);
+
+        RadTreeNode Sibling(int step)
+        {
+            int i = Index + step;
+            return List != null && i >= 0 && i < List.Count ? (RadTreeNode)List[i] : null;
+        }
+
+        public IList<RadTreeNode> GetAllNodes() => Nodes.GetAll();
+        public void ExpandParentNodes() { for (var p = ParentNode; p != null; p = p.ParentNode) p.Expanded = true; }
+        public void ExpandChildNodes() { foreach (var n in GetAllNodes()) n.Expanded = true; }
+        public void CollapseChildNodes() { foreach (var n in GetAllNodes()) n.Expanded = false; }
+        public void CheckChildNodes() { foreach (var n in GetAllNodes()) n.Checked = true; }
+        public void UncheckChildNodes() { foreach (var n in GetAllNodes()) n.Checked = false; }
+        public void Remove() => List?.Remove(this);
+        public RadTreeNode FindNodeByValue(string value) => Nodes.Find(n => n.Value == value) ?? FindDeep(n => n.Value == value);
+        RadTreeNode FindDeep(Predicate<RadTreeNode> match) { foreach (var n in GetAllNodes()) if (match(n)) return n; return null; }
+
+        internal override object SaveItem() => new object[] { base.SaveItem(), Checked, Expanded, Category, Checkable };
+        internal override void LoadItem(object state)
+        {
+            var s = (object[])state;
+            base.LoadItem(s[0]);
+            Checked = (bool)s[1]; Expanded = (bool)s[2]; Category = (string)s[3]; Checkable = (bool)s[4];
+        }
+    }
+
+    public class RadTreeNodeCollection : ControlItemCollection<RadTreeNode>
+    {
+        public RadTreeNodeCollection(Control owner) : base(owner) { }
+        public void Add(string text) => Add(new RadTreeNode(text));
+        public RadTreeNode FindNodeByValue(string value) { foreach (var n in GetAll()) if (n.Value == value) return n; return null; }
+        public RadTreeNode FindNodeByText(string text) { foreach (var n in GetAll()) if (n.Text == text) return n; return null; }
+    }
+
+    public class RadTreeNodeBinding
+    {
+        public int Depth { get; set; } = -1;
+        public string DataMember { get; set; }
+        public string TextField { get; set; }
+        public string ValueField { get; set; }
+        public string NavigateUrlField { get; set; }
+        public string ImageUrl { get; set; }
+        public string ImageUrlField { get; set; }
+        public string ToolTipField { get; set; }
+        public string CategoryField { get; set; }
+        public string Category { get; set; }
+        public string Target { get; set; }
+        public bool Expanded { get; set; }
+        public bool Checkable { get; set; } = true;
+        public bool Checked { get; set; }
+        public TreeNodeExpandMode ExpandMode { get; set; }
+        public string ContextMenuID { get; set; }
+    }
+
+    public class RadTreeNodeBindingCollection : List<RadTreeNodeBinding> { }
+
+    public class RadTreeNodeEventArgs : EventArgs
+    {
+        public RadTreeNodeEventArgs(RadTreeNode node) { Node = node; }
+        public RadTreeNode Node { get; }
+    }
+
+    public delegate void RadTreeViewEventHandler(object sender, RadTreeNodeEventArgs e);
+
+    public class RadTreeViewContextMenuEventArgs : EventArgs
+    {
+        public RadTreeViewContextMenuEventArgs(RadTreeNode node, RadMenuItem item) { Node = node; MenuItem = item; }
+        public RadTreeNode Node { get; }
+        public RadMenuItem MenuItem { get; }
+    }
+
+    public delegate void RadTreeViewContextMenuEventHandler(object sender, RadTreeViewContextMenuEventArgs e);
+
+    public class RadTreeNodeEditEventArgs : EventArgs
+    {
+        public RadTreeNodeEditEventArgs(RadTreeNode node, string text) { Node = node; Text = text; }
+        public RadTreeNode Node { get; }
+        public string Text { get; }
+    }
+
+    public delegate void RadTreeViewEditEventHandler(object sender, RadTreeNodeEditEventArgs e);
+
+    public class RadTreeViewContextMenu : RadContextMenu { }
+    public class RadTreeViewContextMenuCollection : List<RadTreeViewContextMenu> { }
+
+    /// <summary>A tree: nested lists; a node posts back and raises NodeClick, check boxes post their state (NodeCheck).</summary>
+    public class RadTreeView : RadNavigationControl<RadTreeNode>, IPostBackDataHandler
+    {
+        protected override ControlItemCollection<RadTreeNode> CreateItems() => new RadTreeNodeCollection(this);
+        protected override IList<RadTreeNode> ChildrenOf(RadTreeNode item) => item.Nodes;
+        public RadTreeNodeCollection Nodes => (RadTreeNodeCollection)ItemList;
+        public RadTreeNodeBindingCollection DataBindings { get; } = new RadTreeNodeBindingCollection();
+        public RadTreeViewContextMenuCollection ContextMenus { get; } = new RadTreeViewContextMenuCollection();
+        public bool CheckBoxes { get; set; }
+        public bool CheckChildNodes { get; set; }
+        public bool TriStateCheckBoxes { get; set; }
+        public bool MultipleSelect { get; set; }
+        public bool AllowNodeEditing { get; set; }
+        public bool EnableDragAndDrop { get; set; }
+        public bool EnableDragAndDropBetweenNodes { get; set; }
+        public bool ShowLineImages { get; set; } = true;
+        public bool SingleExpandPath { get; set; }
+        public int MaxDataBindDepth { get; set; } = -1;
+        public TreeViewLoadingStatusPosition LoadingStatusPosition { get; set; }
+        public string OnClientNodeClicking { get; set; }
+        public string OnClientNodeClicked { get; set; }
+        public string OnClientNodeChecking { get; set; }
+        public string OnClientNodeChecked { get; set; }
+        public string OnClientNodeEditing { get; set; }
+        public string OnClientNodeExpanding { get; set; }
+        public string OnClientNodeDropping { get; set; }
+        public string OnClientContextMenuShowing { get; set; }
+        public string OnClientContextMenuItemClicking { get; set; }
+        public string OnClientContextMenuItemClicked { get; set; }
+        public string OnClientDoubleClick { get; set; }
+        public event RadTreeViewEventHandler NodeClick;
+        public event RadTreeViewEventHandler NodeDataBound;
+        public event RadTreeViewEventHandler NodeCreated;
+        public event RadTreeViewEventHandler NodeCheck;
+        public event RadTreeViewEventHandler NodeExpand;
+        public event RadTreeViewEventHandler NodeCollapse;
+        public event RadTreeViewEditEventHandler NodeEdit;
+        public event RadTreeViewContextMenuEventHandler ContextMenuItemClick;
+
+        public RadTreeNode SelectedNode => FindFirst(n => n.Selected);
+        public string SelectedValue => SelectedNode?.Value ?? "";
+        public IList<RadTreeNode> SelectedNodes => Nodes.GetAll().Filter(n => n.Selected);
+        public IList<RadTreeNode> CheckedNodes => Nodes.GetAll().Filter(n => n.Checked);
+        public IList<RadTreeNode> GetAllNodes() => Nodes.GetAll();
+        public RadTreeNode FindNodeByValue(string value) => FindByValue(value);
+        public RadTreeNode FindNodeByText(string text) => FindByText(text);
+        public RadTreeNode FindNodeByUrl(string url) => FindFirst(n => n.NavigateUrl == url);
+        public RadTreeNode FindNodeByAttribute(string name, string value) => FindFirst(n => n.Attributes[name] == value);
+        public RadTreeNode FindNode(Predicate<RadTreeNode> match) => FindFirst(match);
+        public void UnselectAllNodes() { foreach (var n in GetAllNodes()) n.Selected = false; }
+        public void ClearSelectedNodes() => UnselectAllNodes();
+        public void UncheckAllNodes() { foreach (var n in GetAllNodes()) n.Checked = false; }
+        public void ClearCheckedNodes() => UncheckAllNodes();
+        public void CheckAllNodes() { foreach (var n in GetAllNodes()) n.Checked = true; }
+        public void ExpandAllNodes() { foreach (var n in GetAllNodes()) n.Expanded = true; }
+        public void CollapseAllNodes() { foreach (var n in GetAllNodes()) n.Expanded = false; }
+
+        RadTreeNodeBinding BindingFor(int depth)
+        {
+            RadTreeNodeBinding any = null;
+            foreach (var b in DataBindings) { if (b.Depth == depth) return b; if (b.Depth < 0) any = b; }
+            return any;
+        }
+
+        protected override void OnDataBinding(EventArgs e)
+        {
+            base.OnDataBinding(e);
+            if (DataSource == null || DataBindings.Count == 0) return;
+            foreach (var n in GetAllNodes())
+            {
+                var b = BindingFor(n.Level);
+                if (b == null || n.DataItem == null) continue;
+                if (!string.IsNullOrEmpty(b.TextField)) n.Text = DataHelper.Field(n.DataItem, b.TextField) ?? "";
+                if (!string.IsNullOrEmpty(b.ValueField)) n.Value = DataHelper.Field(n.DataItem, b.ValueField) ?? "";
+                if (!string.IsNullOrEmpty(b.NavigateUrlField)) n.NavigateUrl = DataHelper.Field(n.DataItem, b.NavigateUrlField);
+                n.ImageUrl = !string.IsNullOrEmpty(b.ImageUrlField) ? DataHelper.Field(n.DataItem, b.ImageUrlField) : b.ImageUrl ?? n.ImageUrl;
+                if (!string.IsNullOrEmpty(b.ToolTipField)) n.ToolTip = DataHelper.Field(n.DataItem, b.ToolTipField);
+                if (b.Expanded) n.Expanded = true;
+                if (!string.IsNullOrEmpty(b.Target)) n.Target = b.Target;
+                n.Checkable = b.Checkable;
+            }
+        }
+
+        protected override void OnItemDataBound(RadTreeNode item)
+        {
+            NodeCreated?.Invoke(this, new RadTreeNodeEventArgs(item));
+            NodeDataBound?.Invoke(this, new RadTreeNodeEventArgs(item));
+        }
+
+        protected override void OnItemClick(RadTreeNode item, string argument)
+        {
+            if (!MultipleSelect) UnselectAllNodes();
+            item.Selected = true;
+            NodeClick?.Invoke(this, new RadTreeNodeEventArgs(item));
+        }
+
+        protected override void OnPreRender(EventArgs e)
+        {
+            base.OnPreRender(e);
+            if (CheckBoxes) Page?.RegisterRequiresPostBack(this);
+        }
+
+        readonly List<RadTreeNode> changed = new List<RadTreeNode>();
+
+        public bool LoadPostData(string postDataKey, NameValueCollection post)
+        {
+            if (!CheckBoxes || post[UniqueID + "$s"] == null) return false;
+            var keys = new HashSet<string>(post.GetValues(UniqueID + "$c") ?? new string[0]);
+            foreach (var n in GetAllNodes())
+            {
+                if (!n.Checkable) continue;
+                bool c = keys.Contains(n.ItemPath);
+                if (c != n.Checked) { n.Checked = c; changed.Add(n); }
+            }
+            return changed.Count > 0;
+        }
+
+        public void RaisePostDataChangedEvent() { foreach (var n in changed) NodeCheck?.Invoke(this, new RadTreeNodeEventArgs(n)); }
+
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            if (CheckBoxes)
+                writer.Write("<input type=\"hidden\" name=\"" + UniqueID + "$s\" value=\"1\" />");
+            base.RenderContents(writer);
+        }
+
+        protected override void RenderItem(HtmlTextWriter w, RadTreeNode node)
+        {
+            if (CheckBoxes && node.Checkable)
+            {
+                w.AddAttribute(HtmlTextWriterAttribute.Type, "checkbox");
+                w.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID + "$c");
+                w.AddAttribute(HtmlTextWriterAttribute.Value, node.ItemPath);
+                if (node.Checked) w.AddAttribute(HtmlTextWriterAttribute.Checked, "checked");
+                w.RenderBeginTag(HtmlTextWriterTag.Input);
+                w.RenderEndTag();
+            }
+            base.RenderItem(w, node);
+        }
+    }
+
+    internal static class ListExtensions
+    {
+        internal static IList<T> Filter<T>(this IList<T> list, Predicate<T> match)
+        {
+            var l = new List<T>();
+            foreach (T i in list) if (match(i)) l.Add(i);
+            return l;
+        }
+    }
+
+    // ---- panel bar ----
+
+    public enum PanelBarExpandMode { MultipleExpandedItems, SingleExpandedItem, FullExpandedItem }
+
+    public class RadPanelItem : NavigationItem
+    {
+        public RadPanelItem() { }
+        public RadPanelItem(string text) { Text = text; }
+        public RadPanelItem(string text, string navigateUrl) { Text = text; NavigateUrl = navigateUrl; }
+        RadPanelItemCollection items;
+        public RadPanelItemCollection Items => items ?? (items = new RadPanelItemCollection(this));
+        internal override IList ChildItems => Items;
+        public RadPanelItem ParentItem => Owner as RadPanelItem;
+        public RadPanelBar PanelBar { get { Control c = Owner; while (c is ControlItem i) c = i.Owner; return c as RadPanelBar; } }
+        public int Level => ParentItem == null ? 0 : ParentItem.Level + 1;
+        public bool Expanded { get; set; }
+        public ITemplate ContentTemplate { get; set; }
+        public RadPanelItem FindItemByValue(string value) { foreach (var i in Items.GetAll()) if (i.Value == value) return i; return null; }
+    }
+
+    public class RadPanelItemCollection : ControlItemCollection<RadPanelItem>
+    {
+        public RadPanelItemCollection(Control owner) : base(owner) { }
+    }
+
+    public class RadPanelBarEventArgs : EventArgs
+    {
+        public RadPanelBarEventArgs(RadPanelItem item) { Item = item; }
+        public RadPanelItem Item { get; }
+    }
+
+    public delegate void RadPanelBarEventHandler(object sender, RadPanelBarEventArgs e);
+
+    public class RadPanelBar : RadNavigationControl<RadPanelItem>
+    {
+        protected override ControlItemCollection<RadPanelItem> CreateItems() => new RadPanelItemCollection(this);
+        protected override IList<RadPanelItem> ChildrenOf(RadPanelItem item) => item.Items;
+        public RadPanelItemCollection Items => (RadPanelItemCollection)ItemList;
+        public PanelBarExpandMode ExpandMode { get; set; }
+        public bool AllowCollapseAllItems { get; set; }
+        public bool PersistStateInCookie { get; set; }
+        public event RadPanelBarEventHandler ItemClick;
+        public event RadPanelBarEventHandler ItemDataBound;
+        public RadPanelItem FindItemByValue(string value) => FindByValue(value);
+        public RadPanelItem FindItemByText(string text) => FindByText(text);
+        public IList<RadPanelItem> GetAllItems() => Items.GetAll();
+        public RadPanelItem SelectedItem => FindFirst(i => i.Selected);
+
+        protected override void OnItemDataBound(RadPanelItem item) => ItemDataBound?.Invoke(this, new RadPanelBarEventArgs(item));
+
+        protected override void OnItemClick(RadPanelItem item, string argument)
+        {
+            foreach (var i in Items.GetAll()) i.Selected = i == item;
+            item.Expanded = true;
+            ItemClick?.Invoke(this, new RadPanelBarEventArgs(item));
+        }
+
+        protected override void OnInit(EventArgs e)
+        {
+            base.OnInit(e);
+            foreach (var i in Items.GetAll())
+                if (i.ContentTemplate != null && i.ItemTemplate == null) { i.ContentTemplate.InstantiateIn(i); Controls.Add(i); }
+        }
+
+        protected override void RenderItem(HtmlTextWriter w, RadPanelItem item)
+        {
+            base.RenderItem(w, item);
+            if (item.ContentTemplate != null && item.ItemTemplate == null) item.RenderControl(w);
+        }
+    }
+
+    // ---- tab strip and multi-page ----
+
+    public enum TabStripOrientation { HorizontalTop, HorizontalBottom, VerticalLeft, VerticalRight }
+
+    public class RadTab : NavigationItem
+    {
+        public RadTab() { }
+        public RadTab(string text) { Text = text; }
+        public RadTab(string text, string value) { Text = text; Value = value; }
+        RadTabCollection tabs;
+        public RadTabCollection Tabs => tabs ?? (tabs = new RadTabCollection(this));
+        internal override IList ChildItems => Tabs;
+        public string PageViewID { get; set; }
+        public RadTabStrip TabStrip { get { Control c = Owner; while (c is ControlItem i) c = i.Owner; return c as RadTabStrip; } }
+        public RadPageView PageView => TabStrip?.MultiPage?.FindPageViewByID(PageViewID) ?? (TabStrip?.MultiPage != null && Index >= 0 && Index < TabStrip.MultiPage.PageViews.Count ? TabStrip.MultiPage.PageViews[Index] : null);
+        public override bool Selected { get => TabStrip != null ? TabStrip.SelectedIndex == Index && Owner == TabStrip : base.Selected; set { if (TabStrip != null && value) TabStrip.SelectedIndex = Index; else base.Selected = value; } }
+        internal override object SaveItem() => new object[] { base.SaveItem(), PageViewID };
+        internal override void LoadItem(object state) { var s = (object[])state; base.LoadItem(s[0]); PageViewID = (string)s[1]; }
+    }
+
+    public class RadTabCollection : ControlItemCollection<RadTab>
+    {
+        public RadTabCollection(Control owner) : base(owner) { }
+        public RadTab FindTabByValue(string value) => FindItemByValue(value);
+        public RadTab FindTabByText(string text) => FindItemByText(text);
+    }
+
+    public class RadTabStripEventArgs : EventArgs
+    {
+        public RadTabStripEventArgs(RadTab tab) { Tab = tab; }
+        public RadTab Tab { get; }
+    }
+
+    public delegate void RadTabStripEventHandler(object sender, RadTabStripEventArgs e);
+
+    /// <summary>Tabs as a list of links; clicking one selects it and the multi-page's matching page view.</summary>
+    public class RadTabStrip : RadNavigationControl<RadTab>
+    {
+        protected override ControlItemCollection<RadTab> CreateItems() => new RadTabCollection(this);
+        protected override IList<RadTab> ChildrenOf(RadTab item) => item.Tabs;
+        public RadTabCollection Tabs => (RadTabCollection)ItemList;
+        public string MultiPageID { get; set; }
+        public TabStripOrientation Orientation { get; set; }
+        public bool ScrollChildren { get; set; }
+        public bool ShowBaseLine { get; set; }
+        public bool ReorderTabsOnSelect { get; set; }
+        public string OnClientTabSelecting { get; set; }
+        public string OnClientTabSelected { get; set; }
+        public event RadTabStripEventHandler TabClick;
+        public event RadTabStripEventHandler TabDataBound;
+
+        public int SelectedIndex
+        {
+            get => ViewState["si"] as int? ?? -1;
+            set { ViewState["si"] = value; var mp = MultiPage; if (mp != null && value >= 0 && value < Tabs.Count) mp.Select(Tabs[value], value); }
+        }
+
+        public RadTab SelectedTab => SelectedIndex >= 0 && SelectedIndex < Tabs.Count ? Tabs[SelectedIndex] : null;
+        public RadTab FindTabByValue(string value) => FindByValue(value);
+        public RadTab FindTabByText(string text) => FindByText(text);
+        public IList<RadTab> GetAllTabs() => Tabs.GetAll();
+
+        internal RadMultiPage MultiPage
+        {
+            get
+            {
+                if (string.IsNullOrEmpty(MultiPageID)) return null;
+                for (Control c = NamingContainer; c != null; c = c.NamingContainer)
+                {
+                    var mp = c.FindControl(MultiPageID) as RadMultiPage;
+                    if (mp != null) return mp;
+                    if (c.NamingContainer == null) break;
+                }
+                return null;
+            }
+        }
+
+        protected override void OnItemDataBound(RadTab item) => TabDataBound?.Invoke(this, new RadTabStripEventArgs(item));
+
+        protected override void OnItemClick(RadTab item, string argument)
+        {
+            if (item.Owner == this) SelectedIndex = item.Index;
+            TabClick?.Invoke(this, new RadTabStripEventArgs(item));
+        }
+    }
+
+    public class RadPageView : WebControl, INamingContainer
+    {
+        public RadPageView() : base(HtmlTextWriterTag.Div) { }
+        public RadMultiPage MultiPage => Parent as RadMultiPage;
+        public int Index => MultiPage == null ? -1 : MultiPage.PageViews.IndexOf(this);
+        public bool Selected { get => MultiPage != null && MultiPage.SelectedIndex == Index; set { if (value && MultiPage != null) MultiPage.SelectedIndex = Index; } }
+        public string ContentUrl { get; set; }
+    }
+
+    /// <summary>Holds page views; all render (so their fields post back), the unselected ones hidden.</summary>
+    public class RadMultiPage : WebControl
+    {
+        public RadMultiPage() : base(HtmlTextWriterTag.Div) { }
+        public bool RenderSelectedPageOnly { get; set; }
+        public bool ScrollBars { get; set; }
+
+        public int SelectedIndex
+        {
+            get => ViewState["si"] as int? ?? -1;
+            set => ViewState["si"] = value;
+        }
+
+        public IList<RadPageView> PageViews { get { var l = new List<RadPageView>(); foreach (Control c in Controls) if (c is RadPageView v) l.Add(v); return l; } }
+        public RadPageView SelectedPageView => SelectedIndex >= 0 && SelectedIndex < PageViews.Count ? PageViews[SelectedIndex] : null;
+        public RadPageView FindPageViewByID(string id) { foreach (var v in PageViews) if (v.ID == id) return v; return null; }
+
+        internal void Select(RadTab tab, int index)
+        {
+            var v = FindPageViewByID(tab.PageViewID);
+            SelectedIndex = v != null ? v.Index : index;
+        }
+
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            int sel = SelectedIndex < 0 ? 0 : SelectedIndex;
+            var views = PageViews;
+            foreach (Control c in Controls)
+            {
+                var v = c as RadPageView;
+                if (v != null && views.IndexOf(v) != sel)
+                {
+                    if (RenderSelectedPageOnly) continue;
+                    v.Style[HtmlTextWriterStyle.Display] = "none";
+                }
+                c.RenderControl(writer);
+            }
+        }
+    }
+}

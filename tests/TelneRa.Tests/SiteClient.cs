@@ -1,0 +1,139 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Text.RegularExpressions;
+using System.Web;
+using Npgsql;
+
+namespace TelneRa.Tests
+{
+    /// <summary>A page as the browser got it: its address, status, HTML and the form fields a browser would post back.</summary>
+    public class WebPage
+    {
+        public Uri Url;
+        public HttpStatusCode Status;
+        public string Html;
+
+        public Dictionary<string, string> FormFields()
+        {
+            var fields = new Dictionary<string, string>();
+            foreach (Match m in Regex.Matches(Html, @"<input\b[^>]*>", RegexOptions.IgnoreCase))
+            {
+                string tag = m.Value, name = Attr(tag, "name"), type = (Attr(tag, "type") ?? "text").ToLowerInvariant();
+                if (name == null || type == "submit" || type == "button" || type == "image" || type == "file") continue;
+                if ((type == "checkbox" || type == "radio") && !Regex.IsMatch(tag, @"\bchecked\b", RegexOptions.IgnoreCase)) continue;
+                fields[name] = Attr(tag, "value") ?? ((type == "checkbox" || type == "radio") ? "on" : "");
+            }
+            foreach (Match m in Regex.Matches(Html, @"<textarea\b([^>]*)>(.*?)</textarea>", RegexOptions.IgnoreCase | RegexOptions.Singleline))
+            {
+                string name = Attr(m.Groups[1].Value, "name");
+                if (name != null) fields[name] = HttpUtility.HtmlDecode(m.Groups[2].Value);
+            }
+            foreach (Match m in Regex.Matches(Html, @"<select\b([^>]*)>(.*?)</select>", RegexOptions.IgnoreCase | RegexOptions.Singleline))
+            {
+                string name = Attr(m.Groups[1].Value, "name");
+                if (name == null) continue;
+                var options = Regex.Matches(m.Groups[2].Value, @"<option\b[^>]*>", RegexOptions.IgnoreCase).Cast<Match>().Select(o => o.Value).ToList();
+                string chosen = options.FirstOrDefault(o => Regex.IsMatch(o, @"\bselected\b", RegexOptions.IgnoreCase)) ?? options.FirstOrDefault();
+                if (chosen != null) fields[name] = Attr(chosen, "value") ?? "";
+            }
+            return fields;
+        }
+
+        /// <summary>The name attribute of the form field whose id or name ends with the control's ID.</summary>
+        public string FieldName(string controlId)
+        {
+            foreach (Match m in Regex.Matches(Html, @"<(input|select|textarea)\b[^>]*>", RegexOptions.IgnoreCase))
+            {
+                string name = Attr(m.Value, "name");
+                if (name != null && (name == controlId || name.EndsWith("$" + controlId) || (Attr(m.Value, "id") ?? "").EndsWith(controlId))) return name;
+            }
+            return controlId;
+        }
+
+        public bool Contains(string text) => Html.Contains(text);
+
+        static string Attr(string tag, string name)
+        {
+            var m = Regex.Match(tag, @"\b" + name + @"\s*=\s*(""([^""]*)""|'([^']*)')", RegexOptions.IgnoreCase);
+            return m.Success ? HttpUtility.HtmlDecode(m.Groups[2].Success && m.Groups[2].Length > 0 ? m.Groups[2].Value : m.Groups[3].Value) : null;
+        }
+    }
+
+    /// <summary>Drives the started site over HTTP as a user does: sign in, GET a page, post it back.</summary>
+    public class SiteClient
+    {
+        public static readonly string BaseUrl = Environment.GetEnvironmentVariable("TELNERA_URL") ?? "http://127.0.0.1:8080/";
+        public static readonly string ConnectionString = "Host=127.0.0.1;Port=5432;Username=telnera;Password=telnera;Database="
+            + (Environment.GetEnvironmentVariable("TELNERA_DB") ?? "telnera");
+        readonly HttpClient http;
+
+        public SiteClient()
+        {
+            http = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = true })
+            {
+                BaseAddress = new Uri(BaseUrl), Timeout = TimeSpan.FromMinutes(3)
+            };
+        }
+
+        /// <summary>A client signed in through the sign-in page.</summary>
+        public static SiteClient SignedIn(string user = "admin", string password = "admin")
+        {
+            var client = new SiteClient();
+            var page = client.SignIn(user, password);
+            if (!page.Url.AbsolutePath.EndsWith("index.aspx", StringComparison.OrdinalIgnoreCase))
+                throw new InvalidOperationException("sign-in failed: " + page.Url);
+            return client;
+        }
+
+        public WebPage SignIn(string user, string password)
+        {
+            var login = Get("default.aspx");
+            return Post(login, new Dictionary<string, string> {
+                { login.FieldName("txt_user"), user }, { login.FieldName("txt_pwd"), password }, { login.FieldName("btn_login"), "login" } });
+        }
+
+        public WebPage Get(string path) => Send(new HttpRequestMessage(HttpMethod.Get, path.TrimStart('/')));
+
+        /// <summary>Posts the page back with its hidden and filled fields, the given fields and the postback event.</summary>
+        public WebPage Post(WebPage page, IDictionary<string, string> fields = null, string eventTarget = null, string eventArgument = null)
+        {
+            var form = page.FormFields();
+            if (fields != null) foreach (var f in fields) form[f.Key] = f.Value;
+            form["__EVENTTARGET"] = eventTarget ?? "";
+            form["__EVENTARGUMENT"] = eventArgument ?? "";
+            var action = Regex.Match(page.Html, @"<form\b[^>]*\baction=""([^""]*)""", RegexOptions.IgnoreCase);
+            var url = new Uri(page.Url, action.Success ? HttpUtility.HtmlDecode(action.Groups[1].Value) : page.Url.PathAndQuery);
+            return Send(new HttpRequestMessage(HttpMethod.Post, url) { Content = new FormUrlEncodedContent(form) });
+        }
+
+        WebPage Send(HttpRequestMessage request)
+        {
+            var response = http.SendAsync(request).GetAwaiter().GetResult();
+            return new WebPage
+            {
+                Url = response.RequestMessage.RequestUri, Status = response.StatusCode,
+                Html = response.Content.ReadAsStringAsync().GetAwaiter().GetResult()
+            };
+        }
+
+        /// <summary>Reads one value from the site's database.</summary>
+        public static object Scalar(string sql, params (string name, object value)[] args)
+        {
+            using (var c = new NpgsqlConnection(ConnectionString))
+            {
+                c.Open();
+                using (var cmd = new NpgsqlCommand(sql, c))
+                {
+                    foreach (var a in args) cmd.Parameters.AddWithValue(a.name, a.value ?? DBNull.Value);
+                    return cmd.ExecuteScalar();
+                }
+            }
+        }
+
+        /// <summary>A name no earlier run has used, so tests don't depend on each other's rows.</summary>
+        public static string Unique(string prefix) => prefix + DateTime.Now.ToString("HHmmssfff") + new Random().Next(100, 999);
+    }
+}
