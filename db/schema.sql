@@ -3,18 +3,122 @@ create schema if not exists dbo;
 set search_path = dbo, public;
 
 -- ==== core: T-SQL helper functions and operators ====
+-- The first commit's T-SQL runs as written: isnull, len, getdate, charindex, newid, datediff/dateadd (the data class quotes
+-- the date part: datediff(minute, a, b) -> datediff('minute', a, b)) and text + text.
+create or replace function isnull(anycompatible, anycompatible) returns anycompatible as 'select coalesce($1, $2)' language sql immutable;
+create or replace function len(text) returns int as 'select length(rtrim($1))' language sql immutable;
+create or replace function getdate() returns timestamp as 'select localtimestamp' language sql stable;
+create or replace function charindex(text, text) returns int as 'select position($1 in $2)' language sql immutable;
+create or replace function charindex(text, text, int) returns int as
+  'select case when position($1 in substr($2, greatest($3, 1))) = 0 then 0 else position($1 in substr($2, greatest($3, 1))) + greatest($3, 1) - 1 end' language sql immutable;
+create or replace function newid() returns uuid as 'select gen_random_uuid()' language sql volatile;
+create or replace function datediff(text, timestamp, timestamp) returns bigint as $$
+  select case lower($1)
+    when 'year' then extract(year from $3)::bigint - extract(year from $2)::bigint
+    when 'yy' then extract(year from $3)::bigint - extract(year from $2)::bigint
+    when 'month' then (extract(year from $3)::bigint * 12 + extract(month from $3)::bigint) - (extract(year from $2)::bigint * 12 + extract(month from $2)::bigint)
+    when 'mm' then (extract(year from $3)::bigint * 12 + extract(month from $3)::bigint) - (extract(year from $2)::bigint * 12 + extract(month from $2)::bigint)
+    when 'day' then $3::date - $2::date
+    when 'dd' then $3::date - $2::date
+    when 'hour' then floor(extract(epoch from date_trunc('hour', $3) - date_trunc('hour', $2)) / 3600)::bigint
+    when 'minute' then floor(extract(epoch from date_trunc('minute', $3) - date_trunc('minute', $2)) / 60)::bigint
+    when 'mi' then floor(extract(epoch from date_trunc('minute', $3) - date_trunc('minute', $2)) / 60)::bigint
+    else floor(extract(epoch from date_trunc('second', $3) - date_trunc('second', $2)))::bigint end $$ language sql immutable;
+create or replace function dateadd(text, int, timestamp) returns timestamp as
+  $$ select $3 + ($2 || ' ' || case lower($1) when 'yy' then 'year' when 'mm' then 'month' when 'dd' then 'day' when 'mi' then 'minute' else lower($1) end)::interval $$ language sql immutable;
+create or replace function text_concat(text, text) returns text as 'select $1 || $2' language sql immutable;
+create operator + (leftarg = text, rightarg = text, function = text_concat);
 
 -- ==== core: membership (company, department, user, role) ====
+create table member_company (
+  id serial primary key, title varchar(100) not null, summary varchar(500), site_name varchar(100),
+  creation_date timestamp not null default now());
+create table member_department (
+  id serial primary key, company_id int not null references member_company(id), parent_id int not null default 0,
+  title varchar(100) not null, summary varchar(500), sort_id int not null default 0, creation_date timestamp not null default now());
+create table member_role (
+  id serial primary key, title varchar(100) not null, summary varchar(500), creation_date timestamp not null default now());
+-- account/password: sign-in (password stored as typed); full_name: ClientUser.TrueName; state 1 normal, 0 disabled.
+create table member_user (
+  id serial primary key, uuid uuid not null default gen_random_uuid(), account varchar(50) not null unique,
+  password varchar(100) not null default '', full_name varchar(50) not null default '',
+  company_id int references member_company(id), dept_id int references member_department(id), role_id int references member_role(id),
+  is_administator boolean not null default false, state int not null default 1, sex varchar(10), email varchar(100),
+  phone varchar(50), telphone varchar(50), address varchar(200), title varchar(100), avatar varchar(200),
+  themes varchar(50) not null default 'Office2010Blue', sound int not null default 1, notification int not null default 1,
+  online_status varchar(20) not null default 'online', last_login timestamp, creation_date timestamp not null default now());
+create table member_user_role (
+  user_id int not null references member_user(id) on delete cascade, role_id int not null references member_role(id) on delete cascade,
+  primary key (user_id, role_id));
+-- Navigation of the main frame (index.aspx): modules are the groups of the left panel, menus their items.
+create table sys_module (
+  id serial primary key, key varchar(50) not null unique, title varchar(100) not null, icon varchar(200), summary varchar(500),
+  sort_id int not null default 0, state int not null default 1);
+create table sys_menu (
+  id serial primary key, module_id int not null references sys_module(id) on delete cascade, parent_id int not null default 0,
+  key varchar(50), title varchar(100) not null, icon varchar(200), url varchar(500), parameter varchar(200),
+  width int not null default 0, height int not null default 0, fullscreen boolean not null default false,
+  summary varchar(500), sort_id int not null default 0, state int not null default 1);
+-- Modules a role may open (an administrator opens all).
+create table member_role_module (
+  role_id int not null references member_role(id) on delete cascade, module_id int not null references sys_module(id) on delete cascade,
+  primary key (role_id, module_id));
+-- Themes of the main frame and the window title each gives (index.aspx lbx_themes).
+create table sys_theme (theme varchar(50) primary key, title varchar(200) not null, sort_id int not null default 0);
+-- Sessions opened for remote (mobile) office (index.aspx RemoteOffice).
+create table sys_work_session (
+  session_id uuid primary key default gen_random_uuid(), user_id int not null references member_user(id) on delete cascade,
+  creation_date timestamp not null default now());
 
 -- ==== part 001_ASP ====
+-- 审批流程及其步骤（common/workflow/app_flow_*）
+create table if not exists flow_info (
+  flow_code varchar(36) primary key, caption varchar(200) not null, creator varchar(50), auditor varchar(50), last_update_user varchar(50),
+  current_step_no varchar(10), app_id int, words varchar(10), state varchar(10), end_loop_time varchar(30), start_loop_time varchar(30),
+  template_code varchar(50), is_free varchar(1), is_future varchar(1), is_hang_up varchar(1), is_past varchar(1), sort_id int default 9999,
+  audit_time timestamp, create_time timestamp, data_time timestamp, depts varchar(2000) default '', roles varchar(2000) default '', body text);
+create table if not exists flow_step_config (
+  step_code varchar(36) primary key, flow_code varchar(36) not null, step_no varchar(10), step_name varchar(200) not null,
+  step_type varchar(10), route_type varchar(10), executed_manner varchar(10), execute_when_reach varchar(1), auto_run varchar(1),
+  auto_judge varchar(1), complete_percent numeric(5,2) default 0, sort_id int default 0, step_desc text, dept_mode varchar(10) default '-2',
+  depts varchar(2000) default '', roles varchar(2000) default '');
 
 -- ==== part 002_ASP ====
 
 -- ==== part 003_TelneRaUIcommunicationsysmaildia ====
+-- Internal mail: users by id text (ClientUser.PartyID), mails, inbox entries of each recipient, attachments.
+create view sys_mail_user as
+  select id::text as user_id, full_name as user_name, company_id from member_user where state = 1;
+create table sys_mail (
+  uniqueid uuid primary key, from_id varchar(64) not null, to_ids text not null default '', cc_ids text not null default '',
+  bcc_ids text not null default '', subject varchar(500) not null default '', body text not null default '',
+  is_important boolean not null default false, has_attach boolean not null default false, is_star boolean not null default false,
+  is_read boolean not null default false, is_draft boolean not null default true, is_notify boolean not null default false,
+  need_receipt boolean not null default false, is_dating boolean not null default false, dating timestamp,
+  from_removed boolean not null default false, from_deleted boolean not null default false,
+  creation_date timestamp not null default now(), send_date timestamp);
+create table sys_mail_inbox (
+  uniqueid uuid primary key, mail_id uuid not null references sys_mail(uniqueid), user_id varchar(64) not null,
+  is_readed boolean not null default false, is_star boolean not null default false, is_removed boolean not null default false,
+  read_date timestamp, creation_date timestamp not null default now());
+create index sys_mail_inbox_user on sys_mail_inbox (user_id);
+create table sys_mail_attach (
+  uniqueid uuid primary key, mail_id uuid not null, title varchar(260) not null, path varchar(500) not null);
 
 -- ==== part 004_ASP ====
 
 -- ==== part 005_TelneRa ====
+create table if not exists office_entity (
+  office_id varchar(50) primary key, id serial unique, name varchar(200) not null, limit_count int default 1, author boolean default true,
+  criator varchar(100), state int default 1, summary text, create_date timestamp default now()
+);
+create table if not exists office_entity_reader (office_id varchar(50), flag varchar(5), id varchar(50), pid varchar(50), owner_id varchar(50));
+create table if not exists office_entity_admin (office_id varchar(50), userid varchar(50), owner_id varchar(50));
+create table if not exists office_apt (
+  id serial primary key, uuid varchar(50) not null, office_id varchar(50), title varchar(200) not null, annotations varchar(300),
+  start_date timestamp not null, end_date timestamp not null, members text, admins text, body text, status int default 1,
+  creator varchar(50), creator_name varchar(100), checker varchar(100), comment text, create_date timestamp default now()
+);
 
 -- ==== part 006_TelneRaUIsystemregister ====
 
@@ -25,6 +129,21 @@ set search_path = dbo, public;
 -- ==== part 009_TelneRaUIworkflowdialog ====
 
 -- ==== part 010_TelneRa ====
+create table news_channel (
+  uniqueid uuid primary key, parentid uuid references news_channel(uniqueid) on delete set null,
+  title varchar(100) not null, body text, displayindex int not null default 0, creator int, createdate timestamp not null default now());
+create table t_core_news (
+  id serial primary key, channelid uuid references news_channel(uniqueid) on delete set null, channel varchar(100),
+  title varchar(200) not null, summary text, newsbody text, picturepath varchar(300), newsurl varchar(500),
+  publishmode varchar(30) not null default 'Public', allowcomment boolean not null default true, source varchar(100),
+  hotnews int not null default 0, distchannel boolean not null default false, priority boolean not null default false,
+  notifyapp boolean not null default false, newsdate timestamp not null default now(), applystatus varchar(20) not null default '已审核',
+  rel_authorize varchar(1000), authdateofbegin timestamp, authdateofend timestamp,
+  createpersonid uuid, createperson varchar(50), createdate timestamp not null default now(),
+  checkpersonid uuid, onlinepersonid uuid, onlinetime timestamp);
+create table news_comment (
+  id serial primary key, newsid int not null references t_core_news(id) on delete cascade, authorid int, authorname varchar(50),
+  body text not null, creationdate timestamp not null default now());
 
 -- ==== part 011_TelneRa ====
 
@@ -48,6 +167,22 @@ create table if not exists area (
 -- ==== part 019_TelneRa ====
 
 -- ==== part 020_TelneRa ====
+create or replace view view_employeemsg as select u.account as loginname, u.full_name as fullname, u.id as userid from member_user u;
+create or replace view view_deptandemee as select u.account as loginname, d.title as deptname from member_user u join member_department d on d.id = u.dept_id;
+create or replace view view_employeerole as select u.account as loginname, r.title as rolename from member_user u join member_role r on r.id = u.role_id;
+create table if not exists office_vehicle_manage (
+  id serial primary key, code varchar(50) not null unique, car_no varchar(50), brand_type varchar(100), brand_item varchar(100) not null,
+  engine_num varchar(50), vehicle_level varchar(50), mode varchar(50), seat_num varchar(20), health_level int default 1, remark text,
+  photo_url varchar(300), is_driver varchar(50), vehicle_car_time int default 0, reg_date timestamp, price numeric(18,2) default 0,
+  authticator varchar(20), role_ids text default '', user_ids text default '', dept_ids text default '', car_source varchar(50),
+  ins_user_name varchar(50), ins_date timestamp default now()
+);
+create table if not exists office_vehicle_apt (
+  id serial primary key, uuid varchar(50) not null unique, car_id int, title varchar(200) not null, from_address varchar(200),
+  to_address varchar(200), use_time_s timestamp not null, use_time_e timestamp not null, apt_item text, is_driver varchar(50),
+  is_chk varchar(50), status int default 1, summary text, comment text, ins_user_name varchar(50), ins_date timestamp default now()
+);
+create table if not exists office_vehicle_log (id serial primary key, apt_id int, module_name varchar(50), check_result varchar(10), log_text text, ins_user_name varchar(50), ins_date timestamp default now());
 
 -- ==== part 021_ASP ====
 -- 工作流：分类、表单、流程定义、步骤、申请、办理记录
@@ -72,12 +207,25 @@ create table if not exists wf_app (
 create table if not exists wf_app_step (
   uniqueid serial primary key, applicationid int not null, stepid int not null, adminkey int, authorkey int,
   processstatus varchar(20) not null default 'Processing', body text, creationdate timestamp not null default now(), finishdate timestamp);
+-- 工作流所用的人员、部门、角色（成员表的视图）
+create or replace view wf_user as select id as userid, coalesce(nullif(full_name, ''), account) as name, dept_id as deptid, role_id as roleid,
+  is_administator as isadmin, sex, avatar from member_user where state = 1;
+create or replace view wf_dept as select id as uniqueid, parent_id as parentid, title from member_department;
+create or replace view wf_role as select id as uniqueid, title from member_role;
 
 -- ==== part 022_ASP ====
 
 -- ==== part 023_TelneRaUIcmsnotice ====
+create table notice_channel (
+  id serial primary key, parentid int not null default 0, name varchar(100) not null, structure varchar(500),
+  status int not null default 0, creator int not null default 0, displayindex int not null default 0);
+create table notice_entity (
+  id serial primary key, channelid int not null references notice_channel(id), title varchar(200) not null, body text,
+  state varchar(20) not null default 'Published', istop boolean not null default false,
+  startdate timestamp not null default now(), authorid int, authorname varchar(50));
 
 -- ==== part 024_TelneRa ====
+create table if not exists office_vehicle_notify (id serial primary key, apt_id int, title varchar(200) not null, body text, notify_date timestamp, admin varchar(100), ins_user_name varchar(50), ins_date timestamp default now());
 
 -- ==== part 025_TelneRa ====
 
@@ -98,6 +246,20 @@ create table if not exists wf_app_step (
 -- ==== part 033_TelneRa ====
 
 -- ==== part 034_TelneRa ====
+create table blog_channel (
+  uniqueid varchar(36) primary key, title varchar(100) not null, hyperlink varchar(300), admingroup_uniqueid varchar(36),
+  displayindex int not null default 0);
+-- blog_entitystate: Draft 草稿, Published 已发布, Recycled 回收站, Temp 自动暂存
+create table blog_entity (
+  uniqueid varchar(36) primary key, title varchar(200) not null default '', body text, channel_uniqueid varchar(36),
+  hyperlink varchar(300), admingroup_uniqueid varchar(36), createby_uniqueid varchar(36), updateby_uniqueid varchar(36),
+  createtime timestamp not null default now(), updatetime timestamp, initialdatetime timestamp, excutedatetime timestamp not null default now(),
+  blog_entitystate varchar(20) not null default 'Draft', count_clicked int not null default 0, count_discuss int not null default 0,
+  count_digg int not null default 0, ownership int not null default 0, webinfo_authorizetype varchar(30), webinfo_commenttype varchar(30),
+  priority boolean not null default false, notifyreader boolean not null default false, tag varchar(300));
+create table blog_entityreadauthorized (
+  uniqueid varchar(36) primary key, blog_uniqueid varchar(36) not null references blog_entity(uniqueid) on delete cascade,
+  admingroup_uniqueid varchar(36), adminuser_uniqueid varchar(36), adminrole_uniqueid varchar(36));
 
 -- ==== part 035_TelneRa ====
 
@@ -147,6 +309,13 @@ create table if not exists crm_product (
 -- ==== part 043_TelneRaUIcmsnotice ====
 
 -- ==== part 044_ASP ====
+create table t_core_newsattachment (
+  documentid uuid primary key, newsid int references t_core_news(id) on delete cascade, channelid uuid, pk_relation uuid,
+  type int, attachmenttype varchar(20), title varchar(200), createdate timestamp default now(), modifiedusername varchar(50));
+create table t_core_newstag (tagid serial primary key, tagnumber varchar(50), tagname varchar(100) not null);
+create table t_core_newstagrelation (
+  relationid serial primary key, objectid int not null references t_core_news(id) on delete cascade,
+  tagid int not null references t_core_newstag(tagid));
 
 -- ==== part 045_TelneRaUIcmsdialog ====
 -- 会签意见：comment_dialog 经 USP_WF_INS_ACTCOMMENTENT 记录，办理页（app_step_approve）按申请的办理步骤读出

@@ -2,16 +2,54 @@
 set search_path = dbo, public;
 
 -- ==== core: membership ====
+insert into member_company (id, title, summary, site_name) values (1, '总公司', '默认公司', '协同办公系统');
+select setval('member_company_id_seq', 1);
+insert into member_department (id, company_id, parent_id, title, sort_id) values (1, 1, 0, '总经理办公室', 1);
+select setval('member_department_id_seq', 1);
+insert into member_role (id, title, summary) values (1, '系统管理员', '管理系统的全部模块');
+select setval('member_role_id_seq', 1);
+insert into member_user (id, account, password, full_name, company_id, dept_id, role_id, is_administator, sex, email) values
+  (1, 'admin', 'admin', '系统管理员', 1, 1, 1, true, '男', 'admin@localhost');
+select setval('member_user_id_seq', 1);
+insert into member_user_role (user_id, role_id) values (1, 1);
+insert into sys_module (id, key, title, icon, sort_id) values (1, 'system', '系统管理', 'skin/img/icons/16x16/cog.png', 99);
+select setval('sys_module_id_seq', 1);
+insert into sys_menu (module_id, key, title, icon, url, sort_id) values
+  (1, 'user', '用户管理', 'skin/img/icons/16x16/user.png', 'system/membership/user_entity_list.aspx', 1),
+  (1, 'role', '角色管理', 'skin/img/icons/16x16/group.png', 'system/membership/role_entity_list.aspx', 2);
+insert into member_role_module (role_id, module_id) values (1, 1);
+insert into sys_theme (theme, title, sort_id) values
+  ('Office2010Black', '协同办公系统 - Office2010Black', 1), ('Office2010Silver', '协同办公系统 - Office2010Silver', 2),
+  ('Office2010Blue', '协同办公系统 - Office2010Blue', 3), ('Office2007', '协同办公系统 - Office2007', 4),
+  ('Windows7', '协同办公系统 - Windows7', 5), ('Hay', '协同办公系统 - Hay', 6), ('Outlook', '协同办公系统 - Outlook', 7),
+  ('Simple', '协同办公系统 - Simple', 8), ('Sunset', '协同办公系统 - Sunset', 9), ('Telerik', '协同办公系统 - Telerik', 10),
+  ('Vista', '协同办公系统 - Vista', 11), ('Web20', '协同办公系统 - Web20', 12), ('Metro', '协同办公系统 - Metro', 13);
 
 -- ==== part 001_ASP ====
 
 -- ==== part 002_ASP ====
 
 -- ==== part 003_TelneRaUIcommunicationsysmaildia ====
+-- A second user to exchange internal mail with; the communication module with the mail boxes.
+insert into member_user (account, password, full_name, company_id, dept_id, role_id, sex, email) values
+  ('wangwu', 'wangwu', '王五', 1, 1, 1, '男', 'wangwu@localhost') on conflict (account) do nothing;
+insert into member_user_role (user_id, role_id) select id, 1 from member_user where account = 'wangwu' on conflict do nothing;
+insert into sys_module (key, title, icon, sort_id) values ('communication', '商务通讯', 'skin/img/icons/16x16/email.png', 10)
+  on conflict (key) do nothing;
+insert into member_role_module (role_id, module_id) select 1, id from sys_module where key = 'communication' on conflict do nothing;
+insert into sys_menu (module_id, key, title, icon, url, sort_id)
+  select m.id, v.key, v.title, v.icon, v.url, v.sort_id from sys_module m, (values
+    ('mail_write', '写邮件', 'skin/img/icons/16x16/pencil_add.png', 'communication/sysmail/sysmail_write.aspx', 1),
+    ('mail_inbox', '收件箱', 'skin/img/icons/16x16/email_open.png', 'communication/sysmail/sysmail_inbox_list.aspx', 2),
+    ('mail_outbox', '已发送', 'skin/img/icons/16x16/email_go.png', 'communication/sysmail/sysmail_outbox_list.aspx', 3),
+    ('mail_drafts', '草稿箱', 'skin/img/icons/16x16/email_edit.png', 'communication/sysmail/sysmail_drafts_list.aspx', 4)
+  ) as v(key, title, icon, url, sort_id) where m.key = 'communication';
 
 -- ==== part 004_ASP ====
 
 -- ==== part 005_TelneRa ====
+insert into sys_module (key, title, icon, sort_id) values ('office', '行政办公', 'skin/img/icons/16x16/building.png', 30);
+insert into member_role_module (role_id, module_id) select 1, id from sys_module where key = 'office';
 
 -- ==== part 006_TelneRaUIsystemregister ====
 
@@ -22,8 +60,18 @@ set search_path = dbo, public;
 -- ==== part 009_TelneRaUIworkflowdialog ====
 
 -- ==== part 010_TelneRa ====
+insert into news_channel (uniqueid, parentid, title, body, displayindex, creator) values
+  ('11111111-0000-0000-0000-000000000001', null, '公司新闻', '公司内部新闻', 1, 1),
+  ('11111111-0000-0000-0000-000000000002', null, '行业动态', '行业资讯', 2, 1),
+  ('11111111-0000-0000-0000-000000000003', '11111111-0000-0000-0000-000000000001', '部门动态', '各部门动态', 3, 1);
+insert into t_core_news (channelid, channel, title, summary, newsbody, source, newsdate, applystatus, createperson, priority) values
+  ('11111111-0000-0000-0000-000000000001', '公司新闻', '公司年度总结大会召开', '年度总结大会于上周五召开。', '<p>年度总结大会于上周五召开，全体员工参加。</p>', '行政部', now() - interval '3 day', '已审核', '系统管理员', true),
+  ('11111111-0000-0000-0000-000000000003', '部门动态', '研发部完成新版本发布', '新版本已上线。', '<p>研发部完成新版本的发布工作。</p>', '研发部', now() - interval '1 day', '已审核', '系统管理员', false),
+  ('11111111-0000-0000-0000-000000000002', '行业动态', '行业协会年会通知（草稿）', '年会定于下月举行。', '<p>年会定于下月举行。</p>', '市场部', now(), '暂存', '系统管理员', false);
 
 -- ==== part 011_TelneRa ====
+insert into sys_module (key, title, icon, sort_id) values ('crm', '客户关系', 'skin/img/icons/16x16/group.png', 40);
+insert into member_role_module (role_id, module_id) select 1, id from sys_module where key = 'crm';
 
 -- ==== part 012_ASP ====
 
@@ -44,10 +92,30 @@ set search_path = dbo, public;
 -- ==== part 020_TelneRa ====
 
 -- ==== part 021_ASP ====
+insert into sys_module (key, title, icon, sort_id) values ('workflow', '工作流程', 'skin/img/icons/16x16/chart_organisation.png', 20);
+insert into sys_menu (module_id, key, title, icon, url, sort_id)
+  select m.id, v.key, v.title, v.icon, v.url, v.sort_id from sys_module m, (values
+    ('wf_new', '发起新工作', 'skin/img/icons/16x16/add.png', 'workflow/app_entity_add.aspx', 1),
+    ('wf_my', '我的工作', 'skin/img/icons/16x16/user.png', 'workflow/my_workflow.aspx', 2),
+    ('wf_review', '待办工作', 'skin/img/icons/16x16/document_inspector.png', 'workflow/review_workflow.aspx', 3),
+    ('wf_monitor', '流程监控', 'skin/img/icons/16x16/table_tab_search.png', 'workflow/app_entity_monitoring.aspx', 4),
+    ('wf_define', '配置工作流', 'skin/img/icons/16x16/setting_tools.png', 'workflow/workflow_entity_list.aspx', 5),
+    ('wf_category', '流程分类', 'skin/img/icons/16x16/table_sort.png', 'workflow/workflow_category_list.aspx', 6),
+    ('wf_flow', '审批流程', 'skin/img/icons/16x16/chart_organisation.png', 'common/workflow/app_flow_list.aspx', 7))
+    as v(key, title, icon, url, sort_id) where m.key = 'workflow';
+insert into member_role_module (role_id, module_id) select 1, id from sys_module where key = 'workflow';
+insert into wf_category (parentid, title, orderid) values (null, '行政办公', 1), (null, '人事管理', 2);
 
 -- ==== part 022_ASP ====
 
 -- ==== part 023_TelneRaUIcmsnotice ====
+insert into notice_channel (id, parentid, name, structure, status) values
+  (1, 0, '公告', '公告', 2), (2, 1, '通知', '公告/通知', 0), (3, 1, '规章制度', '公告/规章制度', 0);
+select setval('notice_channel_id_seq', 3);
+insert into notice_entity (channelid, title, body, state, istop, startdate, authorid, authorname) values
+  (2, '关于国庆节放假安排的通知', '国庆节放假七天。', 'Published', true, now() - interval '2 day', 1, '系统管理员'),
+  (2, '办公区消防演练通知', '本周五下午进行消防演练。', 'Published', false, now() - interval '1 day', 1, '系统管理员'),
+  (3, '考勤管理制度（草稿）', '考勤制度修订稿。', 'Drafts', false, now(), 1, '系统管理员');
 
 -- ==== part 024_TelneRa ====
 
@@ -70,22 +138,43 @@ set search_path = dbo, public;
 -- ==== part 033_TelneRa ====
 
 -- ==== part 034_TelneRa ====
+insert into blog_channel (uniqueid, title, hyperlink, admingroup_uniqueid, displayindex) values
+  ('b0000000-0000-0000-0000-000000000001', '工作心得', '', '1', 1), ('b0000000-0000-0000-0000-000000000002', '技术分享', '', '1', 2);
+insert into blog_entity (uniqueid, title, body, channel_uniqueid, admingroup_uniqueid, createby_uniqueid, updateby_uniqueid,
+  excutedatetime, blog_entitystate, count_clicked, count_discuss, webinfo_authorizetype, webinfo_commenttype) values
+  ('b1000000-0000-0000-0000-000000000001', '第一季度工作总结', '<p>本季度完成了三个项目。</p>', 'b0000000-0000-0000-0000-000000000001', '1', '1', '1', now() - interval '2 day', 'Published', 12, 2, 'Public', 'Allow'),
+  ('b1000000-0000-0000-0000-000000000002', 'PostgreSQL 使用技巧', '<p>索引与查询计划。</p>', 'b0000000-0000-0000-0000-000000000002', '1', '1', '1', now() - interval '1 day', 'Published', 30, 5, 'Public', 'Allow'),
+  ('b1000000-0000-0000-0000-000000000003', '读书笔记（草稿）', '<p>未完成。</p>', 'b0000000-0000-0000-0000-000000000001', '1', '1', '1', now(), 'Draft', 0, 0, 'Private', 'Allow');
 
 -- ==== part 035_TelneRa ====
 
 -- ==== part 036_ASP ====
+insert into sys_menu (module_id, key, title, icon, url, sort_id)
+  select m.id, v.key, v.title, v.icon, v.url, v.sort_id from sys_module m, (values
+    ('asset_add', '添加固定资产', 'skin/img/icons/16x16/add.png', 'erp/asset/asset_entity_add.aspx', 40),
+    ('asset_value', '登记资产价值', 'skin/img/icons/16x16/money.png', 'erp/asset/asset_value_add.aspx', 41)) v(key, title, icon, url, sort_id) where m.key = 'office';
 insert into asset_enum(enum_type, enum_name) values ('brand', '房屋'), ('brand', '生产设备'), ('brand', '工具、仪器及管理工具');
 
 -- ==== part 037_ASP ====
+insert into sys_menu (module_id, key, title, icon, url, sort_id)
+  select m.id, v.key, v.title, v.icon, v.url, v.sort_id from sys_module m, (values
+    ('my_contacts', '个人通讯录', 'skin/img/icons/16x16/vcard.png', 'contacts/contacts_entity_list.aspx', 30)) v(key, title, icon, url, sort_id) where m.key = 'crm';
 
 -- ==== part 038_TelneRa ====
 
 -- ==== part 039_ASP ====
 
 -- ==== part 040_ASP ====
+insert into sys_menu (module_id, key, title, icon, url, sort_id)
+  select m.id, v.key, v.title, v.icon, v.url, v.sort_id from sys_module m, (values
+    ('book_list', '图书借阅', 'skin/img/icons/16x16/book.png', 'erp/book/book_entity_list.aspx?book_catalog_id=0', 50),
+    ('book_console', '图书管理', 'skin/img/icons/16x16/book_key.png', 'erp/book/book_console_list.aspx', 51)) v(key, title, icon, url, sort_id) where m.key = 'office';
 insert into book_catalog(catalog_name) values ('计算机'), ('管理'), ('文学');
 
 -- ==== part 041_ASP ====
+insert into sys_menu (module_id, key, title, icon, url, sort_id)
+  select m.id, v.key, v.title, v.icon, v.url, v.sort_id from sys_module m, (values
+    ('products', '产品信息', 'skin/img/icons/16x16/box.png', 'crm/products/product_entity_list.aspx', 40)) v(key, title, icon, url, sort_id) where m.key = 'crm';
 
 -- ==== part 042_TelneRa ====
 

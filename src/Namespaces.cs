@@ -205,3 +205,7 @@ namespace TelneRa.WebApi { }
 namespace TelneRa.Work { }
 namespace TelneRa.WorkFlow { }
 namespace Utility { }
+namespace System.Web.HtmlControls { }
+namespace System.Web.UI.WebControls.DataVisualization.Charting { }
+namespace System.Data.OracleClient { }
+namespace System.Data.EntityClient { }

@@ -24,10 +24,10 @@ parts=$(grep -oE 'Include="[0-9]{3}_[^/"]+' TelneRa.csproj | cut -d'"' -f2 | sor
 pages=""
 for p in $parts; do
   # compiled page classes: ASP.<class> with its AppRelativeVirtualPath
-  for f in $(grep -rlE 'AppRelativeVirtualPath = "~/' "$p" --include='*.cs'); do
+  for f in $(grep -rlE '(AppRelativeVirtualPath|PagePath) = "~/' "$p" --include='*.cs'); do
     pages="$pages
 $(awk '/ class [A-Za-z0-9_]+ *:/ { match($0, / class [A-Za-z0-9_]+/); c = substr($0, RSTART+7, RLENGTH-7) }
-       /AppRelativeVirtualPath = "~\// { match($0, /"~\/[^"]+"/); print c " " substr($0, RSTART+3, RLENGTH-4) }' "$f")"
+       /(AppRelativeVirtualPath|PagePath) = "~\// { match($0, /"~\/[^"]+"/); print c " " substr($0, RSTART+3, RLENGTH-4) }' "$f")"
   done
 done
 served=$(echo "$pages" | awk 'NF==2 {print $2}')

@@ -4,6 +4,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Web;
+using System.Web.UI;
 using Telerik.Web.UI;
 using TelneRa.DBUtility;
 
@@ -170,8 +171,8 @@ namespace TelneRa.UI.communication.sysmail
         public List<RadListBoxItem> GetRecipients(object enterpriseId, object partyId)
         {
             DataTable dt = SqlHelper.ExecuteDataTable(CommandType.Text,
-                "select user_id, user_name from sys_mail_user where user_id <> @me order by user_name",
-                new SqlParameter("@me", Convert.ToString(partyId)));
+                "select user_id, user_name from sys_mail_user where user_id <> @me and company_id = @ent order by user_name",
+                new SqlParameter("@me", Convert.ToString(partyId)), new SqlParameter("@ent", Convert.ToInt32(enterpriseId)));
             return dt.Rows.Cast<DataRow>().Select(r => new RadListBoxItem(Convert.ToString(r["user_name"]), Convert.ToString(r["user_id"]))).ToList();
         }
 
@@ -266,15 +267,15 @@ namespace TelneRa.UI.communication.sysmail
             DateTime? sendDate = send ? (mail.IsDating && mail.Dating.HasValue ? mail.Dating : DateTime.Now) : null;
             int saved = SqlHelper.ExecuteNonQuery(CommandType.Text,
                 "insert into sys_mail (uniqueid, from_id, to_ids, cc_ids, bcc_ids, subject, body, is_important, has_attach, is_draft, is_notify, need_receipt, is_dating, dating, send_date)" +
-                " values (@id, @from, @to, @cc, @bcc, @subject, @body, @important, @attach, @draft, @notify, @receipt, @dating, @datetime, @send)" +
+                " values (@id, @from, @to, @cc, @bcc, @subject, @body, @important, @attach, @draft, @notify, @receipt, @dating, @dating_at, @send)" +
                 " on conflict (uniqueid) do update set to_ids = @to, cc_ids = @cc, bcc_ids = @bcc, subject = @subject, body = @body, is_important = @important," +
-                " has_attach = @attach, is_draft = @draft, is_notify = @notify, need_receipt = @receipt, is_dating = @dating, dating = @datetime, send_date = @send, creation_date = now()" +
+                " has_attach = @attach, is_draft = @draft, is_notify = @notify, need_receipt = @receipt, is_dating = @dating, dating = @dating_at, send_date = @send, creation_date = now()" +
                 " where sys_mail.from_id = @from and sys_mail.is_draft",
                 new SqlParameter("@id", mail.UniqueID), new SqlParameter("@from", mail.From.ID), new SqlParameter("@to", mail.To ?? ""),
                 new SqlParameter("@cc", mail.CC ?? ""), new SqlParameter("@bcc", mail.BCC ?? ""), new SqlParameter("@subject", mail.Subject ?? ""),
                 new SqlParameter("@body", mail.Body ?? ""), new SqlParameter("@important", mail.IsImportant), new SqlParameter("@attach", mail.HasAttach),
                 new SqlParameter("@draft", mail.IsDraft), new SqlParameter("@notify", mail.IsNotify), new SqlParameter("@receipt", mail.NeedReceipt),
-                new SqlParameter("@dating", mail.IsDating), new SqlParameter("@datetime", (object)mail.Dating ?? DBNull.Value),
+                new SqlParameter("@dating", mail.IsDating), new SqlParameter("@dating_at", (object)mail.Dating ?? DBNull.Value),
                 new SqlParameter("@send", (object)sendDate ?? DBNull.Value));
             // 已发送的邮件不再改动, 也不重复投递
             if (!send || saved == 0) return;
@@ -367,5 +368,34 @@ namespace TelneRa.UI.communication.sysmail
         public string FormatMailReaded(object readed) { return "<img src=\"../../skin/img/icons/mail/" + (true.Equals(readed) ? "mail_read" : "mail_new") + ".png\" alt=\"\" />"; }
 
         #endregion
+    }
+}
+
+namespace TelneRa.UI.communication.sysmail
+{
+    /// <summary>
+    /// 邮件列表页面的公共界面操作(代替已失去的客户端脚本: 行点击打开邮件).
+    /// </summary>
+    public static class sysmail_ui
+    {
+        /// <summary>
+        /// 把"主题"列(倒数第三列)做成打开邮件的链接, url 中 {0} 为行的 UniqueID.
+        /// </summary>
+        public static void LinkTitle(GridItemEventArgs e, string url)
+        {
+            GridDataItem item = e.Item as GridDataItem;
+            if (item == null || item.Cells.Count < 3) return;
+            System.Web.UI.WebControls.TableCell cell = item.Cells[item.Cells.Count - 3];
+            cell.Controls.AddAt(0, new System.Web.UI.LiteralControl("<a href=\"" + string.Format(url, DataBinder.Eval(item.DataItem, "UniqueID")) + "\">"));
+            cell.Controls.Add(new System.Web.UI.LiteralControl("</a>"));
+        }
+
+        /// <summary>
+        /// 列表中勾选的行的 UniqueID.
+        /// </summary>
+        public static List<Guid> SelectedKeys(RadGrid grid)
+        {
+            return grid.SelectedItems.Cast<GridDataItem>().Select(i => i.GetDataKeyValue("UniqueID")).OfType<Guid>().ToList();
+        }
     }
 }

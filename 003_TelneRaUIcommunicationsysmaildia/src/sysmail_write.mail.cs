@@ -144,6 +144,16 @@ namespace TelneRa.UI.communication.sysmail.dialog
             }
         }
 
+        /// <summary>
+        /// 收件人可多选.
+        /// </summary>
+        protected override void OnInit(EventArgs e)
+        {
+            foreach (RadListBox box in new[] { lbx_reader, lbx_cc, lbx_bcc })
+                box.SelectionMode = ListBoxSelectionMode.Multiple;
+            base.OnInit(e);
+        }
+
         private void BindAcceptors()
         {
             var items = sysmail_base.bll.GetRecipients(ClientUser.EnterpriseID, ClientUser.PartyID);
@@ -208,26 +218,5 @@ namespace TelneRa.UI.communication.sysmail.dialog
         }
 
         #endregion
-    }
-}
-
-namespace TelneRa.UI.communication.sysmail
-{
-    /// <summary>
-    /// 写邮件(~/communication/sysmail/sysmail_write.aspx), 与对话框同一份代码.
-    /// </summary>
-    public class sysmail_write : dialog.sysmail_write
-    {
-    }
-
-    /// <summary>
-    /// 转发邮件(~/communication/sysmail/sysmail_forward.aspx?key=).
-    /// </summary>
-    public class sysmail_forward : dialog.sysmail_write
-    {
-        protected override string Action
-        {
-            get { return "Forward"; }
-        }
     }
 }

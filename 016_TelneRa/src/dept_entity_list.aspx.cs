@@ -57,6 +57,7 @@ public partial class dept_entity_list : System.Web.UI.Page
    DataTable tableUser;
    protected void tree_depts_NeedDataSource(object sender, TreeListNeedDataSourceEventArgs e)
    {
+       tableUser = Entity_SetBiz.LoadList();
        Entity_method.BIND_TREE_LIST(tableUser, tree_depts);
    }
    /// <summary>

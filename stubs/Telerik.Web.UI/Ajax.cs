@@ -14,6 +14,7 @@ namespace Telerik.Web.UI
     {
         public AjaxRequestEventArgs(string argument) { Argument = argument; }
         public string Argument { get; }
+        public string Value { get; set; }
     }
 
     public class AjaxUpdatedControl
@@ -147,6 +148,7 @@ namespace Telerik.Web.UI
     }
 
     /// <summary>A panel whose content renders as is; it can raise AjaxRequest too.</summary>
+    [ParseChildren(false), PersistChildren(true)]
     public class RadAjaxPanel : RadAjaxControl
     {
         public string LoadingPanelID2 { get; set; }
@@ -165,6 +167,7 @@ namespace Telerik.Web.UI
     }
 
     /// <summary>Shown by Telerik while a request runs; renders nothing here.</summary>
+    [ParseChildren(false), PersistChildren(true)]
     public class RadAjaxLoadingPanel : RadWebControl
     {
         public bool IsSticky { get; set; }
@@ -175,29 +178,23 @@ namespace Telerik.Web.UI
         protected override void Render(HtmlTextWriter writer) { }
     }
 
+    public enum OutputCompression { AutoDetect, Forced, Disabled }
+
     /// <summary>Page base Telerik offered for AJAX pages; an ordinary page here.</summary>
     public class RadAjaxPage : Page { }
 
-    /// <summary>Telerik's script manager: registers __doPostBack and the $find stand-in; it loads no script files.</summary>
-    public class RadScriptManager : Control
+    /// <summary>Telerik's script manager: an ASP.NET ScriptManager that drops Telerik's own script references (there are no
+    /// such scripts here) and registers __doPostBack and the $find stand-in.</summary>
+    public class RadScriptManager : ScriptManager
     {
-        public ScriptReferenceCollection Scripts { get; } = new ScriptReferenceCollection();
-        public ServiceReferenceCollection Services { get; } = new ServiceReferenceCollection();
-        public CompositeScriptReference CompositeScript { get; } = new CompositeScriptReference();
-        public int AsyncPostBackTimeout { get; set; }
         public bool EnableScriptCombine { get; set; }
-        public bool OutputCompression { get; set; }
-        public bool EnablePartialRendering { get; set; } = true;
-        public bool EnablePageMethods { get; set; }
-        public bool EnableScriptGlobalization { get; set; }
-        public bool EnableScriptLocalization { get; set; }
-        public bool EnableCdn { get; set; }
-        public bool EnableTheming { get; set; }
-        public bool IsInAsyncPostBack => false;
-        public static RadScriptManager GetCurrent(Page page) => null;
+        public OutputCompression OutputCompression { get; set; }
+        public new static RadScriptManager GetCurrent(Page page) => ScriptManager.GetCurrent(page) as RadScriptManager;
 
         protected override void OnPreRender(EventArgs e)
         {
+            for (int i = Scripts.Count - 1; i >= 0; i--)
+                if (Scripts[i].Assembly == "Telerik.Web.UI") Scripts.RemoveAt(i);
             base.OnPreRender(e);
             if (Page != null) ScriptSupport.RegisterFind(Page);
         }
@@ -215,7 +212,7 @@ namespace Telerik.Web.UI
     {
         public List<StyleSheetReference> StyleSheets { get; } = new List<StyleSheetReference>();
         public bool EnableStyleSheetCombine { get; set; }
-        public bool OutputCompression { get; set; }
+        public OutputCompression OutputCompression { get; set; }
         public bool CdnSettings { get; set; }
         protected override void Render(HtmlTextWriter writer)
         {

@@ -26,6 +26,8 @@ namespace Telerik.Web.UI
         public virtual bool EnableEmbeddedScripts { get; set; } = true;
         public virtual RenderMode RenderMode { get; set; }
         public virtual bool RegisterWithScriptManager { get; set; } = true;
+        public void SetAttribute(string name, string value) => Attributes[name] = value;
+        public string GetAttribute(string name) => Attributes[name];
     }
 
     /// <summary>Base of the controls that take a DataSource.</summary>
@@ -107,6 +109,9 @@ namespace Telerik.Web.UI
         public Control Owner { get; internal set; }
         internal IList List;
         public int Index => List == null ? -1 : List.IndexOf(this);
+        /// <summary>Writes the controls of the item's template (the item itself is no tag of its own in the lists).</summary>
+        internal void RenderTemplate(HtmlTextWriter writer) => RenderChildren(writer);
+
         /// <summary>Child items, for hierarchical items (menu items, tree nodes, panel items).</summary>
         internal virtual IList ChildItems => null;
 
@@ -279,4 +284,10 @@ namespace Telerik.Web.UI
             return item;
         }
     }
+}
+
+namespace Telerik.Web
+{
+    /// <summary>Typed list of settings objects (editor fonts, tool groups, file filters, node bindings …).</summary>
+    public class StronglyTypedStateManagedCollection<T> : Collection<T> where T : class { }
 }

@@ -175,8 +175,13 @@ namespace Telerik.Web.UI
     public delegate void GridSortCommandEventHandler(object sender, GridSortCommandEventArgs e);
 }
 
-// The pages name this namespace in `using` lines only.
+// The pages name these namespaces in `using` lines only.
 namespace Telerik.Web.UI.GridExcelBuilder
+{
+    internal static class NamespaceMarker { }
+}
+
+namespace Telerik.Web.UI.Grid
 {
     internal static class NamespaceMarker { }
 }

@@ -72,6 +72,8 @@ namespace Telerik.Web.UI
         protected virtual void OnItemDataBound(T item) { }
         protected abstract void OnSelectionChanged(T oldItem);
         protected virtual bool MultipleSelection => false;
+        /// <summary>Text of a first, empty option of the drop-down (the combo box's EmptyMessage).</summary>
+        protected virtual string EmptyOption => null;
         protected virtual void OnItemsChecked() { }
 
         protected override void OnDataBinding(EventArgs e)
@@ -212,6 +214,13 @@ namespace Telerik.Web.UI
             if (AutoPostBackScript != null) w.AddAttribute(HtmlTextWriterAttribute.Onchange, AutoPostBackScript);
             if (!Width.IsEmpty) w.AddStyleAttribute(HtmlTextWriterStyle.Width, "100%");
             w.RenderBeginTag(HtmlTextWriterTag.Select);
+            if (!multiple && !string.IsNullOrEmpty(EmptyOption))
+            {
+                w.AddAttribute(HtmlTextWriterAttribute.Value, "");
+                w.RenderBeginTag(HtmlTextWriterTag.Option);
+                w.WriteEncodedText(EmptyOption);
+                w.RenderEndTag();
+            }
             foreach (T i in ItemsBase)
             {
                 w.AddAttribute(HtmlTextWriterAttribute.Value, i.PostedKey);
@@ -315,6 +324,7 @@ namespace Telerik.Web.UI
         public RadComboBoxFilter Filter { get; set; }
         public int ItemsPerRequest { get; set; }
         public string EmptyMessage { get; set; }
+        protected override string EmptyOption => EmptyMessage;
         public string Label { get; set; }
         public string DropDownCssClass { get; set; }
         public Unit DropDownWidth { get; set; }
@@ -396,7 +406,14 @@ namespace Telerik.Web.UI
         protected override void Render(HtmlTextWriter writer) => RenderOuter(writer, w =>
         {
             if (CheckBoxes) { RenderCheckBoxes(w); return; }
-            if (ItemTemplate == null && !AllowCustomText) { RenderSelect(w, false, 0); return; }
+            bool templated = false, plain = false;
+            foreach (var i in Items) if (Controls.Contains(i)) templated = true; else plain = true;
+            if (!AllowCustomText && (plain || !templated && ItemTemplate == null))
+            {
+                RenderSelect(w, false, 0);
+                if (templated) { w.RenderBeginTag(HtmlTextWriterTag.Ul); RenderChildren(w); w.RenderEndTag(); }
+                return;
+            }
             w.AddAttribute(HtmlTextWriterAttribute.Type, "text");
             w.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID + "$text");
             w.AddAttribute(HtmlTextWriterAttribute.Value, Text);
@@ -407,7 +424,7 @@ namespace Telerik.Web.UI
             if (AutoPostBackScript != null) w.AddAttribute(HtmlTextWriterAttribute.Onchange, AutoPostBackScript);
             w.RenderBeginTag(HtmlTextWriterTag.Input);
             w.RenderEndTag();
-            if (ItemTemplate != null) { w.RenderBeginTag(HtmlTextWriterTag.Div); RenderChildren(w); w.RenderEndTag(); return; }
+            if (ItemTemplate != null) { w.RenderBeginTag(HtmlTextWriterTag.Ul); RenderChildren(w); w.RenderEndTag(); return; }
             w.AddAttribute(HtmlTextWriterAttribute.Id, ClientID + "_list");
             w.RenderBeginTag("datalist");
             foreach (var i in Items) { w.AddAttribute(HtmlTextWriterAttribute.Value, i.Text); w.RenderBeginTag(HtmlTextWriterTag.Option); w.RenderEndTag(); }

@@ -106,7 +106,7 @@ namespace Telerik.Web.UI
                 if (!item.Visible) continue;
                 if (item.IsSeparator) w.AddAttribute(HtmlTextWriterAttribute.Class, "rSeparator");
                 w.RenderBeginTag(HtmlTextWriterTag.Li);
-                if (item.ItemTemplate != null) item.RenderControl(w);
+                if (item.ItemTemplate != null) item.RenderTemplate(w);
                 else if (!item.IsSeparator) RenderItem(w, item);
                 RenderList(w, item.ChildItems);
                 w.RenderEndTag();
@@ -256,15 +256,7 @@ namespace Telerik.Web.UI
 
     public delegate void RadMenuEventHandler(object sender, RadMenuEventArgs e);
 
-    public class RadMenuItemBinding
-    {
-        public int Depth { get; set; } = -1;
-        public string TextField { get; set; }
-        public string ValueField { get; set; }
-        public string NavigateUrlField { get; set; }
-        public string ImageUrl { get; set; }
-        public string ImageUrlField { get; set; }
-    }
+    public class RadMenuItemBinding : NavigationItemBinding { }
 
     /// <summary>A menu: nested lists of links; an item without a NavigateUrl posts back and raises ItemClick.</summary>
     public class RadMenu : RadNavigationControl<RadMenuItem>
@@ -353,6 +345,7 @@ namespace Telerik.Web.UI
         public bool AllowDrag { get; set; } = true;
         public bool AllowDrop { get; set; } = true;
         public string Category { get; set; }
+        public string DataPath { get; set; }
         public string ContextMenuID { get; set; }
         public bool EnableContextMenu { get; set; } = true;
         public TreeNodeExpandMode ExpandMode { get; set; }
@@ -394,7 +387,7 @@ namespace Telerik.Web.UI
         public RadTreeNode FindNodeByText(string text) { foreach (var n in GetAll()) if (n.Text == text) return n; return null; }
     }
 
-    public class RadTreeNodeBinding
+    public class NavigationItemBinding
     {
         public int Depth { get; set; } = -1;
         public string DataMember { get; set; }
@@ -404,9 +397,13 @@ namespace Telerik.Web.UI
         public string ImageUrl { get; set; }
         public string ImageUrlField { get; set; }
         public string ToolTipField { get; set; }
+        public string Target { get; set; }
+    }
+
+    public class RadTreeNodeBinding : NavigationItemBinding
+    {
         public string CategoryField { get; set; }
         public string Category { get; set; }
-        public string Target { get; set; }
         public bool Expanded { get; set; }
         public bool Checkable { get; set; } = true;
         public bool Checked { get; set; }
@@ -414,7 +411,7 @@ namespace Telerik.Web.UI
         public string ContextMenuID { get; set; }
     }
 
-    public class RadTreeNodeBindingCollection : List<RadTreeNodeBinding> { }
+    public class RadTreeNodeBindingCollection : Telerik.Web.StronglyTypedStateManagedCollection<NavigationItemBinding> { }
 
     public class RadTreeNodeEventArgs : EventArgs
     {
@@ -505,7 +502,7 @@ namespace Telerik.Web.UI
         RadTreeNodeBinding BindingFor(int depth)
         {
             RadTreeNodeBinding any = null;
-            foreach (var b in DataBindings) { if (b.Depth == depth) return b; if (b.Depth < 0) any = b; }
+            foreach (RadTreeNodeBinding b in DataBindings) { if (b.Depth == depth) return b; if (b.Depth < 0) any = b; }
             return any;
         }
 
@@ -663,7 +660,7 @@ namespace Telerik.Web.UI
         protected override void RenderItem(HtmlTextWriter w, RadPanelItem item)
         {
             base.RenderItem(w, item);
-            if (item.ContentTemplate != null && item.ItemTemplate == null) item.RenderControl(w);
+            if (item.ContentTemplate != null && item.ItemTemplate == null) item.RenderTemplate(w);
         }
     }
 
@@ -753,6 +750,7 @@ namespace Telerik.Web.UI
         }
     }
 
+    [ParseChildren(false), PersistChildren(true)]
     public class RadPageView : WebControl, INamingContainer
     {
         public RadPageView() : base(HtmlTextWriterTag.Div) { }
@@ -763,6 +761,7 @@ namespace Telerik.Web.UI
     }
 
     /// <summary>Holds page views; all render (so their fields post back), the unselected ones hidden.</summary>
+    [ParseChildren(false), PersistChildren(true)]
     public class RadMultiPage : WebControl
     {
         public RadMultiPage() : base(HtmlTextWriterTag.Div) { }

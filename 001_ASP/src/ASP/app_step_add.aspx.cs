@@ -68,7 +68,7 @@ namespace ASP
         {
             global::System.Web.UI.HtmlControls.HtmlMeta @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlMeta();
-            @__ctrl.SetAttribute("http-equiv", "Content-Type");
+            ((global::System.Web.UI.IAttributeAccessor)@__ctrl).SetAttribute("http-equiv", "Content-Type");
 
             @__ctrl.Content = "text/html; charset=utf-8";
 
@@ -93,7 +93,7 @@ namespace ASP
         {
             global::System.Web.UI.HtmlControls.HtmlTitle @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTitle();
-            @__ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("添加审批步骤"));
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(new global::System.Web.UI.LiteralControl("添加审批步骤"));
             return @__ctrl;
         }
 
@@ -105,9 +105,9 @@ namespace ASP
 
             @__ctrl.Href = "../../css/select.css";
 
-            @__ctrl.SetAttribute("rel", "stylesheet");
+            ((global::System.Web.UI.IAttributeAccessor)@__ctrl).SetAttribute("rel", "stylesheet");
 
-            @__ctrl.SetAttribute("type", "text/css");
+            ((global::System.Web.UI.IAttributeAccessor)@__ctrl).SetAttribute("type", "text/css");
 
             return @__ctrl;
         }
@@ -120,9 +120,9 @@ namespace ASP
 
             @__ctrl.Href = "../../css/form.css";
 
-            @__ctrl.SetAttribute("rel", "stylesheet");
+            ((global::System.Web.UI.IAttributeAccessor)@__ctrl).SetAttribute("rel", "stylesheet");
 
-            @__ctrl.SetAttribute("type", "text/css");
+            ((global::System.Web.UI.IAttributeAccessor)@__ctrl).SetAttribute("type", "text/css");
 
             return @__ctrl;
         }
@@ -146,27 +146,27 @@ namespace ASP
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlHead("head");
 
             global::System.Web.UI.HtmlControls.HtmlMeta @__ctrl1 = this.@__BuildControl__control3();
-            @__ctrl.AddParsedSubObject(@__ctrl1);
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(@__ctrl1);
 
             global::System.Web.UI.HtmlControls.HtmlMeta @__ctrl2 = this.@__BuildControl__control4();
-            @__ctrl.AddParsedSubObject(@__ctrl2);
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(@__ctrl2);
 
             global::System.Web.UI.HtmlControls.HtmlTitle @__ctrl3 = this.@__BuildControl__control5();
-            @__ctrl.AddParsedSubObject(@__ctrl3);
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(@__ctrl3);
 
             global::System.Web.UI.HtmlControls.HtmlLink @__ctrl4 = this.@__BuildControl__control6();
-            @__ctrl.AddParsedSubObject(@__ctrl4);
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(@__ctrl4);
 
             global::System.Web.UI.HtmlControls.HtmlLink @__ctrl5 = this.@__BuildControl__control7();
-            @__ctrl.AddParsedSubObject(@__ctrl5);
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(@__ctrl5);
 
             // The (offset, length) pair points into the shared string resource, here 1164
             // characters from offset 18230. The numbers belong to that resource, so they must
             // change with it and never be edited by hand.
-            @__ctrl.AddParsedSubObject(this.CreateResourceBasedLiteralControl(18230, 1164, true));
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(this.CreateResourceBasedLiteralControl(18230, 1164, true));
 
             global::Telerik.Web.UI.RadStyleSheetManager @__ctrl6 = this.@__BuildControlRadStyleSheetManager1();
-            @__ctrl.AddParsedSubObject(@__ctrl6);
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(@__ctrl6);
 
             return @__ctrl;
         }
@@ -384,7 +384,7 @@ namespace ASP
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RadAjaxLoadingPanel1";
 
-            @__ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n    "));
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n    "));
             return @__ctrl;
         }
 
@@ -585,7 +585,7 @@ namespace ASP
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
             this.pnl_content = @__ctrl;
 
-            @__ctrl.SetAttribute("class", "row-fluid");
+            ((global::System.Web.UI.IAttributeAccessor)@__ctrl).SetAttribute("class", "row-fluid");
 
             @__ctrl.ID = "pnl_content";
 
@@ -593,19 +593,19 @@ namespace ASP
             // used in __Renderpnl_content. Reordering, inserting or removing a child here puts the
             // wrong control in each row.
             global::Telerik.Web.UI.RadTextBox @__ctrl1 = this.@__BuildControltxt_title();
-            @__ctrl.AddParsedSubObject(@__ctrl1);
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(@__ctrl1);
 
             global::Telerik.Web.UI.RadComboBox @__ctrl2 = this.@__BuildControlcbb_depts();
-            @__ctrl.AddParsedSubObject(@__ctrl2);
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(@__ctrl2);
 
             global::Telerik.Web.UI.RadTreeView @__ctrl3 = this.@__BuildControltree_dept();
-            @__ctrl.AddParsedSubObject(@__ctrl3);
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(@__ctrl3);
 
             global::Telerik.Web.UI.RadListBox @__ctrl4 = this.@__BuildControllbx_role();
-            @__ctrl.AddParsedSubObject(@__ctrl4);
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(@__ctrl4);
 
             global::Telerik.Web.UI.RadTextBox @__ctrl5 = this.@__BuildControltxt_body();
-            @__ctrl.AddParsedSubObject(@__ctrl5);
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(@__ctrl5);
 
             // With a render delegate set, the panel's output comes only from __Renderpnl_content.
             // Children added above appear only where that method renders them.
@@ -655,53 +655,53 @@ namespace ASP
 
             @__ctrl.ID = "form1";
 
-            @__ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n    "));
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n    "));
 
             // The script manager must come before every Telerik control in the form, because they
             // register their scripts through it.
             global::Telerik.Web.UI.RadScriptManager @__ctrl1 = this.@__BuildControlRadScriptManager1();
-            @__ctrl.AddParsedSubObject(@__ctrl1);
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(@__ctrl1);
 
-            @__ctrl.AddParsedSubObject(this.CreateResourceBasedLiteralControl(23076, 335, true));
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(this.CreateResourceBasedLiteralControl(23076, 335, true));
 
             // The code block comes after the script manager, so $telerik and $find exist when its
             // script runs.
             global::Telerik.Web.UI.RadCodeBlock @__ctrl2 = this.@__BuildControlRadCodeBlock1();
-            @__ctrl.AddParsedSubObject(@__ctrl2);
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(@__ctrl2);
 
-            @__ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n    "));
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n    "));
 
             global::Telerik.Web.UI.RadAjaxManager @__ctrl3 = this.@__BuildControlRadAjaxManager1();
-            @__ctrl.AddParsedSubObject(@__ctrl3);
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(@__ctrl3);
 
-            @__ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n    "));
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n    "));
 
             global::Telerik.Web.UI.RadSkinManager @__ctrl4 = this.@__BuildControlRadSkinManager1();
-            @__ctrl.AddParsedSubObject(@__ctrl4);
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(@__ctrl4);
 
-            @__ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n    "));
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n    "));
 
             global::Telerik.Web.UI.RadFormDecorator @__ctrl5 = this.@__BuildControlRadFormDecorator1();
-            @__ctrl.AddParsedSubObject(@__ctrl5);
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(@__ctrl5);
 
-            @__ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n    "));
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n    "));
 
             global::Telerik.Web.UI.RadAjaxLoadingPanel @__ctrl6 = this.@__BuildControlRadAjaxLoadingPanel1();
-            @__ctrl.AddParsedSubObject(@__ctrl6);
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(@__ctrl6);
 
-            @__ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n    "));
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n    "));
 
             global::Telerik.Web.UI.RadWindowManager @__ctrl7 = this.@__BuildControlRadWindowManager1();
-            @__ctrl.AddParsedSubObject(@__ctrl7);
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(@__ctrl7);
 
-            @__ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n    "));
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n    "));
 
             global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl8 = this.@__BuildControlpnl_content();
-            @__ctrl.AddParsedSubObject(@__ctrl8);
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(@__ctrl8);
 
             // Each button returns its handler's result. A false return keeps the button from
             // posting the whole form, so the save goes through the AJAX request instead.
-            @__ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n    <div class=\"modal-footer\">\r\n        <button onclick=\"return set_save();\">\r\n            保存</button>\r\n        <button onclick=\"return set_cancel();\">\r\n            关闭</button>\r\n    </div>\r\n    "));
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n    <div class=\"modal-footer\">\r\n        <button onclick=\"return set_save();\">\r\n            保存</button>\r\n        <button onclick=\"return set_cancel();\">\r\n            关闭</button>\r\n    </div>\r\n    "));
             return @__ctrl;
         }
 
@@ -711,17 +711,17 @@ namespace ASP
             // Culture is set before any control is built, so all culture-dependent values are read
             // under it.
             this.InitializeCulture();
-            @__ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\r\n<!DOCTYPE html PUBLIC \"-//W3C//DTD XHTML 1.0 Transitional//EN\" \"http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd\">\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\">\r\n"));
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\r\n<!DOCTYPE html PUBLIC \"-//W3C//DTD XHTML 1.0 Transitional//EN\" \"http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd\">\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\">\r\n"));
 
             global::System.Web.UI.HtmlControls.HtmlHead @__ctrl1 = this.@__BuildControl__control2();
-            @__ctrl.AddParsedSubObject(@__ctrl1);
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(@__ctrl1);
 
-            @__ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n<body style=\"background-color: #F9F9F9;\">\r\n    "));
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n<body style=\"background-color: #F9F9F9;\">\r\n    "));
 
             global::System.Web.UI.HtmlControls.HtmlForm @__ctrl2 = this.@__BuildControlform1();
-            @__ctrl.AddParsedSubObject(@__ctrl2);
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(@__ctrl2);
 
-            @__ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n"));
+            ((global::System.Web.UI.IParserAccessor)@__ctrl).AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n"));
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

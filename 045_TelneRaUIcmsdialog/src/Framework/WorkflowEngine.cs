@@ -29,7 +29,7 @@ namespace TelneRa.Framework.Common.Log
     {
         public void Error(Exception ex)
         {
-            System.Diagnostics.Trace.TraceError(ex.ToString());
+            global::System.Diagnostics.Trace.TraceError(ex.ToString());
         }
     }
 }

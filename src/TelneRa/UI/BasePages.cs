@@ -8,6 +8,9 @@ namespace TelneRa.UI
     /// <summary>一般页面的基类</summary>
     public class BasePage : PageBase
     {
+        /// <summary>页面的窗口管理器（提示框），由页面标记中 ID 为 RadWindowManager1 的控件填入</summary>
+        protected Telerik.Web.UI.RadWindowManager RadWindowManager1;
+
         /// <summary>按查询条件刷新页面（树、列表的选中状态），返回所用的条件</summary>
         protected virtual Filter UpdateUI(Filter filter)
         {
@@ -21,6 +24,12 @@ namespace TelneRa.UI
     public class FMUIBase : PageBase { }
     public class WebStyleBaseForm : PageBase { }
     public class WindowPageBase : PageBase { }
+
+    /// <summary>业务页面的基类：记下操作员编号（Session["OperatorID"]）</summary>
+    public class UIBaseClass : PageBase
+    {
+        public string OperatorID { get; set; }
+    }
     public class BaseWindow : PageBase { }
     public class AbstractAuthenticationPage : PageBase { }
     public class SystemDialogPage : PageBase { }

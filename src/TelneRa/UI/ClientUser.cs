@@ -1,4 +1,7 @@
 using System;
+using System.Data;
+using System.Data.SqlClient;
+using TelneRa.DBUtility;
 
 namespace TelneRa.UI
 {
@@ -35,6 +38,35 @@ namespace TelneRa.UI
         public int Notification { get; set; }
         /// <summary>在线状态：online/offline/busy/away</summary>
         public string OnlineStatus { get; set; }
+
+        /// <summary>用户的全局编号（member_user.uuid）</summary>
+        public Guid UniqueID { get; set; }
+
+        /// <summary>按用户编号从用户表读出当前用户；用户不存在时为 null</summary>
+        public static ClientUser Load(int id)
+        {
+            DataTable dt = SqlHelper.ExecuteDataTable(CommandType.Text,
+                "select u.*, d.title as dept_title from member_user u left join member_department d on d.id = u.dept_id where u.id = @id",
+                new SqlParameter("@id", id));
+            if (dt.Rows.Count == 0) return null;
+            DataRow row = dt.Rows[0];
+            return new ClientUser
+            {
+                Id = Convert.ToInt32(row["id"]),
+                UniqueID = (Guid)row["uuid"],
+                USER_NAME = Convert.ToString(row["account"]),
+                TrueName = Convert.ToString(row["full_name"]),
+                DeptId = row["dept_id"] == DBNull.Value ? 0 : Convert.ToInt32(row["dept_id"]),
+                SequenceName = Convert.ToString(row["dept_title"]),
+                EnterpriseID = row["company_id"] == DBNull.Value ? 0 : Convert.ToInt32(row["company_id"]),
+                Email = Convert.ToString(row["email"]),
+                IsAdmin = Convert.ToBoolean(row["is_administator"]),
+                Themes = Convert.ToString(row["themes"]),
+                Sound = Convert.ToInt32(row["sound"]),
+                Notification = Convert.ToInt32(row["notification"]),
+                OnlineStatus = Convert.ToString(row["online_status"])
+            };
+        }
 
         private UserProfile _profile;
         public UserProfile Profile

@@ -182,3 +182,69 @@ namespace TelneRa.Workflow
         }
     }
 }
+
+namespace TelneRa.Workflow
+{
+    using System.Linq;
+    using Telerik.Web.UI;
+
+    /// <summary>部门树、角色/人员列表的填充与选中项（逗号分隔的编号）。</summary>
+    public static class WfUi
+    {
+        public static void FillDepts(RadTreeView tree, string checkedIds)
+        {
+            tree.Nodes.Clear();
+            DataTable dt = WfDb.Table("select uniqueid, parentid, title from wf_dept order by uniqueid");
+            Dictionary<string, RadTreeNode> nodes = new Dictionary<string, RadTreeNode>();
+            foreach (DataRow row in dt.Rows)
+            {
+                RadTreeNode node = new RadTreeNode(Convert.ToString(row["title"]), Convert.ToString(row["uniqueid"]));
+                node.Checked = Has(checkedIds, node.Value);
+                node.Expanded = true;
+                nodes[node.Value] = node;
+            }
+            foreach (DataRow row in dt.Rows)
+            {
+                RadTreeNode parent;
+                RadTreeNode node = nodes[Convert.ToString(row["uniqueid"])];
+                if (nodes.TryGetValue(Convert.ToString(row["parentid"]), out parent) && parent != node) parent.Nodes.Add(node);
+                else tree.Nodes.Add(node);
+            }
+        }
+
+        public static void FillList(RadListBox list, string sql, string checkedIds)
+        {
+            list.Items.Clear();
+            foreach (DataRow row in WfDb.Table(sql).Rows)
+            {
+                RadListBoxItem item = new RadListBoxItem(Convert.ToString(row[1]), Convert.ToString(row[0]));
+                item.Checked = Has(checkedIds, item.Value);
+                list.Items.Add(item);
+            }
+        }
+
+        public static void FillList(RadListBox list, DataTable dt)
+        {
+            list.Items.Clear();
+            foreach (DataRow row in dt.Rows) list.Items.Add(new RadListBoxItem(Convert.ToString(row[1]), Convert.ToString(row[0])));
+        }
+
+        public const string RoleSql = "select uniqueid, title from wf_role order by uniqueid";
+        public const string UserSql = "select userid, name from wf_user order by userid";
+
+        public static string Checked(RadTreeView tree) { return string.Join(",", tree.CheckedNodes.Select(n => n.Value).ToArray()); }
+        public static string Checked(RadListBox list) { return string.Join(",", list.CheckedItems.Select(i => i.Value).ToArray()); }
+
+        /// <summary>列表框中选中的值：优先勾选项，其次选中项。</summary>
+        public static int Picked(RadListBox list)
+        {
+            RadListBoxItem item = list.CheckedItems.FirstOrDefault() ?? list.SelectedItem;
+            return item == null ? 0 : WfDb.ToInt(item.Value);
+        }
+
+        public static bool Has(string csv, string id)
+        {
+            return !string.IsNullOrEmpty(csv) && Array.IndexOf(csv.Split(','), id) >= 0;
+        }
+    }
+}

@@ -351,7 +351,7 @@ namespace TelneRa.UI
 
         private RadMenuItem CreateStatusItem(string text, string value)
         {
-            RadMenuItem item = new RadMenuItem(text, value);
+            RadMenuItem item = new RadMenuItem(text) { Value = value };
             item.ImageUrl = "skin/img/icons/16x16/status_" + value + ".png";
             return item;
         }

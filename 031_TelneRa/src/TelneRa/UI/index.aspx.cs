@@ -29,7 +29,7 @@ namespace TelneRa.UI
         {
             ClientUser _client_user = this.ClientUser;
 
-            string[] _args = e.Argument.Split('_');
+            string[] _args = e.Argument.StartsWith("Edit_1_") ? new string[] { "Edit_1", e.Argument.Substring(7) } : e.Argument.Split('_');
 
             switch (_args[0])
             {

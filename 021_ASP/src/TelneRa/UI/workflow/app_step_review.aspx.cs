@@ -10,7 +10,7 @@ namespace TelneRa.UI.workflow
     /// Code-behind for the step review page; the fields below are assigned when the page builds its
     /// control tree, so they are null until that runs.
     /// </summary>
-    public class app_step_review : System.Web.UI.Page
+    public partial class app_step_review : System.Web.UI.Page
     {
         protected RadStyleSheetManager RadStyleSheetManager1;
         protected HtmlForm form1;

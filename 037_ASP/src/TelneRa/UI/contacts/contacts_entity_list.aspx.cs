@@ -43,6 +43,16 @@ namespace TelneRa.UI.contacts
         }
 
         /// <summary>
+        /// 点击行打开联系人名片
+        /// </summary>
+        protected void dgv_list_ItemDataBound(object sender, GridItemEventArgs e)
+        {
+            GridDataItem item = e.Item as GridDataItem;
+            if (item != null && item.DataItem is DataRowView)
+                item.Attributes["ondblclick"] = "window.location.href='contacts_entity_card.aspx?id=" + ((DataRowView)item.DataItem)["UUID"] + "';";
+        }
+
+        /// <summary>
         /// Refresh_0 刷新；Delete_0_ + 选中编号 删除
         /// </summary>
         protected void RadAjaxManager1_AjaxRequest(object sender, AjaxRequestEventArgs e)

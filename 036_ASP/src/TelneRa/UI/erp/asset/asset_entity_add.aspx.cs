@@ -42,7 +42,7 @@ namespace TelneRa.UI.erp.asset
         {
             foreach (DataRow r in SqlHelper.ExecuteDataTable(CommandType.Text, "select enum_name from asset_enum where enum_type = 'brand' order by id").Rows)
                 category.Items.Add(new RadListBoxItem(Convert.ToString(r[0]), Convert.ToString(r[0])));
-            foreach (DataRow r in SqlHelper.ExecuteDataTable(CommandType.Text, "select distinct dept_name from asset_entity where dept_name <> '' order by 1").Rows)
+            foreach (DataRow r in SqlHelper.ExecuteDataTable(CommandType.Text, "select title from member_department order by sort_id, id").Rows)
                 tree.Nodes.Add(new RadTreeNode(Convert.ToString(r[0]), Convert.ToString(r[0])));
         }
 

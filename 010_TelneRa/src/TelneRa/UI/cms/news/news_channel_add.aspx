@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="TelneRa.UI.cms.news.news_channel_add" %>

@@ -1,0 +1,66 @@
+using System;
+using System.Linq;
+using Telerik.Web.UI;
+
+namespace TelneRa.UI.communication.sysmail
+{
+    /// <summary>
+    /// 编辑草稿(~/communication/sysmail/sysmail_edit.aspx?key=草稿编号).
+    /// </summary>
+    public partial class sysmail_edit
+    {
+        private MailStatus status;
+
+        /// <summary>
+        /// 草稿状态.
+        /// </summary>
+        protected MailStatus Status
+        {
+            get { return status ?? (status = sysmail_base.bll.GetStatus((Guid)ViewState["DocID"])); }
+        }
+
+        /// <summary>
+        /// 收件人可多选.
+        /// </summary>
+        protected override void OnPreInit(EventArgs e)
+        {
+            foreach (RadListBox box in new[] { lbx_reader, lbx_cc, lbx_bcc })
+                box.SelectionMode = ListBoxSelectionMode.Multiple;
+            base.OnPreInit(e);
+        }
+
+        /// <summary>
+        /// 打开 key 所指的本人草稿; 没有时新建稿件.
+        /// </summary>
+        private Document OpenDocument()
+        {
+            Guid key;
+            SysMail draft = Guid.TryParse(Request["key"], out key) ? sysmail_base.bll.GetMail(key, Convert.ToString(ClientUser.PartyID)) : null;
+            return draft != null && draft.IsDraft && draft.From.ID == Convert.ToString(ClientUser.PartyID)
+                ? new Document { DocID = draft.UniqueID } : sysmail_base.bll.CreateDocument(ClientUser.PartyID);
+        }
+
+        /// <summary>
+        /// 存草稿.
+        /// </summary>
+        private void Edit(Guid? key)
+        {
+            sysmail_base.bll.Save(new SysMail
+            {
+                UniqueID = key.Value,
+                From = new MailUser { ID = Convert.ToString(ClientUser.PartyID) },
+                To = Selected(lbx_reader), CC = Selected(lbx_cc), BCC = Selected(lbx_bcc),
+                Subject = txt_title.Text, Body = txt_body.Content,
+                IsImportant = chk_improtant.Checked, IsNotify = chk_send.Checked, NeedReceipt = chk_read.Checked,
+                IsDating = chk_dating.Checked, Dating = chk_dating.Checked ? dte_dating.SelectedDate : null,
+                HasAttach = sysmail_base.bll.GetAttachments(key.Value).Count > 0
+            }, false);
+            RadAjaxManager1.Alert("草稿已保存");
+        }
+
+        private static string Selected(RadListBox box)
+        {
+            return string.Join(",", box.Items.Cast<RadListBoxItem>().Where(i => i.Selected).Select(i => i.Value));
+        }
+    }
+}

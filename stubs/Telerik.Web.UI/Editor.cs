@@ -1,0 +1,200 @@
+// Stand-in for Telerik.Web.UI (commercial, served by no registry): the HTML editor. It renders a <textarea> holding
+// the HTML Content and reads it back from the postback; the tool, font and context-menu settings are kept, not shown.
+using System;
+using System.Collections.ObjectModel;
+using System.Collections.Specialized;
+using System.Text.RegularExpressions;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using Telerik.Web.UI.Editor;
+
+namespace Telerik.Web.UI.Editor
+{
+    public class GenericEditorToolBaseCollection<T> : Collection<T> where T : EditorToolBase { }
+}
+
+namespace Telerik.Web.UI
+{
+    [Flags]
+    public enum EditModes { Design = 1, Html = 2, Preview = 4, All = 7 }
+    public enum EditorNewLineModes { Br, P, Div }
+    public enum EditorToolbarMode { Default, PageTop, ShowOnFocus, Floating, RibbonBar, RibbonBarFloating, RibbonBarPageTop, RibbonBarShowOnFocus }
+    [Flags]
+    public enum EditorStripFormattingOptions { None = 0, NoneSupressCleanMessage = 1, MSWord = 2, MSWordNoFonts = 4, MSWordRemoveAll = 8, Css = 16, Font = 32, Span = 64, AllExceptNewLines = 128, All = 255 }
+    [Flags]
+    public enum EditorFilters { None = 0, RemoveScripts = 1, MakeUrlsAbsolute = 4, DefaultFilters = 1 }
+
+    public class EditorToolBase
+    {
+        public string Name { get; set; }
+        public string Text { get; set; }
+        public bool Visible { get; set; } = true;
+        public bool Enabled { get; set; } = true;
+        public bool ShowText { get; set; }
+        public bool ShowIcon { get; set; } = true;
+        public string ShortCut { get; set; }
+        public string ItemsPerRow { get; set; }
+        public string PopUpWidth { get; set; }
+        public string PopUpHeight { get; set; }
+    }
+
+    public class EditorTool : EditorToolBase
+    {
+        public EditorTool() { }
+        public EditorTool(string name) { Name = name; }
+    }
+
+    public class EditorSeparator : EditorToolBase { }
+
+    public class EditorValueItem
+    {
+        public EditorValueItem() { }
+        public EditorValueItem(string value) { Value = value; }
+        public string Value { get; set; }
+    }
+
+    public class EditorNameValueItem : EditorValueItem
+    {
+        public string Name { get; set; }
+    }
+
+    public class EditorFont : EditorValueItem
+    {
+        public EditorFont() { }
+        public EditorFont(string value) : base(value) { }
+    }
+
+    public class EditorDropDownItem : EditorNameValueItem
+    {
+        public EditorDropDownItem() { }
+        public EditorDropDownItem(string name, string value) { Name = name; Value = value; }
+    }
+
+    public class EditorDropDownItemCollection : Collection<EditorDropDownItem> { }
+    public class EditorFontCollection : Telerik.Web.StronglyTypedStateManagedCollection<EditorFont> { }
+
+    public class EditorDropDown : EditorTool
+    {
+        public EditorDropDown() { }
+        public EditorDropDown(string name) : base(name) { }
+        public EditorDropDownItemCollection Items { get; } = new EditorDropDownItemCollection();
+    }
+
+    public class EditorSplitButton : EditorDropDown
+    {
+        public EditorSplitButton() { }
+        public EditorSplitButton(string name) : base(name) { }
+    }
+
+    public class EditorToolCollection : GenericEditorToolBaseCollection<EditorTool> { }
+    public class EditorToolBaseCollection : GenericEditorToolBaseCollection<EditorToolBase> { }
+
+    public class EditorToolGroup
+    {
+        public string Tag { get; set; }
+        public bool Visible { get; set; } = true;
+        public EditorToolBaseCollection Tools { get; } = new EditorToolBaseCollection();
+        public void AddTool(EditorToolBase tool) => Tools.Add(tool);
+    }
+
+    public class EditorToolGroupCollection : Telerik.Web.StronglyTypedStateManagedCollection<EditorToolGroup> { }
+
+    public class EditorContextMenu
+    {
+        public string TagName { get; set; }
+        public bool Enabled { get; set; } = true;
+        public EditorToolCollection Tools { get; } = new EditorToolCollection();
+    }
+
+    public class EditorContextMenuCollection : Telerik.Web.StronglyTypedStateManagedCollection<EditorContextMenu> { }
+
+    /// <summary>Paths and limits of the editor's file dialogs (image, document, media managers).</summary>
+    public class FileManagerDialogConfiguration
+    {
+        public string[] ViewPaths { get; set; } = new string[0];
+        public string[] UploadPaths { get; set; } = new string[0];
+        public string[] DeletePaths { get; set; } = new string[0];
+        public string[] SearchPatterns { get; set; } = new string[0];
+        public int MaxUploadFileSize { get; set; }
+        public bool EnableAsyncUpload { get; set; }
+    }
+
+    public class ImageManagerDialogConfiguration : FileManagerDialogConfiguration { }
+
+    /// <summary>The HTML editor: a textarea whose text is the Content.</summary>
+    public class RadEditor : RadWebControl, IPostBackDataHandler
+    {
+        public EditorToolGroupCollection Tools { get; } = new EditorToolGroupCollection();
+        public EditorContextMenuCollection ContextMenus { get; } = new EditorContextMenuCollection();
+        public EditorFontCollection FontNames { get; } = new EditorFontCollection();
+        public EditorDropDownItemCollection Paragraphs { get; } = new EditorDropDownItemCollection();
+        public EditorDropDownItemCollection Snippets { get; } = new EditorDropDownItemCollection();
+        public EditorDropDownItemCollection Links { get; } = new EditorDropDownItemCollection();
+        public StringCollection CssFiles { get; } = new StringCollection();
+        public ImageManagerDialogConfiguration ImageManager { get; } = new ImageManagerDialogConfiguration();
+        public FileManagerDialogConfiguration DocumentManager { get; } = new FileManagerDialogConfiguration();
+        public FileManagerDialogConfiguration MediaManager { get; } = new FileManagerDialogConfiguration();
+        public FileManagerDialogConfiguration FlashManager { get; } = new FileManagerDialogConfiguration();
+        public FileManagerDialogConfiguration TemplateManager { get; } = new FileManagerDialogConfiguration();
+        public EditModes EditModes { get; set; } = EditModes.All;
+        public EditorNewLineModes NewLineMode { get; set; }
+        public EditorToolbarMode ToolbarMode { get; set; }
+        public EditorStripFormattingOptions StripFormattingOptions { get; set; }
+        public EditorFilters ContentFilters { get; set; }
+        public bool EnableResize { get; set; } = true;
+        public bool AutoResizeHeight { get; set; }
+        public bool ReadOnly { get; set; }
+        public string ToolsFile { get; set; }
+        public string ContentAreaCssFile { get; set; }
+        public string Language { get; set; }
+        public string LocalizationPath { get; set; }
+        public string ExternalDialogsPath { get; set; }
+        public string DialogHandlerUrl { get; set; }
+        public string SpellCheckSettingsDictionaryLanguage { get; set; }
+        public string OnClientLoad { get; set; }
+        public string OnClientCommandExecuting { get; set; }
+        public string OnClientCommandExecuted { get; set; }
+        public string OnClientPasteHtml { get; set; }
+        public string OnClientSubmit { get; set; }
+        public event EventHandler TextChanged;
+
+        public string Content
+        {
+            get => ViewState["c"] as string ?? "";
+            set => ViewState["c"] = value;
+        }
+
+        public string Html { get => Content; set => Content = value; }
+
+        /// <summary>The content without its tags.</summary>
+        public string Text => HttpUtility.HtmlDecode(Regex.Replace(Content, "<[^>]*>", ""));
+
+        public bool LoadPostData(string postDataKey, NameValueCollection postCollection)
+        {
+            string posted = postCollection[postDataKey];
+            if (posted == null || ReadOnly || !Enabled || posted == Content) return false;
+            Content = posted;
+            return true;
+        }
+
+        public void RaisePostDataChangedEvent() => TextChanged?.Invoke(this, EventArgs.Empty);
+
+        protected override void OnPreRender(EventArgs e) { base.OnPreRender(e); Page?.RegisterRequiresPostBack(this); }
+
+        protected override void Render(HtmlTextWriter w)
+        {
+            w.AddAttribute(HtmlTextWriterAttribute.Id, ClientID);
+            w.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID);
+            w.AddStyleAttribute(HtmlTextWriterStyle.Width, Width.IsEmpty ? "100%" : Width.ToString());
+            if (!Height.IsEmpty) w.AddStyleAttribute(HtmlTextWriterStyle.Height, Height.ToString());
+            if (!string.IsNullOrEmpty(CssClass)) w.AddAttribute(HtmlTextWriterAttribute.Class, CssClass);
+            if (ReadOnly) w.AddAttribute(HtmlTextWriterAttribute.ReadOnly, "readonly");
+            if (!Enabled) w.AddAttribute(HtmlTextWriterAttribute.Disabled, "disabled");
+            w.AddAttribute(HtmlTextWriterAttribute.Rows, "12");
+            w.RenderBeginTag(HtmlTextWriterTag.Textarea);
+            w.WriteEncodedText(Content);
+            w.RenderEndTag();
+        }
+    }
+}

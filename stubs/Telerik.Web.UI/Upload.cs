@@ -1,0 +1,182 @@
+// Stand-in for Telerik.Web.UI (commercial, served by no registry): file uploads. RadUpload and RadAsyncUpload render
+// a plain <input type="file"> (the form must post multipart) and hand out the posted files as UploadedFiles.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace Telerik.Web.UI
+{
+    /// <summary>A posted file.</summary>
+    public class UploadedFile
+    {
+        readonly HttpPostedFile file;
+        public UploadedFile(HttpPostedFile file) { this.file = file; }
+        public string FileName => file.FileName;
+        public string ContentType => file.ContentType;
+        public long ContentLength => file.ContentLength;
+        public Stream InputStream => file.InputStream;
+        public string GetName() => Path.GetFileName(file.FileName.Replace('\\', '/'));
+        public string GetNameWithoutExtension() => Path.GetFileNameWithoutExtension(GetName());
+        public string GetExtension() => Path.GetExtension(GetName());
+        public string GetFieldValue(string name) => HttpContext.Current?.Request.Form[name];
+        public void SaveAs(string fileName) => SaveAs(fileName, true);
+
+        public void SaveAs(string fileName, bool overwrite)
+        {
+            if (!overwrite && File.Exists(fileName)) throw new IOException("File exists: " + fileName);
+            file.SaveAs(fileName);
+        }
+    }
+
+    public class UploadedFileCollection : List<UploadedFile> { }
+
+    public class FileUploadedEventArgs : EventArgs
+    {
+        public FileUploadedEventArgs(UploadedFile file) { File = file; }
+        public UploadedFile File { get; }
+        public bool IsValid { get; set; } = true;
+        public object UploadResult { get; set; }
+    }
+
+    public delegate void FileUploadedEventHandler(object sender, FileUploadedEventArgs e);
+
+    public class FileFilter
+    {
+        public string Description { get; set; }
+        public string[] Extensions { get; set; } = new string[0];
+    }
+
+    public class FileFilterCollection : Telerik.Web.StronglyTypedStateManagedCollection<FileFilter> { }
+
+    public class AsyncUploadStrings
+    {
+        public string Select { get; set; }
+        public string Remove { get; set; }
+        public string Cancel { get; set; }
+        public string DropZone { get; set; }
+    }
+
+    [Flags]
+    public enum ControlObjectVisibility { None = 0, CheckBoxes = 1, RemoveButtons = 2, ClearButtons = 4, AddButton = 8, DeleteButton = 16, Default = 19, All = 31 }
+
+    /// <summary>A file input; the files posted under its name are its UploadedFiles (those with a disallowed extension or size are InvalidFiles).</summary>
+    public class RadUpload : RadWebControl
+    {
+        public int MaxFileInputsCount { get; set; }
+        public int InitialFileInputsCount { get; set; } = 1;
+        public int MaxFileSize { get; set; }
+        public string[] AllowedFileExtensions { get; set; } = new string[0];
+        public string[] AllowedMimeTypes { get; set; } = new string[0];
+        public string TargetFolder { get; set; }
+        public string TargetPhysicalFolder { get; set; }
+        public bool OverwriteExistingFiles { get; set; }
+        public int InputSize { get; set; }
+        public ControlObjectVisibility ControlObjectsVisibility { get; set; }
+        public string OnClientFileSelected { get; set; }
+        public string OnClientAdded { get; set; }
+
+        UploadedFileCollection files, invalid;
+        public UploadedFileCollection UploadedFiles { get { Collect(); return files; } }
+        public UploadedFileCollection InvalidFiles { get { Collect(); return invalid; } }
+
+        protected virtual bool Multiple => MaxFileInputsCount != 1;
+
+        void Collect()
+        {
+            if (files != null) return;
+            files = new UploadedFileCollection();
+            invalid = new UploadedFileCollection();
+            var request = Context?.Request;
+            if (request == null || request.HttpMethod != "POST") return;
+            // HttpFileCollection.GetMultiple is missing from Mono's System.Web: walk the keys.
+            for (int i = 0; i < request.Files.Count; i++)
+            {
+                if (request.Files.GetKey(i) != UniqueID) continue;
+                HttpPostedFile f = request.Files[i];
+                if (f == null || string.IsNullOrEmpty(f.FileName)) continue;
+                var u = new UploadedFile(f);
+                (IsAllowed(u) ? files : invalid).Add(u);
+            }
+        }
+
+        bool IsAllowed(UploadedFile f)
+        {
+            if (MaxFileSize > 0 && f.ContentLength > MaxFileSize) return false;
+            if (AllowedFileExtensions == null || AllowedFileExtensions.Length == 0) return true;
+            foreach (string ext in AllowedFileExtensions)
+                if (string.Equals(ext.StartsWith(".") ? ext : "." + ext, f.GetExtension(), StringComparison.OrdinalIgnoreCase)) return true;
+            return false;
+        }
+
+        protected override void OnPreRender(EventArgs e)
+        {
+            base.OnPreRender(e);
+            if (Page?.Form != null) Page.Form.Enctype = "multipart/form-data";
+        }
+
+        protected override void Render(HtmlTextWriter w)
+        {
+            w.AddAttribute(HtmlTextWriterAttribute.Type, "file");
+            w.AddAttribute(HtmlTextWriterAttribute.Id, ClientID);
+            w.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID);
+            if (Multiple) w.AddAttribute(HtmlTextWriterAttribute.Multiple, "multiple");
+            if (AllowedFileExtensions != null && AllowedFileExtensions.Length > 0)
+                w.AddAttribute("accept", string.Join(",", Array.ConvertAll(AllowedFileExtensions, x => x.StartsWith(".") ? x : "." + x)));
+            if (!Enabled) w.AddAttribute(HtmlTextWriterAttribute.Disabled, "disabled");
+            if (!string.IsNullOrEmpty(CssClass)) w.AddAttribute(HtmlTextWriterAttribute.Class, CssClass);
+            w.RenderBeginTag(HtmlTextWriterTag.Input);
+            w.RenderEndTag();
+        }
+    }
+
+    /// <summary>The asynchronous upload: the same file input here; FileUploaded is raised for each posted file.</summary>
+    public class RadAsyncUpload : RadUpload
+    {
+        public AsyncUploadStrings Localization { get; } = new AsyncUploadStrings();
+        public FileFilterCollection FileFilters { get; } = new FileFilterCollection();
+        public CultureInfo Culture { get; set; }
+        public AsyncUpload.MultipleFileSelection MultipleFileSelection { get; set; }
+        public string TemporaryFolder { get; set; }
+        public int TemporaryFileExpiration { get; set; }
+        public bool HideFileInput { get; set; }
+        public string[] PostbackTriggers { get; set; }
+        public bool ManualUpload { get; set; }
+        public string OnClientFileUploaded { get; set; }
+        public string OnClientFileUploading { get; set; }
+        public string OnClientFileUploadRemoved { get; set; }
+        public string OnClientValidationFailed { get; set; }
+        public event FileUploadedEventHandler FileUploaded;
+
+        protected override bool Multiple => MaxFileInputsCount != 1 && MultipleFileSelection != AsyncUpload.MultipleFileSelection.Disabled;
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (Page != null && Page.IsPostBack && FileUploaded != null)
+                foreach (var f in UploadedFiles)
+                {
+                    var args = new FileUploadedEventArgs(f);
+                    FileUploaded(this, args);
+                    if (!args.IsValid) InvalidFiles.Add(f);
+                }
+        }
+    }
+}
+
+namespace Telerik.Web.UI.AsyncUpload
+{
+    public enum MultipleFileSelection { Disabled, Automatic }
+}
+
+namespace Telerik.Web.UI.Upload
+{
+    /// <summary>Progress of the current upload (no progress reporting here).</summary>
+    public class RadUploadContext
+    {
+        public static RadUploadContext Current => null;
+    }
+}

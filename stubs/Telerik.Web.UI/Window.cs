@@ -1,0 +1,187 @@
+// Stand-in for Telerik.Web.UI (commercial, served by no registry): window manager, windows and tooltips. Telerik opened
+// them with client script; here a window renders only its content template (hidden) or a link to its NavigateUrl, and
+// RadAlert/RadConfirm from the server become a plain alert script.
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace Telerik.Web.UI
+{
+    [Flags]
+    public enum WindowBehaviors { None = 0, Resize = 1, Minimize = 2, Close = 4, Pin = 8, Maximize = 16, Move = 32, Reload = 64, Default = 127 }
+    public enum WindowAutoSizeBehaviors { Default, Width, Height }
+    public enum WindowAnimation { None, Resize, Fade, Slide, FlyIn }
+
+    public class RadWindow : RadWebControl
+    {
+        public string NavigateUrl { get; set; }
+        public string Title { get; set; }
+        public bool Modal { get; set; }
+        public bool VisibleOnPageLoad { get; set; }
+        public bool VisibleStatusbar { get; set; } = true;
+        public bool VisibleTitlebar { get; set; } = true;
+        public bool ShowContentDuringLoad { get; set; } = true;
+        public bool EnableShadow { get; set; }
+        public bool DestroyOnClose { get; set; }
+        public bool ReloadOnShow { get; set; }
+        public bool KeepInScreenBounds { get; set; }
+        public bool AutoSize { get; set; }
+        public WindowAutoSizeBehaviors AutoSizeBehaviors { get; set; }
+        public WindowBehaviors Behaviors { get; set; } = WindowBehaviors.Default;
+        public WindowBehaviors InitialBehaviors { get; set; }
+        public string IconUrl { get; set; }
+        public string OpenerElementID { get; set; }
+        public Unit Left { get; set; }
+        public Unit Top { get; set; }
+        public string OffsetElementID { get; set; }
+        public WindowAnimation Animation { get; set; }
+        public Unit MinWidth { get; set; }
+        public Unit MinHeight { get; set; }
+        public string OnClientClose { get; set; }
+        public string OnClientShow { get; set; }
+        public string OnClientPageLoad { get; set; }
+        public string OnClientBeforeClose { get; set; }
+        public string OnClientActivate { get; set; }
+        public string OnClientResizeEnd { get; set; }
+        public ITemplate ContentTemplate { get; set; }
+        public Control ContentContainer => this;
+
+        protected override void OnInit(EventArgs e)
+        {
+            base.OnInit(e);
+            ContentTemplate?.InstantiateIn(this);
+        }
+
+        protected override void Render(HtmlTextWriter w)
+        {
+            w.AddAttribute(HtmlTextWriterAttribute.Id, ClientID);
+            if (!string.IsNullOrEmpty(Title)) w.AddAttribute(HtmlTextWriterAttribute.Title, Title);
+            if (!VisibleOnPageLoad) w.AddStyleAttribute(HtmlTextWriterStyle.Display, "none");
+            w.RenderBeginTag(HtmlTextWriterTag.Div);
+            if (!string.IsNullOrEmpty(NavigateUrl))
+            {
+                w.AddAttribute(HtmlTextWriterAttribute.Href, ResolveClientUrl(NavigateUrl));
+                w.RenderBeginTag(HtmlTextWriterTag.A);
+                w.WriteEncodedText(string.IsNullOrEmpty(Title) ? NavigateUrl : Title);
+                w.RenderEndTag();
+            }
+            RenderChildren(w);
+            w.RenderEndTag();
+        }
+    }
+
+    public class WindowCollection : Collection<RadWindow> { }
+
+    /// <summary>Holds the page's windows; RadAlert, RadConfirm and RadPrompt from the server write an alert/confirm script.</summary>
+    public class RadWindowManager : RadWindow
+    {
+        public WindowCollection Windows { get; } = new WindowCollection();
+        public bool PreserveClientState { get; set; }
+        readonly List<string> scripts = new List<string>();
+
+        public void RadAlert(string text, int? width, int? height, string title, string clientCallBackFunction) =>
+            scripts.Add("alert(" + HttpUtility.JavaScriptStringEncode(HtmlText(text), true) + ");");
+
+        public void RadAlert(string text, int? width, int? height, string title, string clientCallBackFunction, string imgUrl) =>
+            RadAlert(text, width, height, title, clientCallBackFunction);
+
+        public void RadConfirm(string text, string clientCallBackFunction, int? width, int? height, Control callerControl, string title) =>
+            scripts.Add("confirm(" + HttpUtility.JavaScriptStringEncode(HtmlText(text), true) + ");");
+
+        public void RadConfirm(string text, string clientCallBackFunction, int? width, int? height, Control callerControl, string title, string imgUrl) =>
+            RadConfirm(text, clientCallBackFunction, width, height, callerControl, title);
+
+        public void RadPrompt(string text, string clientCallBackFunction, int? width, int? height, Control callerControl, string title, string defaultValue) =>
+            scripts.Add("prompt(" + HttpUtility.JavaScriptStringEncode(HtmlText(text), true) + "," + HttpUtility.JavaScriptStringEncode(defaultValue ?? "", true) + ");");
+
+        static string HtmlText(string s) => HttpUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Replace(s ?? "", "<br\\s*/?>", "\n"));
+
+        protected override void OnInit(EventArgs e)
+        {
+            base.OnInit(e);
+            foreach (var win in Windows) Controls.Add(win);
+        }
+
+        protected override void Render(HtmlTextWriter w)
+        {
+            RenderChildren(w);
+            ScriptSupport.Write(w, scripts);
+        }
+    }
+
+    public enum ToolTipPosition { TopLeft, TopCenter, TopRight, MiddleLeft, Center, MiddleRight, BottomLeft, BottomCenter, BottomRight }
+    public enum ToolTipRelativeDisplay { Mouse, Element, BrowserWindow }
+    public enum ToolTipShowEvent { OnMouseOver, OnClick, OnRightClick, OnFocus, FromCode }
+    public enum ToolTipHideEvent { Default, LeaveToolTip, ManualClose, LeaveTargetAndToolTip, FromCode }
+    public enum ToolTipAnimation { None, Resize, Fade, Slide, FlyIn }
+
+    /// <summary>A tooltip: its content is rendered hidden, its Text becomes the target's title where possible.</summary>
+    [ParseChildren(false), PersistChildren(true)]
+    public class RadToolTip : RadWebControl
+    {
+        public string TargetControlID { get; set; }
+        public bool IsClientID { get; set; }
+        public string Text { get; set; }
+        public string Title { get; set; }
+        public bool ManualClose { get; set; }
+        public bool Sticky { get; set; }
+        public int AutoCloseDelay { get; set; }
+        public int ShowDelay { get; set; }
+        public ToolTipPosition Position { get; set; }
+        public ToolTipRelativeDisplay RelativeTo { get; set; }
+        public ToolTipShowEvent ShowEvent { get; set; }
+        public ToolTipAnimation Animation { get; set; }
+        public bool ShowCallout { get; set; }
+        public bool Modal { get; set; }
+        public ToolTipHideEvent HideEvent { get; set; }
+        public string OnClientHide { get; set; }
+        public string OnClientShow { get; set; }
+        public string OnClientBeforeShow { get; set; }
+
+        protected override void Render(HtmlTextWriter w)
+        {
+            w.AddAttribute(HtmlTextWriterAttribute.Id, ClientID);
+            w.AddStyleAttribute(HtmlTextWriterStyle.Display, "none");
+            w.RenderBeginTag(HtmlTextWriterTag.Div);
+            if (!string.IsNullOrEmpty(Text)) w.WriteEncodedText(Text);
+            RenderChildren(w);
+            w.RenderEndTag();
+        }
+    }
+
+    public class ToolTipTargetControl
+    {
+        public ToolTipTargetControl() { }
+        public ToolTipTargetControl(string targetControlID, string value, bool isClientID) { TargetControlID = targetControlID; Value = value; IsClientID = isClientID; }
+        public string TargetControlID { get; set; }
+        public string Value { get; set; }
+        public bool IsClientID { get; set; }
+    }
+
+    public class ToolTipTargetControlCollection : Collection<ToolTipTargetControl>
+    {
+        public void Add(string targetControlID, bool isClientID) => Add(new ToolTipTargetControl(targetControlID, "", isClientID));
+        public void Add(string targetControlID, string value, bool isClientID) => Add(new ToolTipTargetControl(targetControlID, value, isClientID));
+    }
+
+    public class ToolTipUpdateEventArgs : EventArgs
+    {
+        public ToolTipUpdateEventArgs(string value, Control panel) { Value = value; UpdatePanel = panel; }
+        public string Value { get; }
+        public string TargetControlID { get; set; }
+        public Control UpdatePanel { get; }
+    }
+
+    public delegate void ToolTipUpdateEventHandler(object sender, ToolTipUpdateEventArgs e);
+
+    public class RadToolTipManager : RadToolTip
+    {
+        public ToolTipTargetControlCollection TargetControls { get; } = new ToolTipTargetControlCollection();
+        public bool AutoTooltipify { get; set; }
+        public string ToolTipZoneID { get; set; }
+        public event ToolTipUpdateEventHandler AjaxUpdate;
+    }
+}

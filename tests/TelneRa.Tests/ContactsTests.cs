@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+using Xunit;
+
+namespace TelneRa.Tests
+{
+    public class ContactsTests
+    {
+        [Fact]
+        public void SavedContactsAreListedAndShownOnTheirCard()
+        {
+            var client = SiteClient.SignedIn();
+            string a = SiteClient.Unique("张"), b = SiteClient.Unique("李");
+            foreach (var name in new[] { a, b })
+            {
+                var edit = client.Get("contacts/contacts_entity_edit.aspx");
+                var saved = client.Post(edit, new Dictionary<string, string> { { "txt_name", name }, { "txt_telphone", "13800000001" } }, "RadAjaxManager1", "save");
+                Assert.Contains("保存成功", saved.Html);
+            }
+            var list = client.Get("contacts/contacts_entity_list.aspx");
+            Assert.Contains(a, list.Html);
+            Assert.Contains(b, list.Html);
+            var uuid = SiteClient.Scalar("select uuid from contacts_entity where full_name = @n", ("n", a));
+            Assert.Contains(a, client.Get("contacts/contacts_entity_card.aspx?id=" + uuid).Html);
+            var edited = client.Get("contacts/contacts_entity_edit.aspx?id=" + uuid);
+            client.Post(edited, new Dictionary<string, string> { { "txt_company", "新公司" } }, "RadAjaxManager1", "save");
+            Assert.Equal("新公司", SiteClient.Scalar("select company from contacts_entity where uuid = @u", ("u", uuid)));
+        }
+
+        [Fact]
+        public void ContactWithoutNameIsRefused()
+        {
+            var client = SiteClient.SignedIn();
+            var edit = client.Get("contacts/contacts_entity_edit.aspx");
+            var page = client.Post(edit, new Dictionary<string, string> { { "txt_name", "" } }, "RadAjaxManager1", "save");
+            Assert.Contains("请填写联系人姓名", page.Html);
+        }
+    }
+}
