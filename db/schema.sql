@@ -148,14 +148,40 @@ create table news_comment (
 -- ==== part 011_TelneRa ====
 
 -- ==== part 012_ASP ====
+-- Conferences (conference_entity_edit) and who joined them.
+create table lm_conference (
+  id serial primary key, title varchar(200) not null, body text not null default '', start_date timestamp not null, end_date timestamp not null,
+  all_day boolean not null default false, priority boolean not null default false, notify boolean not null default false,
+  readers text not null default '', creator int not null, creation_date timestamp not null default now());
+create table lm_conference_member (
+  conference_id int not null references lm_conference(id) on delete cascade, user_id int not null, join_date timestamp not null default now(),
+  primary key (conference_id, user_id));
 
 -- ==== part 013_ASP ====
 
 -- ==== part 014_TelneRa ====
+-- Chat rooms (state 1 open, 0 closed) and their messages.
+create table lm_chatroom (
+  id serial primary key, host int not null, title varchar(200) not null, body text not null default '', admin_id int not null,
+  admins text not null default '', readers text not null default '', roles text not null default '', background varchar(200) not null default '',
+  range varchar(20) not null default 'Published', start_date timestamp not null, end_date timestamp not null, state int not null default 1,
+  creation_date timestamp not null default now());
+create table lm_chatroom_message (
+  id serial primary key, room_id int not null references lm_chatroom(id) on delete cascade, user_id int not null, body text not null,
+  creation_date timestamp not null default now());
 
 -- ==== part 015_ASP ====
 
 -- ==== part 016_TelneRa ====
+-- 组织机构的补充列：部门的电话、地址、负责人（用户编号逗号列表），角色的操作权限，单位的联系信息
+alter table member_department add column if not exists telphone varchar(50), add column if not exists address varchar(200),
+  add column if not exists admins varchar(500) default '';
+alter table member_role add column if not exists rights varchar(100) default '';
+alter table member_company add column if not exists telphone varchar(50), add column if not exists address varchar(200),
+  add column if not exists province varchar(20), add column if not exists logo varchar(200);
+-- 系统配置（一项一行）与操作日志
+create table if not exists sys_config (name varchar(50) primary key, value text);
+create table if not exists sys_log (id serial primary key, module varchar(100), operate varchar(50), summary text, create_date timestamp default now());
 
 -- ==== part 017_ASP ====
 
@@ -191,7 +217,8 @@ create table if not exists wf_form (uniqueid serial primary key, title varchar(2
 create table if not exists wf_definition (
   uniqueid serial primary key, title varchar(200) not null, categoryid int, formid int, state varchar(20) not null default 'Drafts',
   isfixed boolean not null default true, allowconfig boolean not null default false, delegatemode varchar(20) default 'Forbidden',
-  hasattachment boolean not null default false, namerule varchar(200), startno int default 1, format varchar(20) default 'HTML',
+  hasattachment boolean not null default false, namerule varchar(200), allowcustom boolean not null default true, startno int default 1,
+  format varchar(20) default 'HTML',
   authmode varchar(20) default 'Any', readers varchar(2000) default '', depts varchar(2000) default '', roles varchar(2000) default '',
   authorkey int, creationdate timestamp not null default now());
 create table if not exists wf_step (

@@ -60,6 +60,20 @@ insert into member_role_module (role_id, module_id) select 1, id from sys_module
 -- ==== part 009_TelneRaUIworkflowdialog ====
 
 -- ==== part 010_TelneRa ====
+insert into sys_module (key, title, icon, sort_id) values ('cms', '信息发布', 'skin/img/icons/16x16/newspaper.png', 20);
+insert into sys_menu (module_id, key, title, icon, url, sort_id)
+  select m.id, v.key, v.title, v.icon, v.url, v.sort_id from sys_module m, (values
+    ('news_portal', '新闻中心', 'skin/img/icons/16x16/newspaper.png', 'cms/news/news_portal.aspx', 1),
+    ('news_list', '新闻', 'skin/img/icons/16x16/text_list_bullets.png', 'cms/news/news_entity_list.aspx', 2),
+    ('news_console', '新闻管理', 'skin/img/icons/16x16/page_white_edit.png', 'cms/news/news_console_list.aspx', 3),
+    ('news_channel', '新闻栏目', 'skin/img/icons/16x16/sitemap_color.png', 'cms/news/news_channel_list.aspx', 4),
+    ('notice_list', '公告', 'skin/img/icons/16x16/text_list_bullets.png', 'cms/notice/notice_entity_list.aspx', 5),
+    ('notice_console', '公告管理', 'skin/img/icons/16x16/page_white_edit.png', 'cms/notice/notice_console_list.aspx', 6),
+    ('blog_post', '日志广场', 'skin/img/icons/16x16/report_user.png', 'cms/blog/blog_post_list.aspx', 7),
+    ('blog_user', '我的博客', 'skin/img/icons/16x16/report_user.png', 'cms/blog/user_blog_list.aspx', 8),
+    ('blog_console', '博客管理', 'skin/img/icons/16x16/page_white_edit.png', 'cms/blog/blog_entity_list.aspx', 9))
+    as v(key, title, icon, url, sort_id) where m.key = 'cms';
+insert into member_role_module (role_id, module_id) select 1, id from sys_module where key = 'cms';
 insert into news_channel (uniqueid, parentid, title, body, displayindex, creator) values
   ('11111111-0000-0000-0000-000000000001', null, '公司新闻', '公司内部新闻', 1, 1),
   ('11111111-0000-0000-0000-000000000002', null, '行业动态', '行业资讯', 2, 1),
@@ -78,14 +92,29 @@ insert into member_role_module (role_id, module_id) select 1, id from sys_module
 -- ==== part 013_ASP ====
 
 -- ==== part 014_TelneRa ====
+insert into sys_module (key, title, icon, sort_id) values ('livemeeting', '在线会议', 'skin/img/icons/16x16/comments.png', 60);
+insert into member_role_module (role_id, module_id) select 1, id from sys_module where key = 'livemeeting';
+insert into sys_menu (module_id, key, title, icon, url, sort_id)
+  select m.id, v.key, v.title, v.icon, v.url, v.sort_id from sys_module m, (values
+    ('chatroom_list', '聊天室', 'skin/img/icons/16x16/comments.png', 'livemeeting/chatroom/chatroom_entity_list.aspx', 1),
+    ('chatroom_console', '聊天室管理', 'skin/img/icons/16x16/comment_edit.png', 'livemeeting/chatroom/chatroom_entity_console.aspx', 2),
+    ('conference_add', '发起会议', 'skin/img/icons/16x16/group_add.png', 'livemeeting/conference/conference_entity_edit.aspx', 3)
+  ) as v(key, title, icon, url, sort_id) where m.key = 'livemeeting';
 
 -- ==== part 015_ASP ====
 
 -- ==== part 016_TelneRa ====
+insert into sys_menu (module_id, key, title, icon, url, sort_id) values
+  (1, 'dept', '部门管理', 'skin/img/icons/16x16/chart_organisation.png', 'system/membership/dept_entity_list.aspx', 3),
+  (1, 'company', '单位设置', 'skin/img/icons/16x16/building.png', 'system/membership/company_entity_setting.aspx', 4);
+insert into sys_config (name, value) values ('site_name', '协同办公系统'), ('Language', 'zh-CN'), ('Menu', 'left'), ('Themes', 'Office2010Blue'),
+  ('Entity_Code', '100000'), ('Entity_Name', '总公司');
 
 -- ==== part 017_ASP ====
 
 -- ==== part 018_ASP ====
+insert into sys_menu (module_id, key, title, icon, url, sort_id) values
+  (1, 'area', '区域管理', 'skin/img/icons/16x16/world.png', 'common/area/area_entity_list.aspx', 5);
 
 -- ==== part 019_TelneRa ====
 

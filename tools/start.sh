@@ -24,10 +24,10 @@ parts=$(grep -oE 'Include="[0-9]{3}_[^/"]+' TelneRa.csproj | cut -d'"' -f2 | sor
 pages=""
 for p in $parts; do
   # compiled page classes: ASP.<class> with its AppRelativeVirtualPath
-  for f in $(grep -rlE '(AppRelativeVirtualPath|PagePath) = "~/' "$p" --include='*.cs'); do
+  for f in $(grep -rlE '(AppRelativeVirtualPath|PagePath|const string VirtualPath) = "~/' "$p" --include='*.cs'); do
     pages="$pages
-$(awk '/ class [A-Za-z0-9_]+ *:/ { match($0, / class [A-Za-z0-9_]+/); c = substr($0, RSTART+7, RLENGTH-7) }
-       /(AppRelativeVirtualPath|PagePath) = "~\// { match($0, /"~\/[^"]+"/); print c " " substr($0, RSTART+3, RLENGTH-4) }' "$f")"
+$(awk '/ class @?[A-Za-z0-9_]+ *:/ { match($0, / class @?[A-Za-z0-9_]+/); c = substr($0, RSTART+7, RLENGTH-7); sub(/^@/, "", c) }
+       /(AppRelativeVirtualPath|PagePath|const string VirtualPath) = "~\// { match($0, /"~\/[^"]+"/); print c " " substr($0, RSTART+3, RLENGTH-4) }' "$f")"
   done
 done
 served=$(echo "$pages" | awk 'NF==2 {print $2}')
@@ -36,8 +36,9 @@ place_markup() { # file vpath
   mkdir -p "$SITE/$(dirname "$2")"
   sed -E 's/CodeFile="[^"]*"//' "$1" > "$SITE/$2"
 }
-for f in $(find src $parts -name '*.aspx' -o -name '*.ascx' 2>/dev/null); do
+for f in $(find src $parts -name '*.aspx' -o -name '*.ascx' -o -name '*.asmx' 2>/dev/null); do
   case "$f" in
+    *.asmx) place_markup "$f" "$(basename "$f")"; continue ;;
     src/*) place_markup "$f" "${f#src/TelneRa/UI/}"; continue ;;
   esac
   inh=$(grep -oE 'Inherits="[^"]+"' "$f" | head -1 | cut -d'"' -f2)
@@ -46,6 +47,7 @@ for f in $(find src $parts -name '*.aspx' -o -name '*.ascx' 2>/dev/null); do
     TelneRa.UI.*) v=$(echo "${inh#TelneRa.UI.}" | tr . /).$ext ;;
     TelneRa.MeetingUI.*) v=erp/meeting/${inh##*.}.$ext ;;
     news_console_list|news_entity_edit) v=cms/news/$inh.$ext ;;
+    dept_entity_list) v=system/membership/$inh.$ext ;;
     *) v=$(echo "$inh" | tr . /).$ext ;;
   esac
   place_markup "$f" "$v"

@@ -198,7 +198,7 @@ namespace TelneRa.UI.communication.sysmail
         {
             DataTable dt = SqlHelper.ExecuteDataTable(CommandType.Text, "select " + MailColumns + MailFrom +
                 "where (m.uniqueid = @key or m.uniqueid = (select mail_id from sys_mail_inbox where uniqueid = @key))" +
-                " and (@me is null or m.from_id = @me or exists (select 1 from sys_mail_inbox i where i.mail_id = m.uniqueid and i.user_id = @me))",
+                " and (cast(@me as varchar) is null or m.from_id = @me or exists (select 1 from sys_mail_inbox i where i.mail_id = m.uniqueid and i.user_id = @me))",
                 new SqlParameter("@key", key), new SqlParameter("@me", (object)me ?? DBNull.Value));
             return dt.Rows.Count == 0 ? null : ToMail(dt.Rows[0]);
         }
@@ -386,8 +386,14 @@ namespace TelneRa.UI.communication.sysmail
             GridDataItem item = e.Item as GridDataItem;
             if (item == null || item.Cells.Count < 3) return;
             System.Web.UI.WebControls.TableCell cell = item.Cells[item.Cells.Count - 3];
-            cell.Controls.AddAt(0, new System.Web.UI.LiteralControl("<a href=\"" + string.Format(url, DataBinder.Eval(item.DataItem, "UniqueID")) + "\">"));
-            cell.Controls.Add(new System.Web.UI.LiteralControl("</a>"));
+            string href = string.Format(url, DataBinder.Eval(item.DataItem, "UniqueID"));
+            // 只改输出, 不动控件集合(行的视图状态按子控件位置恢复)
+            cell.SetRenderMethodDelegate((w, c) =>
+            {
+                w.Write("<a href=\"" + HttpUtility.HtmlAttributeEncode(href) + "\">");
+                foreach (Control child in c.Controls) child.RenderControl(w);
+                w.Write("</a>");
+            });
         }
 
         /// <summary>

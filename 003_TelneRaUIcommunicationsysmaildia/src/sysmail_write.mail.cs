@@ -138,7 +138,8 @@ namespace TelneRa.UI.communication.sysmail.dialog
             if (!IsReading) return;
             foreach (Control control in controls)
             {
-                if (control is WebControl) ((WebControl)control).Enabled = false;
+                if (control is TextBox) ((TextBox)control).ReadOnly = true;
+                else if (control is WebControl) ((WebControl)control).Enabled = false;
                 if (control is HtmlButton) control.Visible = false;
                 OnInitLockControl(control.Controls);
             }

@@ -61,17 +61,28 @@ namespace Telerik.Web.UI
             return source as IEnumerable ?? new[] { source };
         }
 
+        /// <summary>A field of a row; a dotted field ("Admin.Name") walks the objects and is null where one is null.</summary>
+        public static object Value(object row, string field)
+        {
+            foreach (string part in field.Split('.'))
+            {
+                if (row == null || row == DBNull.Value) return null;
+                row = DataBinder.GetPropertyValue(row, part);
+            }
+            return row;
+        }
+
         public static string Field(object row, string field)
         {
             if (row == null || string.IsNullOrEmpty(field)) return null;
-            object v = DataBinder.GetPropertyValue(row, field);
+            object v = Value(row, field);
             return v == null || v == DBNull.Value ? null : Convert.ToString(v);
         }
 
         public static string Text(object row, string field, string format)
         {
             if (row == null || string.IsNullOrEmpty(field)) return null;
-            object v = DataBinder.GetPropertyValue(row, field);
+            object v = Value(row, field);
             if (v == null || v == DBNull.Value) return null;
             return string.IsNullOrEmpty(format) ? Convert.ToString(v) : string.Format(format, v);
         }
@@ -130,14 +141,14 @@ namespace Telerik.Web.UI
         {
             var attrs = new List<string>();
             foreach (string k in Attributes.Keys) { attrs.Add(k); attrs.Add(Attributes[k]); }
-            return new object[] { Text, Value, Enabled, ToolTip, attrs.ToArray(), Visible };
+            return new object[] { Text, Value, Enabled, ToolTip, attrs.Count == 0 ? null : string.Join("\n", attrs), Visible };
         }
 
         internal virtual void LoadItem(object state)
         {
             var s = (object[])state;
             Text = (string)s[0]; Value = (string)s[1]; Enabled = (bool)s[2]; ToolTip = (string)s[3];
-            var attrs = (string[])s[4];
+            var attrs = ((string)s[4] ?? "").Split('\n');
             for (int i = 0; i + 1 < attrs.Length; i += 2) Attributes[attrs[i]] = attrs[i + 1];
             Visible = (bool)s[5];
         }

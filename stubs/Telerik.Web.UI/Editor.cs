@@ -1,5 +1,5 @@
 // Stand-in for Telerik.Web.UI (commercial, served by no registry): the HTML editor. It renders a <textarea> holding
-// the HTML Content and reads it back from the postback; the tool, font and context-menu settings are kept, not shown.
+// the HTML Content, posted URL-encoded through a hidden field; the tool, font and context-menu settings are kept, not shown.
 using System;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
@@ -74,6 +74,7 @@ namespace Telerik.Web.UI
     public class EditorDropDownItemCollection : Collection<EditorDropDownItem> { }
     public class EditorFontCollection : Telerik.Web.StronglyTypedStateManagedCollection<EditorFont> { }
 
+    [ParseChildren(true, "Items")]
     public class EditorDropDown : EditorTool
     {
         public EditorDropDown() { }
@@ -90,6 +91,7 @@ namespace Telerik.Web.UI
     public class EditorToolCollection : GenericEditorToolBaseCollection<EditorTool> { }
     public class EditorToolBaseCollection : GenericEditorToolBaseCollection<EditorToolBase> { }
 
+    [ParseChildren(true, "Tools")]
     public class EditorToolGroup
     {
         public string Tag { get; set; }
@@ -100,6 +102,7 @@ namespace Telerik.Web.UI
 
     public class EditorToolGroupCollection : Telerik.Web.StronglyTypedStateManagedCollection<EditorToolGroup> { }
 
+    [ParseChildren(true, "Tools")]
     public class EditorContextMenu
     {
         public string TagName { get; set; }
@@ -170,10 +173,13 @@ namespace Telerik.Web.UI
         /// <summary>The content without its tags.</summary>
         public string Text => HttpUtility.HtmlDecode(Regex.Replace(Content, "<[^>]*>", ""));
 
+        /// <summary>The content is posted URL-encoded (as Telerik's editor posts it encoded), so the pages' request validation lets it pass.</summary>
         public bool LoadPostData(string postDataKey, NameValueCollection postCollection)
         {
             string posted = postCollection[postDataKey];
-            if (posted == null || ReadOnly || !Enabled || posted == Content) return false;
+            if (posted == null || ReadOnly || !Enabled) return false;
+            posted = Uri.UnescapeDataString(posted);
+            if (posted == Content) return false;
             Content = posted;
             return true;
         }
@@ -184,8 +190,14 @@ namespace Telerik.Web.UI
 
         protected override void Render(HtmlTextWriter w)
         {
+            w.AddAttribute(HtmlTextWriterAttribute.Type, "hidden");
             w.AddAttribute(HtmlTextWriterAttribute.Id, ClientID);
             w.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID);
+            w.AddAttribute(HtmlTextWriterAttribute.Value, Uri.EscapeDataString(Content));
+            w.RenderBeginTag(HtmlTextWriterTag.Input);
+            w.RenderEndTag();
+            w.AddAttribute(HtmlTextWriterAttribute.Id, ClientID + "_text");
+            w.AddAttribute("oninput", "document.getElementById('" + ClientID + "').value=encodeURIComponent(this.value)");
             w.AddStyleAttribute(HtmlTextWriterStyle.Width, Width.IsEmpty ? "100%" : Width.ToString());
             if (!Height.IsEmpty) w.AddStyleAttribute(HtmlTextWriterStyle.Height, Height.ToString());
             if (!string.IsNullOrEmpty(CssClass)) w.AddAttribute(HtmlTextWriterAttribute.Class, CssClass);

@@ -59,7 +59,8 @@ namespace Telerik.Web.UI
 
         public override void InitializeDataCell(TableCell cell, GridDataItem item)
         {
-            string text = DataHelper.Text(item.DataItem, DataField, DataFormatString) ?? "";
+            object v = string.IsNullOrEmpty(DataField) ? null : DataHelper.Value(item.DataItem, DataField);
+            string text = v == null || v == DBNull.Value ? "" : string.Format(item.OwnerTableView.Culture, string.IsNullOrEmpty(DataFormatString) ? "{0}" : DataFormatString, v);
             cell.Text = HtmlEncode ? HttpUtility.HtmlEncode(text) : text;
         }
     }

@@ -16,6 +16,7 @@ namespace Telerik.Web.UI
             OwnerTableView = owner;
             ItemType = itemType;
             ItemIndex = itemIndex;
+            EnableViewState = false;
         }
 
         public GridTableView OwnerTableView { get; }

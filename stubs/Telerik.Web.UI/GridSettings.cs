@@ -53,15 +53,10 @@ namespace Telerik.Web.UI
         [PersistenceMode(PersistenceMode.InnerProperty)] public GridEditCommandColumn EditColumn { get; } = new GridEditCommandColumn();
     }
 
-    public class GridFilterMenu : GridSettingsBase
-    {
-        public bool EnableImageSprites { get; set; }
-    }
+    /// <summary>The grid's filter and header menus: settings only, never rendered (no filtering, no client menus).</summary>
+    public class GridFilterMenu : RadContextMenu { }
 
-    public class GridHeaderContextMenu : GridSettingsBase
-    {
-        public string CssClass { get; set; }
-    }
+    public class GridHeaderContextMenu : RadContextMenu { }
 
     /// <summary>One sort field of a table view; the grid sorts the rows NeedDataSource gives by these.</summary>
     public class GridSortExpression

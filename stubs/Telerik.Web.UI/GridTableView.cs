@@ -61,6 +61,8 @@ namespace Telerik.Web.UI
         public GridDataItemCollection Items { get; } = new GridDataItemCollection();
         public GridDataKeyArray DataKeyValues { get; } = new GridDataKeyArray();
 
+        /// <summary>The grid's Culture formats the bound columns.</summary>
+        internal System.Globalization.CultureInfo Culture => OwnerGrid?.Culture ?? System.Globalization.CultureInfo.CurrentCulture;
         internal bool SortingEnabled => IsMaster && (AllowSorting || OwnerGrid.AllowSorting);
         internal string SelectFieldName => (OwnerGrid?.UniqueID ?? UniqueID) + "$sel";
 
@@ -132,6 +134,8 @@ namespace Telerik.Web.UI
         /// <summary>Builds the rows from DataSource, raising ItemCreated / ItemDataBound per row.</summary>
         internal void CreateRows()
         {
+            // Rows are built again from the data on every request: no row takes the view state of last request's rows.
+            ClearChildViewState();
             Rows.Clear();
             Items.Clear();
             DataKeyValues.Clear();

@@ -80,6 +80,7 @@ namespace Telerik.Web.UI
         {
             base.OnDataBinding(e);
             if (DataSource == null) return;
+            string kept = SelectedItem?.Value;   // the selection survives a rebind, as a ListControl's does
             if (!AppendDataBoundItems) { ItemsBase.Clear(); ClearTemplates(); }
             foreach (object row in DataHelper.Rows(DataSource, DataMember))
             {
@@ -90,6 +91,7 @@ namespace Telerik.Web.UI
                 if (ItemTemplate != null) AddTemplate(item);
                 OnItemDataBound(item);
             }
+            if (kept != null && SelectedIndex < 0) { var k = ItemsBase.FindItemByValue(kept); if (k != null) k.Selected = true; }
             OnDataBoundEvent();
         }
 

@@ -51,9 +51,13 @@ namespace Telerik.Web.UI
             var made = new List<T>();
             DataHelper.BindTree(DataHelper.Rows(DataSource, DataMember), DataFieldID, DataFieldParentID,
                 row => { var i = new T(); FillItem(i, row); made.Add(i); return i; }, ItemList, ChildrenOf);
+            foreach (T i in made) ApplyBinding(i);
             foreach (T i in made) OnItemDataBound(i);
             OnDataBoundEvent();
         }
+
+        /// <summary>Lets a control fill a bound item from its per-level bindings once the item has its place in the tree.</summary>
+        protected virtual void ApplyBinding(T item) { }
 
         protected override void LoadViewState(object savedState)
         {
@@ -93,7 +97,8 @@ namespace Telerik.Web.UI
         protected T FindByText(string text) => FindFirst(i => i.Text == text);
         protected T FindFirst(Predicate<T> match) { foreach (T i in ItemList.GetAll()) if (match(i)) return i; return null; }
 
-        protected string PostBackScript(T item) => Page == null || !item.PostBack ? null : Page.ClientScript.GetPostBackEventReference(this, item.ItemPath);
+        // Every item without a link posts back, PostBack = false ones too: the client script that handled those is gone.
+        protected string PostBackScript(T item) => Page == null ? null : Page.ClientScript.GetPostBackEventReference(this, item.ItemPath);
 
         protected override void RenderContents(HtmlTextWriter writer) => RenderList(writer, ItemList);
 
@@ -506,23 +511,19 @@ namespace Telerik.Web.UI
             return any;
         }
 
-        protected override void OnDataBinding(EventArgs e)
+        protected override void ApplyBinding(RadTreeNode n)
         {
-            base.OnDataBinding(e);
-            if (DataSource == null || DataBindings.Count == 0) return;
-            foreach (var n in GetAllNodes())
-            {
-                var b = BindingFor(n.Level);
-                if (b == null || n.DataItem == null) continue;
-                if (!string.IsNullOrEmpty(b.TextField)) n.Text = DataHelper.Field(n.DataItem, b.TextField) ?? "";
-                if (!string.IsNullOrEmpty(b.ValueField)) n.Value = DataHelper.Field(n.DataItem, b.ValueField) ?? "";
-                if (!string.IsNullOrEmpty(b.NavigateUrlField)) n.NavigateUrl = DataHelper.Field(n.DataItem, b.NavigateUrlField);
-                n.ImageUrl = !string.IsNullOrEmpty(b.ImageUrlField) ? DataHelper.Field(n.DataItem, b.ImageUrlField) : b.ImageUrl ?? n.ImageUrl;
-                if (!string.IsNullOrEmpty(b.ToolTipField)) n.ToolTip = DataHelper.Field(n.DataItem, b.ToolTipField);
-                if (b.Expanded) n.Expanded = true;
-                if (!string.IsNullOrEmpty(b.Target)) n.Target = b.Target;
-                n.Checkable = b.Checkable;
-            }
+            var b = BindingFor(n.Level);
+            if (b == null) return;
+            if (!string.IsNullOrEmpty(b.TextField)) n.Text = DataHelper.Field(n.DataItem, b.TextField) ?? "";
+            if (!string.IsNullOrEmpty(b.ValueField)) n.Value = DataHelper.Field(n.DataItem, b.ValueField) ?? "";
+            if (!string.IsNullOrEmpty(b.NavigateUrlField)) n.NavigateUrl = DataHelper.Field(n.DataItem, b.NavigateUrlField);
+            n.ImageUrl = !string.IsNullOrEmpty(b.ImageUrlField) ? DataHelper.Field(n.DataItem, b.ImageUrlField) : b.ImageUrl ?? n.ImageUrl;
+            if (!string.IsNullOrEmpty(b.ToolTipField)) n.ToolTip = DataHelper.Field(n.DataItem, b.ToolTipField);
+            if (b.Expanded) n.Expanded = true;
+            if (!string.IsNullOrEmpty(b.Target)) n.Target = b.Target;
+            if (!string.IsNullOrEmpty(b.Category)) n.Category = b.Category;
+            n.Checkable = b.Checkable;
         }
 
         protected override void OnItemDataBound(RadTreeNode item)

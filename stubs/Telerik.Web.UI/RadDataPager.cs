@@ -131,6 +131,7 @@ namespace Telerik.Web.UI
         protected override void OnPreRender(EventArgs e)
         {
             base.OnPreRender(e);
+            ClearChildViewState();
             Controls.Clear();
             foreach (var field in Fields)
             {

@@ -106,6 +106,7 @@ namespace Telerik.Web.UI
         {
             _bound = true;
             if (askForData) NeedDataSource?.Invoke(this, new RadListViewNeedDataSourceEventArgs(reason));
+            ClearChildViewState();
             Controls.Clear();
             Items.Clear();
             var rows = DataHelper.Rows(DataSource, DataMember).Cast<object>().ToList();

@@ -156,7 +156,7 @@ namespace Telerik.Web.UI
     public class RadTreeList : RadDataBoundControl, INamingContainer
     {
         bool _bound;
-        readonly Table _table = new Table { CellSpacing = 0, Width = Unit.Percentage(100) };
+        readonly Table _table = new Table { CellSpacing = 0, Width = Unit.Percentage(100), EnableViewState = false };
 
         public RadTreeList() : base(HtmlTextWriterTag.Div) { Controls.Add(_table); }
 

@@ -109,6 +109,18 @@ namespace TelneRa.Tests
             return Send(new HttpRequestMessage(HttpMethod.Post, url) { Content = new FormUrlEncodedContent(form) });
         }
 
+        /// <summary>Posts plain form fields to a path (a web service method, an upload handler).</summary>
+        public WebPage PostForm(string path, IDictionary<string, string> fields)
+        {
+            return Send(new HttpRequestMessage(HttpMethod.Post, path.TrimStart('/')) { Content = new FormUrlEncodedContent(fields) });
+        }
+
+        /// <summary>Raises the page's RadAjaxManager AjaxRequest with the argument, as $find(id).ajaxRequest(arg) does.</summary>
+        public WebPage Ajax(WebPage page, string argument, IDictionary<string, string> fields = null, string manager = "RadAjaxManager1")
+        {
+            return Post(page, fields, manager, argument);
+        }
+
         WebPage Send(HttpRequestMessage request)
         {
             var response = http.SendAsync(request).GetAwaiter().GetResult();

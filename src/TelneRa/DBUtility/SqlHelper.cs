@@ -105,25 +105,24 @@ namespace TelneRa.DBUtility
 
         /// <summary>
         /// 参数按名称（去掉 @ : ? 前缀）和值转换；null 为 DBNull。
-        /// 字符串和 Guid 以未定类型传入，由 PostgreSQL 按所在位置推断类型（与 SQL Server 的隐式转换相当）
+        /// 值以文本、未定类型传入，由 PostgreSQL 按所在位置推断类型（与 SQL Server 的隐式转换相当）；二进制值照原样传入
         /// </summary>
         public static NpgsqlParameter ToNpgsql(IDataParameter p)
         {
             string name = (p.ParameterName ?? "").TrimStart('@', ':', '?');
             object value = p.Value ?? DBNull.Value;
             var np = new NpgsqlParameter { ParameterName = name, Direction = ParameterDirection.Input };
-            if (value is string || value is Guid || value is char)
+            if (value is byte[])
             {
-                np.NpgsqlDbType = NpgsqlDbType.Unknown;
-                np.Value = Convert.ToString(value, CultureInfo.InvariantCulture);
-            }
-            else if (value == DBNull.Value)
-            {
-                np.NpgsqlDbType = NpgsqlDbType.Unknown;
-                np.Value = DBNull.Value;
-            }
-            else
                 np.Value = value;
+                return np;
+            }
+            np.NpgsqlDbType = NpgsqlDbType.Unknown;
+            if (value == DBNull.Value) np.Value = DBNull.Value;
+            else if (value is bool) np.Value = (bool)value ? "1" : "0";
+            else if (value is DateTime) np.Value = ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss.FFFFFFF", CultureInfo.InvariantCulture);
+            else if (value is Enum) np.Value = Convert.ToInt64(value).ToString(CultureInfo.InvariantCulture);
+            else np.Value = Convert.ToString(value, CultureInfo.InvariantCulture);
             return np;
         }
 
@@ -150,7 +149,7 @@ namespace TelneRa.DBUtility
         /// <summary>
         /// 把 PostgreSQL 不能照原样执行的 T-SQL 写法改成 PostgreSQL 的写法（字符串常量中的内容不动）：
         /// [名称] → "名称"（小写）、select top n … → select … limit n、@@identity/scope_identity() → lastval()、
-        /// datediff(minute, …) 的日期部分 → 'minute'、with(nolock) 去掉、nvarchar/datetime 等类型名换成 PostgreSQL 的。
+        /// datediff(minute, …) 的日期部分 → 'minute'、?name → @name、with(nolock) 去掉、nvarchar/datetime 等类型名换成 PostgreSQL 的。
         /// isnull、len、getdate、charindex、newid、datediff 和 text + text 由数据库中的函数与运算符提供（db/schema.sql）。
         /// </summary>
         public static string AdaptSql(string sql)
@@ -186,6 +185,7 @@ namespace TelneRa.DBUtility
         {
             code = Regex.Replace(code, @"\[([^\[\]]+)\]", m => "\"" + m.Groups[1].Value.ToLowerInvariant() + "\"");
             code = DatePartRegex.Replace(code, m => m.Groups[1].Value + "('" + m.Groups[2].Value.ToLowerInvariant() + "',");
+            code = Regex.Replace(code, @"\?(\w+)", "@$1");   // MySQL 式参数占位 ?name
             code = IdentityRegex.Replace(code, "lastval()");
             code = NoLockRegex.Replace(code, "");
             code = TypeRegex.Replace(code, m =>

@@ -35,7 +35,31 @@ namespace TelneRa.UI
     public class SystemDialogPage : PageBase { }
     public class Page_Base : PageBase { }
     public class ProjectModel_Milestone : PageBase { }
-    public class AbsConsoleSystemPage : PageBase { }
+    /// <summary>控制台页面的基类：查询串 entity_id 指定的实体，只读访问者（viewer=1）看不到工具栏</summary>
+    public class AbsConsoleSystemPage : PageBase
+    {
+        /// <summary>查询串 entity_id 的值，没有时为 null</summary>
+        protected int? entity_id
+        {
+            get { int _id; return int.TryParse(Request.QueryString["entity_id"], out _id) ? _id : (int?)null; }
+        }
+
+        /// <summary>只读访问（查询串 viewer=1）</summary>
+        protected bool is_viewer
+        {
+            get { return Request.QueryString["viewer"] == "1"; }
+        }
+
+        /// <summary>在页头加一个样式表链接</summary>
+        protected void link_css(string href)
+        {
+            if (Header == null) return;
+            var link = new System.Web.UI.HtmlControls.HtmlLink { Href = href };
+            link.Attributes["rel"] = "stylesheet";
+            link.Attributes["type"] = "text/css";
+            Header.Controls.Add(link);
+        }
+    }
 
     /// <summary>文档对话框的基类：保存按钮由页面实现</summary>
     public class DocumentUI : PageBase

@@ -214,8 +214,13 @@ namespace TelneRa.Workflow
 
         public static void FillList(RadListBox list, string sql, string checkedIds)
         {
+            FillList(list, WfDb.Table(sql), checkedIds);
+        }
+
+        public static void FillList(RadListBox list, DataTable dt, string checkedIds = "")
+        {
             list.Items.Clear();
-            foreach (DataRow row in WfDb.Table(sql).Rows)
+            foreach (DataRow row in dt.Rows)
             {
                 RadListBoxItem item = new RadListBoxItem(Convert.ToString(row[1]), Convert.ToString(row[0]));
                 item.Checked = Has(checkedIds, item.Value);
@@ -223,17 +228,12 @@ namespace TelneRa.Workflow
             }
         }
 
-        public static void FillList(RadListBox list, DataTable dt)
-        {
-            list.Items.Clear();
-            foreach (DataRow row in dt.Rows) list.Items.Add(new RadListBoxItem(Convert.ToString(row[1]), Convert.ToString(row[0])));
-        }
-
         public const string RoleSql = "select uniqueid, title from wf_role order by uniqueid";
         public const string UserSql = "select userid, name from wf_user order by userid";
 
         public static string Checked(RadTreeView tree) { return string.Join(",", tree.CheckedNodes.Select(n => n.Value).ToArray()); }
-        public static string Checked(RadListBox list) { return string.Join(",", list.CheckedItems.Select(i => i.Value).ToArray()); }
+        /// <summary>列表框中勾选或选中的值（没有复选框的列表按选中项）</summary>
+        public static string Checked(RadListBox list) { return string.Join(",", list.Items.Where(i => i.Checked || i.Selected).Select(i => i.Value).Distinct().ToArray()); }
 
         /// <summary>列表框中选中的值：优先勾选项，其次选中项。</summary>
         public static int Picked(RadListBox list)

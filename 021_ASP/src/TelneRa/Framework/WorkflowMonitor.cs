@@ -35,6 +35,12 @@ namespace TelneRa.Framework.Membership.Model
         public const string CREATION_DATE_TAG = "creationdate";
     }
 
+    public enum SysFunctionKey { WFAPP_MONITOR_NOTIFY, WFAPP_MONITOR_RESTART, WFAPP_MONITOR_STOP }
+}
+
+namespace TelneRa.UI.workflow
+{
+    /// <summary>办理状态（与 System.Web.ProcessStatus 同名，放在页面的命名空间里以便先找到它）</summary>
     public static class ProcessStatus
     {
         public const string Processing = "Processing";
@@ -42,8 +48,6 @@ namespace TelneRa.Framework.Membership.Model
         public const string Paused = "Paused";
         public const string Rejected = "Rejected";
     }
-
-    public enum SysFunctionKey { WFAPP_MONITOR_NOTIFY, WFAPP_MONITOR_RESTART, WFAPP_MONITOR_STOP }
 }
 
 namespace TelneRa.Framework.Utility
@@ -174,7 +178,7 @@ namespace TelneRa.Framework.DomainLogic
 
         public static bool IsAdmin
         {
-            get { TelneRa.UI.ClientUser user = System.Web.HttpContext.Current.Session[TelneRa.UI.PageBase.ClientUserKey] as TelneRa.UI.ClientUser; return user != null && user.IsAdmin; }
+            get { TelneRa.UI.ClientUser user = global::System.Web.HttpContext.Current.Session[TelneRa.UI.PageBase.ClientUserKey] as TelneRa.UI.ClientUser; return user != null && user.IsAdmin; }
         }
 
         /// <summary>申请编号与页面所用的 Guid 形式互换</summary>

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Reflection;
-using System.Security.Cryptography;
 using System.Text;
 using TelneRa.DBUtility;
 
@@ -92,17 +91,6 @@ namespace TelneRa.Framework
             byte[] key = Encoding.UTF8.GetBytes("TelneRa");
             for (int i = 0; i < data.Length; i++) data[i] ^= key[i % key.Length];
             return data;
-        }
-
-        /// <summary>用户登录密码的保存形式（与登录页核对时相同）</summary>
-        public static string Hash(string p_password)
-        {
-            using (MD5 md5 = MD5.Create())
-            {
-                StringBuilder sb = new StringBuilder();
-                foreach (byte b in md5.ComputeHash(Encoding.UTF8.GetBytes(p_password ?? ""))) sb.Append(b.ToString("x2"));
-                return sb.ToString();
-            }
         }
     }
 }

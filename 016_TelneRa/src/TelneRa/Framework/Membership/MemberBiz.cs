@@ -12,8 +12,8 @@ namespace TelneRa.Framework.Membership.Biz
     /// </summary>
     public static class MemberBiz
     {
-        const string UserSelect = "select u.id, u.user_name, u.true_name, u.email, u.telphone, u.gender, u.avatar, u.is_admin, u.state, u.create_date, " +
-            "u.dept_id, d.dept_name, u.role_id, r.role_name from member_user u left join member_department d on d.id = u.dept_id left join member_role r on r.id = u.role_id";
+        const string UserSelect = "select u.id, u.account, u.full_name, u.email, u.telphone, u.sex, u.avatar, u.is_administator, u.state, u.creation_date, " +
+            "u.dept_id, d.title as dept_name, u.role_id, r.title as role_name from member_user u left join member_department d on d.id = u.dept_id left join member_role r on r.id = u.role_id";
 
         static DataTable Query(string sql, params IDataParameter[] ps) { return SqlHelper.ExecuteDataTable(CommandType.Text, sql, ps); }
         static int Execute(string sql, params IDataParameter[] ps) { return SqlHelper.ExecuteNonQuery(CommandType.Text, sql, ps); }
@@ -27,7 +27,7 @@ namespace TelneRa.Framework.Membership.Biz
         {
             List<UserEntity> list = new List<UserEntity>();
             foreach (DataRow row in Query(UserSelect + " where (@dept = 0 or u.dept_id = @dept) and (@role = 0 or u.role_id = @role)" +
-                " and (@name = '' or u.true_name like '%' || @name || '%' or u.user_name like '%' || @name || '%') order by u.id",
+                " and (@name = '' or u.full_name like '%' || @name || '%' or u.account like '%' || @name || '%') order by u.id",
                 P("@dept", p_dept_id), P("@role", p_role_id), P("@name", p_name ?? "")).Rows)
                 list.Add(ToUser(row));
             return list;
@@ -41,44 +41,54 @@ namespace TelneRa.Framework.Membership.Biz
 
         public static bool ExistsAccount(string p_account)
         {
-            return Query("select 1 from member_user where lower(user_name) = lower(@name)", P("@name", p_account)).Rows.Count > 0;
+            return Query("select 1 from member_user where lower(account) = lower(@name)", P("@name", p_account)).Rows.Count > 0;
         }
 
-        /// <summary>创建用户，返回编号；密码与登录页同样处理后保存</summary>
+        /// <summary>创建用户（帐号状态 1 正常），返回编号；密码与登录页核对的一样按原文保存</summary>
         public static int CreateUser(UserEntity p_user, string p_password)
         {
-            return Convert.ToInt32(SqlHelper.ExecuteScalar(CommandType.Text,
-                "insert into member_user (user_name, password, true_name, email, telphone, gender, is_admin, dept_id, role_id, state, create_date) " +
-                "values (@user_name, @password, @true_name, @email, @telphone, @gender, @is_admin, @dept_id, @role_id, 0, now()) returning id",
-                P("@user_name", p_user.Account), P("@password", PasswordHelper.Hash(p_password)), P("@true_name", p_user.MyContact.FullName),
-                P("@email", p_user.MyContact.WebMail), P("@telphone", p_user.MyContact.Telphone), P("@gender", p_user.MyContact.IsMale),
+            int id = Convert.ToInt32(SqlHelper.ExecuteScalar(CommandType.Text,
+                "insert into member_user (account, password, full_name, email, telphone, sex, is_administator, company_id, dept_id, role_id, state) " +
+                "values (@account, @password, @full_name, @email, @telphone, @sex, @is_admin, (select min(id) from member_company), @dept_id, @role_id, 1) returning id",
+                P("@account", p_user.Account), P("@password", p_password), P("@full_name", p_user.MyContact.FullName),
+                P("@email", p_user.MyContact.WebMail), P("@telphone", p_user.MyContact.Telphone), P("@sex", p_user.MyContact.IsMale ? "男" : "女"),
                 P("@is_admin", p_user.IsAdministator), P("@dept_id", Nullable(p_user.Department?.UniqueID)), P("@role_id", Nullable(p_user.Role?.UniqueID))));
+            SetUserRole(id, p_user.Role?.UniqueID);
+            return id;
         }
 
         public static bool UpdateUser(UserEntity p_user)
         {
-            return Execute("update member_user set true_name = @true_name, email = @email, telphone = @telphone, gender = @gender, is_admin = @is_admin, " +
+            SetUserRole(p_user.UniqueID, p_user.Role?.UniqueID);
+            return Execute("update member_user set full_name = @full_name, email = @email, telphone = @telphone, sex = @sex, is_administator = @is_admin, " +
                 "dept_id = @dept_id, role_id = @role_id where id = @id",
-                P("@true_name", p_user.MyContact.FullName), P("@email", p_user.MyContact.WebMail), P("@telphone", p_user.MyContact.Telphone),
-                P("@gender", p_user.MyContact.IsMale), P("@is_admin", p_user.IsAdministator), P("@dept_id", Nullable(p_user.Department?.UniqueID)),
+                P("@full_name", p_user.MyContact.FullName), P("@email", p_user.MyContact.WebMail), P("@telphone", p_user.MyContact.Telphone),
+                P("@sex", p_user.MyContact.IsMale ? "男" : "女"), P("@is_admin", p_user.IsAdministator), P("@dept_id", Nullable(p_user.Department?.UniqueID)),
                 P("@role_id", Nullable(p_user.Role?.UniqueID)), P("@id", p_user.UniqueID)) > 0;
+        }
+
+        /// <summary>用户担任的角色（member_user_role 与 member_user.role_id 一致）</summary>
+        static void SetUserRole(int p_id, int? p_role_id)
+        {
+            Execute("delete from member_user_role where user_id = @id", P("@id", p_id));
+            if (p_role_id > 0) Execute("insert into member_user_role (user_id, role_id) values (@id, @role)", P("@id", p_id), P("@role", p_role_id.Value));
         }
 
         public static bool SetUserState(int p_id, int p_state) { return Execute("update member_user set state = @state where id = @id", P("@state", p_state), P("@id", p_id)) > 0; }
         public static bool SetAvatar(int p_id, string p_avatar) { return Execute("update member_user set avatar = @avatar where id = @id", P("@avatar", p_avatar), P("@id", p_id)) > 0; }
         public static bool DeleteUser(int p_id) { return Execute("delete from member_user where id = @id", P("@id", p_id)) > 0; }
 
-        /// <summary>设置用户密码（与登录页同样处理后保存）</summary>
+        /// <summary>设置用户密码（与登录页核对的一样按原文保存）</summary>
         public static bool SetPassword(int p_id, string p_password)
         {
-            return Execute("update member_user set password = @password where id = @id", P("@password", PasswordHelper.Hash(p_password)), P("@id", p_id)) > 0;
+            return Execute("update member_user set password = @password where id = @id", P("@password", p_password ?? ""), P("@id", p_id)) > 0;
         }
 
         /// <summary>核对用户的密码</summary>
         public static bool CheckPassword(int p_id, string p_password)
         {
             DataTable table = Query("select password from member_user where id = @id", P("@id", p_id));
-            return table.Rows.Count > 0 && PasswordHelper.Hash(p_password) == Convert.ToString(table.Rows[0]["password"]);
+            return table.Rows.Count > 0 && (p_password ?? "") == Convert.ToString(table.Rows[0]["password"]);
         }
 
         static UserEntity ToUser(DataRow row)
@@ -86,20 +96,20 @@ namespace TelneRa.Framework.Membership.Biz
             return new UserEntity
             {
                 UniqueID = Convert.ToInt32(row["id"]),
-                Account = Convert.ToString(row["user_name"]),
+                Account = Convert.ToString(row["account"]),
                 MyContact = new ContactEntity
                 {
-                    FullName = Convert.ToString(row["true_name"]),
-                    IsMale = row["gender"] == DBNull.Value || Convert.ToBoolean(row["gender"]),
+                    FullName = Convert.ToString(row["full_name"]),
+                    IsMale = Convert.ToString(row["sex"]) != "女",
                     Avatar = Convert.ToString(row["avatar"]),
                     WebMail = Convert.ToString(row["email"]),
                     Telphone = Convert.ToString(row["telphone"])
                 },
                 Department = row["dept_id"] == DBNull.Value ? null : new DepartmentEntity { UniqueID = Convert.ToInt32(row["dept_id"]), Title = Convert.ToString(row["dept_name"]) },
                 Role = row["role_id"] == DBNull.Value ? null : new RoleEntity { UniqueID = Convert.ToInt32(row["role_id"]), Title = Convert.ToString(row["role_name"]) },
-                IsAdministator = row["is_admin"] != DBNull.Value && Convert.ToBoolean(row["is_admin"]),
-                State = row["state"] == DBNull.Value ? 0 : Convert.ToInt32(row["state"]),
-                CreationDate = row["create_date"] == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(row["create_date"])
+                IsAdministator = Convert.ToBoolean(row["is_administator"]),
+                State = Convert.ToInt32(row["state"]),
+                CreationDate = Convert.ToDateTime(row["creation_date"])
             };
         }
 
@@ -109,8 +119,8 @@ namespace TelneRa.Framework.Membership.Biz
 
         public static DataTable GetDepartmentTable()
         {
-            return Query("select id::varchar as \"UniqueID\", parent_id::varchar as \"ParentID\", dept_name as \"Title\", telphone as \"Telphone\", address as \"Address\", " +
-                "summary as \"Summary\", admins as \"Admins\" from member_department order by sort, id");
+            return Query("select id::varchar as \"UniqueID\", nullif(parent_id, 0)::varchar as \"ParentID\", title as \"Title\", telphone as \"Telphone\", address as \"Address\", " +
+                "summary as \"Summary\", admins as \"Admins\" from member_department order by sort_id, id");
         }
 
         public static IList<DepartmentEntity> GetDepartments()
@@ -129,7 +139,7 @@ namespace TelneRa.Framework.Membership.Biz
         /// <summary>与该名称相同的部门（p_except_id 之外）</summary>
         public static DataTable GetDepartmentsByName(string p_title, int p_except_id)
         {
-            return Query("select id from member_department where dept_name = @title and id <> @id", P("@title", p_title ?? ""), P("@id", p_except_id));
+            return Query("select id from member_department where title = @title and id <> @id", P("@title", p_title ?? ""), P("@id", p_except_id));
         }
 
         public static DataTable GetSubDepartments(int p_parent_id) { return Query("select id from member_department where parent_id = @id", P("@id", p_parent_id)); }
@@ -137,20 +147,25 @@ namespace TelneRa.Framework.Membership.Biz
         public static int CreateDepartment(DepartmentEntity p_dept)
         {
             return Convert.ToInt32(SqlHelper.ExecuteScalar(CommandType.Text,
-                "insert into member_department (parent_id, dept_name, telphone, address, summary, admins, sort) " +
-                "values (@parent_id, @title, @telphone, @address, @summary, @admins, coalesce((select max(sort) + 1 from member_department), 1)) returning id",
-                P("@parent_id", Nullable(p_dept.ParentID)), P("@title", p_dept.Title), P("@telphone", p_dept.Telphone), P("@address", p_dept.Address),
+                "insert into member_department (company_id, parent_id, title, telphone, address, summary, admins, sort_id) " +
+                "values ((select min(id) from member_company), @parent_id, @title, @telphone, @address, @summary, @admins, coalesce((select max(sort_id) + 1 from member_department), 1)) returning id",
+                P("@parent_id", p_dept.ParentID ?? 0), P("@title", p_dept.Title), P("@telphone", p_dept.Telphone), P("@address", p_dept.Address),
                 P("@summary", p_dept.Summary), P("@admins", p_dept.Admins ?? "")));
         }
 
         public static bool UpdateDepartment(DepartmentEntity p_dept)
         {
-            return Execute("update member_department set dept_name = @title, telphone = @telphone, address = @address, summary = @summary, admins = @admins where id = @id",
+            return Execute("update member_department set title = @title, telphone = @telphone, address = @address, summary = @summary, admins = @admins where id = @id",
                 P("@title", p_dept.Title), P("@telphone", p_dept.Telphone), P("@address", p_dept.Address), P("@summary", p_dept.Summary),
                 P("@admins", p_dept.Admins ?? ""), P("@id", p_dept.UniqueID)) > 0;
         }
 
-        public static bool DeleteDepartment(int p_id) { return Execute("delete from member_department where id = @id", P("@id", p_id)) > 0; }
+        /// <summary>删除部门，原属该部门的用户改为未设定</summary>
+        public static bool DeleteDepartment(int p_id)
+        {
+            Execute("update member_user set dept_id = null where dept_id = @id", P("@id", p_id));
+            return Execute("delete from member_department where id = @id", P("@id", p_id)) > 0;
+        }
 
         static DepartmentEntity ToDepartment(DataRow row)
         {
@@ -173,14 +188,14 @@ namespace TelneRa.Framework.Membership.Biz
         public static IList<RoleEntity> GetRoles()
         {
             List<RoleEntity> list = new List<RoleEntity>();
-            foreach (DataRow row in Query("select id, role_name, summary, rights, create_date from member_role order by id").Rows)
+            foreach (DataRow row in Query("select id, title, summary, rights, creation_date from member_role order by id").Rows)
                 list.Add(new RoleEntity
                 {
                     UniqueID = Convert.ToInt32(row["id"]),
-                    Title = Convert.ToString(row["role_name"]),
+                    Title = Convert.ToString(row["title"]),
                     Summary = Convert.ToString(row["summary"]),
                     Rights = Convert.ToString(row["rights"]),
-                    CreationDate = row["create_date"] == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(row["create_date"])
+                    CreationDate = Convert.ToDateTime(row["creation_date"])
                 });
             return list;
         }
@@ -193,19 +208,19 @@ namespace TelneRa.Framework.Membership.Biz
 
         public static bool ExistsRoleName(string p_title, int p_except_id)
         {
-            return Query("select 1 from member_role where role_name = @title and id <> @id", P("@title", p_title), P("@id", p_except_id)).Rows.Count > 0;
+            return Query("select 1 from member_role where title = @title and id <> @id", P("@title", p_title), P("@id", p_except_id)).Rows.Count > 0;
         }
 
         public static int CreateRole(RoleEntity p_role)
         {
             return Convert.ToInt32(SqlHelper.ExecuteScalar(CommandType.Text,
-                "insert into member_role (role_name, summary, rights, create_date) values (@title, @summary, @rights, now()) returning id",
+                "insert into member_role (title, summary, rights) values (@title, @summary, @rights) returning id",
                 P("@title", p_role.Title), P("@summary", p_role.Summary), P("@rights", p_role.Rights ?? "")));
         }
 
         public static bool UpdateRole(RoleEntity p_role)
         {
-            return Execute("update member_role set role_name = @title, summary = @summary, rights = @rights where id = @id",
+            return Execute("update member_role set title = @title, summary = @summary, rights = @rights where id = @id",
                 P("@title", p_role.Title), P("@summary", p_role.Summary), P("@rights", p_role.Rights ?? ""), P("@id", p_role.UniqueID)) > 0;
         }
 
@@ -213,7 +228,6 @@ namespace TelneRa.Framework.Membership.Biz
         public static bool DeleteRole(int p_id)
         {
             Execute("update member_user set role_id = null where role_id = @id", P("@id", p_id));
-            Execute("delete from member_role_module where role_id = @id", P("@id", p_id));
             return Execute("delete from member_role where id = @id", P("@id", p_id)) > 0;
         }
 
@@ -238,10 +252,10 @@ namespace TelneRa.Framework.Membership.Biz
             }
         }
 
-        /// <summary>模块树：编号、上级编号、名称（按菜单表）</summary>
+        /// <summary>模块树：编号、上级编号、名称（按模块表）</summary>
         public static DataTable GetModuleTable()
         {
-            return Query("select id, parent_id, title from sys_module order by sort, id");
+            return Query("select id::varchar as id, null::varchar as parent_id, title from sys_module order by sort_id, id");
         }
 
         #endregion

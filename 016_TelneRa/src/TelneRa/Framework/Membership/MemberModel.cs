@@ -27,7 +27,7 @@ namespace TelneRa.Framework.Membership.Model
         public DepartmentEntity Department { get; set; }
         public RoleEntity Role { get; set; }
         public bool IsAdministator { get; set; }
-        /// <summary>帐号状态：0 正常，1 锁定</summary>
+        /// <summary>帐号状态：1 正常，0 锁定</summary>
         public int State { get; set; }
         public DateTime CreationDate { get; set; }
     }

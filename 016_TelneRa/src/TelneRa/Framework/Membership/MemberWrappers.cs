@@ -29,7 +29,7 @@ namespace TelneRa.Framework.Membership.Biz
         {
             int id;
             int.TryParse(p_dept_id, out id);
-            return SqlHelper.ExecuteDataTable(CommandType.Text, "select true_name as \"User_Name\", '' as \"Hi_ID\" from member_user where dept_id = @id order by id",
+            return SqlHelper.ExecuteDataTable(CommandType.Text, "select full_name as \"User_Name\", '' as \"Hi_ID\" from member_user where dept_id = @id order by id",
                 new SqlParameter("@id", id));
         }
     }
@@ -113,7 +113,7 @@ namespace TelneRa.Framework.Membership.BLL
 
         public static void update_role_name(string p_role_id, string p_role_name)
         {
-            SqlHelper.ExecuteNonQuery(CommandType.Text, "update member_role set role_name = @name where id = @id",
+            SqlHelper.ExecuteNonQuery(CommandType.Text, "update member_role set title = @name where id = @id",
                 new SqlParameter("@name", p_role_name), new SqlParameter("@id", Convert.ToInt32(p_role_id)));
         }
     }

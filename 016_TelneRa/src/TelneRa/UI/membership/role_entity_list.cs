@@ -24,30 +24,30 @@ namespace TelneRa.UI.membership
         protected RadContextMenu RadContextMenu1;
         protected HtmlForm form1;
 
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            // 工具栏"创建"打开创建表单
+            this.toolbar.FindItemByValue("new").NavigateUrl = "role_entity_add.aspx";
+        }
+
         protected void dgv_list_NeedDataSource(object sender, GridNeedDataSourceEventArgs e)
         {
             this.dgv_list.DataSource = MemberBiz.GetRoles();
         }
 
         /// <summary>
-        /// 菜单命令：参数形如 "set_delete,角色编号"
+        /// 菜单命令："Delete_角色编号"（多个以逗号分隔）删除角色
         /// </summary>
         protected void RadAjaxManager1_AjaxRequest(object sender, AjaxRequestEventArgs e)
         {
-            string[] args = (e.Argument ?? "").Split(',');
-            int id = 0;
-            if (args.Length > 1) int.TryParse(args[1], out id);
-            switch (args[0])
+            string arg = e.Argument ?? "";
+            if (arg.StartsWith("Delete_"))
             {
-                case "new":
-                    Response.Redirect("role_entity_add.aspx");
-                    break;
-                case "set_edit":
-                    Response.Redirect("role_entity_edit.aspx?p_uniqueid=" + id);
-                    break;
-                case "set_delete":
-                    MemberBiz.DeleteRole(id);
-                    break;
+                foreach (string key in arg.Substring(7).Split(','))
+                {
+                    int id;
+                    if (int.TryParse(key, out id)) MemberBiz.DeleteRole(id);
+                }
             }
             this.dgv_list.Rebind();
         }

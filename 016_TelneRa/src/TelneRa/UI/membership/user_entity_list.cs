@@ -27,38 +27,35 @@ namespace TelneRa.UI.membership
         protected RadContextMenu RadContextMenu1;
         protected HtmlForm form1;
 
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            // 工具栏"创建"打开创建表单
+            this.toolbar.FindItemByValue("new").NavigateUrl = "user_entity_add.aspx";
+        }
+
         protected void grid_list_NeedDataSource(object sender, GridNeedDataSourceEventArgs e)
         {
             this.grid_list.DataSource = MemberBiz.GetUsers(0, 0, "");
         }
 
         /// <summary>
-        /// 行菜单命令：参数形如 "set_lock,用户编号"
+        /// 行菜单命令："drafts_用户编号" 锁定，"normal_用户编号" 解除锁定，"delete_用户编号" 删除
         /// </summary>
         protected void RadAjaxManager1_AjaxRequest(object sender, AjaxRequestEventArgs e)
         {
-            string[] args = (e.Argument ?? "").Split(',');
+            string[] args = (e.Argument ?? "").Split('_');
             int id = 0;
             if (args.Length > 1) int.TryParse(args[1], out id);
             switch (args[0])
             {
-                case "new":
-                    Response.Redirect("user_entity_add.aspx");
-                    break;
-                case "set_edit":
-                    Response.Redirect("user_entity_edit.aspx?p_uniqueid=" + id);
-                    break;
-                case "set_pwd":
-                    Response.Redirect("dialog/set_password.aspx?p_uniqueid=" + id);
-                    break;
-                case "set_lock":
-                case "set_unlock":
+                case "drafts":
+                case "normal":
                     if (id == this.ClientUser.UserId)
                         this.RadAjaxManager1.Alert("不能锁定当前登录的帐号");
                     else
-                        MemberBiz.SetUserState(id, args[0] == "set_lock" ? 1 : 0);
+                        MemberBiz.SetUserState(id, args[0] == "drafts" ? 0 : 1);
                     break;
-                case "set_delete":
+                case "delete":
                     if (id == this.ClientUser.UserId)
                         this.RadAjaxManager1.Alert("不能删除当前登录的帐号");
                     else
@@ -76,7 +73,7 @@ namespace TelneRa.UI.membership
 
         protected string FormatUserStatus(object p_state)
         {
-            return Convert.ToInt32(p_state) == 1 ? "<span style=\"color:red\">锁定</span>" : "正常";
+            return Convert.ToInt32(p_state) == 1 ? "正常" : "<span style=\"color:red\">锁定</span>";
         }
 
         /// <summary>
@@ -84,11 +81,11 @@ namespace TelneRa.UI.membership
         /// </summary>
         protected string FormatConsoleMenu(object p_uniqueid, object p_state)
         {
-            string ajax = "$find('" + this.RadAjaxManager1.ClientID + "').ajaxRequest('{0},{1}');";
-            bool locked = Convert.ToInt32(p_state) == 1;
+            string ajax = "$find('" + this.RadAjaxManager1.ClientID + "').ajaxRequest('{0}_{1}');";
+            bool locked = Convert.ToInt32(p_state) != 1;
             return string.Format("<a href=\"user_entity_edit.aspx?p_uniqueid={0}\">重新编辑</a> <a href=\"dialog/set_password.aspx?p_uniqueid={0}\">重置密码</a> ", p_uniqueid)
-                + string.Format("<a href=\"javascript:void(0);\" onclick=\"" + ajax + " return false;\">{2}</a> ", locked ? "set_unlock" : "set_lock", p_uniqueid, locked ? "解除锁定" : "锁定帐号")
-                + string.Format("<a href=\"javascript:void(0);\" onclick=\"if (confirm('确定删除该帐号？')) " + ajax + " return false;\">彻底删除</a>", "set_delete", p_uniqueid);
+                + string.Format("<a href=\"javascript:void(0);\" onclick=\"" + ajax + " return false;\">{2}</a> ", locked ? "normal" : "drafts", p_uniqueid, locked ? "解除锁定" : "锁定帐号")
+                + string.Format("<a href=\"javascript:void(0);\" onclick=\"if (confirm('确定删除该帐号？')) " + ajax + " return false;\">彻底删除</a>", "delete", p_uniqueid);
         }
     }
 }

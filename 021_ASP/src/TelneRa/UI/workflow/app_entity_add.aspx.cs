@@ -37,8 +37,11 @@ namespace TelneRa.UI.workflow
 
         protected void dgv_list_NeedDataSource(object sender, GridNeedDataSourceEventArgs e)
         {
-            dgv_list.DataSource = WfDb.Items(@"select uniqueid, title from wf_definition where state = 'Published'
-                and (@c = 0 or categoryid = @c) order by uniqueid", "@c", WfDb.ToInt(tree_folder.SelectedValue));
+            // 授权发起的流程只列给指定的人员、部门或角色
+            dgv_list.DataSource = WfDb.Items(@"select d.uniqueid, d.title from wf_definition d, wf_user u where d.state = 'Published'
+                and (@c = 0 or d.categoryid = @c) and u.userid = @me and (d.authmode <> 'Authorization' or u.userid::text = any(string_to_array(d.readers, ','))
+                  or u.deptid::text = any(string_to_array(d.depts, ',')) or u.roleid::text = any(string_to_array(d.roles, ','))) order by d.uniqueid",
+                "@c", WfDb.ToInt(tree_folder.SelectedValue), "@me", ClientUser.UserId);
         }
 
         protected new void RadAjaxManager1_AjaxRequest(object sender, AjaxRequestEventArgs e)

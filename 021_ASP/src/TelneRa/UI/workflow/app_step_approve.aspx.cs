@@ -72,6 +72,17 @@ namespace TelneRa.UI.workflow
             rpt_attach.DataBind();
         }
 
+        protected string FormatPicture(object avatar)
+        {
+            string url = Convert.ToString(avatar);
+            return ResolveUrl(string.IsNullOrEmpty(url) ? "~/skin/img/avatar.png" : url);
+        }
+
+        protected string FormatDate(object date)
+        {
+            return date == null ? "" : Convert.ToDateTime(date).ToString("yyyy-MM-dd HH:mm");
+        }
+
         protected new void RadAjaxManager1_AjaxRequest(object sender, AjaxRequestEventArgs e)
         {
             int current = WfDb.ToInt(hid_current.Value);

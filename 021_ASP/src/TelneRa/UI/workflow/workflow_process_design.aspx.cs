@@ -38,6 +38,19 @@ namespace TelneRa.UI.workflow
             get { return WfDb.ToInt(Request.QueryString["id"]); }
         }
 
+        /// <summary>页面启动脚本：流程步骤（编号、名称、后续步骤）的数组</summary>
+        protected string InitScript
+        {
+            get
+            {
+                DataTable steps = WfDb.Table("select uniqueid, title, nextsteps from wf_step where definitionid = @d order by orderid, uniqueid", "@d", DefinitionId);
+                StringBuilder sb = new StringBuilder("var steps = [");
+                foreach (DataRow row in steps.Rows)
+                    sb.AppendFormat("{{id:{0},title:{1},next:{2}}},", row["uniqueid"], JsString(Convert.ToString(row["title"])), JsString(Convert.ToString(row["nextsteps"])));
+                return sb.Append("];").ToString();
+            }
+        }
+
         protected override void OnPreRender(EventArgs e)
         {
             base.OnPreRender(e);

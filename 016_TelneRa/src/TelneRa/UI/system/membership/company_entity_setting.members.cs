@@ -45,7 +45,7 @@ namespace TelneRa.UI.system.membership
             {
                 if (p_operate != "U" || entity == null) return false;
                 return SqlHelper.ExecuteNonQuery(CommandType.Text,
-                    "update member_company set company_name = @name, telphone = @tel, address = @address, province = @province, logo = @logo, summary = @summary " +
+                    "update member_company set title = @name, telphone = @tel, address = @address, province = @province, logo = @logo, summary = @summary " +
                     "where id = (select min(id) from member_company)",
                     new SqlParameter("@name", entity.name ?? ""), new SqlParameter("@tel", entity.tel ?? ""), new SqlParameter("@address", entity.address ?? ""),
                     new SqlParameter("@province", entity.province ?? ""), new SqlParameter("@logo", entity.logo ?? ""), new SqlParameter("@summary", entity.summary ?? "")) > 0;

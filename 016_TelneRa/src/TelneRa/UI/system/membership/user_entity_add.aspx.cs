@@ -52,7 +52,7 @@ namespace TelneRa.UI.system.membership
             this.txt_phone.Text = user.MyContact.Telphone;
             this.chk_administrator.Checked = user.IsAdministator;
             this.cbb_sex.SelectedValue = user.MyContact.IsMale ? "true" : "false";
-            if (user.Department != null) this.cbb_dept.Text = user.Department.Title;
+            if (user.Department != null) this.cbb_dept.SelectedValue = user.Department.UniqueID.ToString();
             this.cbb_role.SelectedValue = user.Role == null ? "0" : user.Role.UniqueID.ToString();
         }
 

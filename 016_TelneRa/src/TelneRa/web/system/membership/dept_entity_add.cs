@@ -28,7 +28,7 @@ namespace TelneRa.web.system.membership
         protected HtmlForm form1;
 
         /// <summary>
-        /// 页面请求："admin_编号,编号" 加入负责人（选人对话框的结果），"save" 保存
+        /// 页面请求："admin_编号,编号" 加入负责人（选人对话框的结果），其他（地址中的 action）保存
         /// </summary>
         protected void RadAjaxManager1_AjaxRequest(object sender, AjaxRequestEventArgs e)
         {
@@ -43,7 +43,6 @@ namespace TelneRa.web.system.membership
                 }
                 return;
             }
-            if (e.Argument != "save") return;
             string title = this.txt_title.Text.Trim();
             if (string.IsNullOrEmpty(title))
             {

@@ -44,9 +44,11 @@ namespace TelneRa.UI.common.area
             }
         }
 
+        /// <summary>
+        /// 保存（参数为地址中的 action；带 p_uniqueid 时更新该区域，否则创建）
+        /// </summary>
         protected void RadAjaxManager1_AjaxRequest(object sender, AjaxRequestEventArgs e)
         {
-            if (e.Argument != "save") return;
             if (string.IsNullOrEmpty(this.txt_title.Text.Trim()))
             {
                 this.RadAjaxManager1.Alert("请填写区域的名称");

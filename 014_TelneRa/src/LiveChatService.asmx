@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" Class="TelneRa.UI.livemeeting.LiveChatService, TelneRa" %>
