@@ -119,6 +119,9 @@ create table if not exists office_apt (
   start_date timestamp not null, end_date timestamp not null, members text, admins text, body text, status int default 1,
   creator varchar(50), creator_name varchar(100), checker varchar(100), comment text, create_date timestamp default now()
 );
+-- 部门树（id、pid、name）与用户操作日志
+create or replace view bas_department as select id, parent_id as pid, title as name from member_department;
+create table if not exists sys_user_log (id serial primary key, user_name varchar(100), content text, is_success boolean default true, create_date timestamp default now());
 
 -- ==== part 006_TelneRaUIsystemregister ====
 
@@ -255,6 +258,20 @@ create table notice_entity (
 create table if not exists office_vehicle_notify (id serial primary key, apt_id int, title varchar(200) not null, body text, notify_date timestamp, admin varchar(100), ins_user_name varchar(50), ins_date timestamp default now());
 
 -- ==== part 025_TelneRa ====
+-- Webmail: mail accounts of a user (by account name) and the mails fetched (POP3) or sent (SMTP) through them.
+create table webmail_account (
+  uniqueid serial primary key, user_name varchar(50) not null, nick_name varchar(100) not null default '', mail_address varchar(200) not null,
+  password varchar(200) not null default '', pop_host varchar(200) not null default '', pop_port int not null default 110,
+  pop_ssl boolean not null default false, smtp_host varchar(200) not null default '', smtp_port int not null default 25,
+  smtp_ssl boolean not null default false, enable_smtp boolean not null default true, enable_receive boolean not null default true,
+  is_default boolean not null default false, creation_date timestamp not null default now());
+create table webmail_mail (
+  uniqueid serial primary key, user_name varchar(50) not null, account_id int not null default 0, folder varchar(20) not null default 'inbox',
+  uid varchar(200), from_addr varchar(500) not null default '', to_addrs text not null default '', cc_addrs text not null default '',
+  bcc_addrs text not null default '', subject varchar(1000) not null default '', body text not null default '', priority int not null default 3,
+  has_attach boolean not null default false, is_star boolean not null default false, is_read boolean not null default false,
+  creation_date timestamp not null default now());
+create index webmail_mail_user on webmail_mail (user_name, folder);
 
 -- ==== part 026_TelneRa ====
 

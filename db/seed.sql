@@ -50,8 +50,18 @@ insert into sys_menu (module_id, key, title, icon, url, sort_id)
 -- ==== part 005_TelneRa ====
 insert into sys_module (key, title, icon, sort_id) values ('office', '行政办公', 'skin/img/icons/16x16/building.png', 30);
 insert into member_role_module (role_id, module_id) select 1, id from sys_module where key = 'office';
+insert into sys_menu (module_id, key, title, icon, url, sort_id)
+  select m.id, v.key, v.title, v.icon, v.url, v.sort_id from sys_module m, (values
+    ('office_list', '会议室管理', 'skin/img/icons/16x16/house.png', 'erp/meeting/office_entity_list.aspx', 1),
+    ('office_add', '创建会议室', 'skin/img/icons/16x16/add.png', 'erp/meeting/office_entity_add.aspx', 2),
+    ('office_available', '预约会议室', 'skin/img/icons/16x16/date_add.png', 'erp/meeting/office_available_list.aspx', 3),
+    ('office_apt', '会议预约审核', 'skin/img/icons/16x16/document_mark_as_final.png', 'erp/meeting/office_apt_list.aspx', 4),
+    ('office_my_apt', '我的会议预约', 'skin/img/icons/16x16/text_list_bullets.png', 'erp/meeting/my_apt_list.aspx', 5))
+    as v(key, title, icon, url, sort_id) where m.key = 'office';
 
 -- ==== part 006_TelneRaUIsystemregister ====
+insert into sys_menu (module_id, key, title, icon, url, sort_id)
+  select id, 'register', '注册信息', 'skin/img/icons/16x16/key.png', 'system/register/system_register.aspx', 90 from sys_module where key = 'system';
 
 -- ==== part 007_TelneRa ====
 
@@ -149,6 +159,14 @@ insert into notice_entity (channelid, title, body, state, istop, startdate, auth
 -- ==== part 024_TelneRa ====
 
 -- ==== part 025_TelneRa ====
+insert into sys_module (key, title, icon, sort_id) values ('communication', '商务通讯', 'skin/img/icons/16x16/email.png', 10)
+  on conflict (key) do nothing;
+insert into sys_menu (module_id, key, title, icon, url, sort_id)
+  select m.id, v.key, v.title, v.icon, v.url, v.sort_id from sys_module m, (values
+    ('email_inbox', '网络邮件', 'skin/img/icons/16x16/pop_mail.png', 'communication/webmail/webmail_inbox_list.aspx', 11),
+    ('email_write', '写网络邮件', 'skin/img/icons/16x16/pencil_add.png', 'communication/webmail/dialog/webmail_write.aspx', 12),
+    ('email_account', '邮件账户', 'skin/img/icons/16x16/contact_email.png', 'communication/webmail/webmail_account_list.aspx', 13)
+  ) as v(key, title, icon, url, sort_id) where m.key = 'communication';
 
 -- ==== part 026_TelneRa ====
 

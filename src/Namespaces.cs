@@ -4,6 +4,7 @@
 // TelneRa.UI (`catch (Exception ex)`), so the widgets' `using TelneRa.Exception;` (004_ASP) cannot be met.
 // TelneRa.Entity, TelneRa.Document, TelneRa.Email, TelneRa.Filter, TelneRa.Log likewise hide a short type name of that
 // name in pages under TelneRa.UI; such a type must be declared under TelneRa.UI (or in the page's base) to be found first.
+// TelneRa.Framework.System.* hides the System namespace inside namespace TelneRa.Framework.*: write global::System there.
 namespace Common { }
 namespace ExecuteStatus.AccessCommon { }
 namespace ExecuteStatus.Handler { }

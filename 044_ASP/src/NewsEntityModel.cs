@@ -73,13 +73,21 @@ namespace TelneRa.News
             }
         }
 
-        /// <summary>站内栏目：ID（根栏目为 0）、Id、显示名、名称、父ID</summary>
+        /// <summary>站内栏目：ID（根栏目为 0）、Id、显示名、名称、父ID（列名只差大小写，所以逐行抄入）</summary>
         public DataTable GetChannelConfigTable(UserInfo user, DateTime? begin, DateTime? end)
         {
-            return SqlHelper.ExecuteDataTable(CommandType.Text,
-                @"select case when parentid is null then 0 else 1 end as ""ID"", uniqueid as ""Id"", title as ""显示名"", title as ""名称"",
-                         coalesce(parentid::text, '') as ""父ID""
-                  from news_channel order by displayindex, createdate");
+            DataTable dt = new DataTable();
+            dt.Columns.Add("ID", typeof(int));
+            dt.Columns.Add("Id", typeof(Guid));
+            dt.Columns.Add("显示名", typeof(string));
+            dt.Columns.Add("名称", typeof(string));
+            dt.Columns.Add("父ID", typeof(string));
+            foreach (DataRow r in SqlHelper.ExecuteDataTable(CommandType.Text,
+                "select uniqueid, parentid, title from news_channel order by displayindex, createdate").Rows)
+            {
+                dt.Rows.Add(r["parentid"] == DBNull.Value ? 0 : 1, r["uniqueid"], r["title"], r["title"], Convert.ToString(r["parentid"]));
+            }
+            return dt;
         }
 
         /// <summary>站外栏目（没有站外栏目时为空表）</summary>

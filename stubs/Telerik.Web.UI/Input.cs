@@ -107,7 +107,8 @@ namespace Telerik.Web.UI
             get
             {
                 double d;
-                string t = (Text ?? "").Replace(NumberFormat.GroupSeparator ?? ",", "").Trim().TrimEnd('%');
+                string sep = string.IsNullOrEmpty(NumberFormat.GroupSeparator) ? "," : NumberFormat.GroupSeparator;
+                string t = (Text ?? "").Replace(sep, "").Trim().TrimEnd('%');
                 return double.TryParse(t, NumberStyles.Any, CultureInfo.InvariantCulture, out d) ? d : (double?)null;
             }
             set

@@ -19,6 +19,28 @@ namespace TelneRa.Tests
         }
 
         [Fact]
+        public void NewUserSeesOnlyTheModulesOfTheirRole()
+        {
+            string account = SiteClient.Unique("u");
+            object role = SiteClient.Scalar("insert into member_role (title) values (@t) returning id", ("t", account));
+            SiteClient.Scalar("insert into member_user (account, password, full_name, company_id, dept_id, role_id) values (@a, 'pw', @a, 1, 1, @r)",
+                ("a", account), ("r", role));
+            var page = SiteClient.SignedIn(account, "pw").Get("index.aspx");
+            Assert.Contains(account, page.Html);
+            Assert.DoesNotContain("system/membership/user_entity_list.aspx", page.Html);
+        }
+
+        [Fact]
+        public void DisabledUserCannotSignIn()
+        {
+            string account = SiteClient.Unique("d");
+            SiteClient.Scalar("insert into member_user (account, password, state) values (@a, 'pw', 0)", ("a", account));
+            var page = new SiteClient().SignIn(account, "pw");
+            Assert.EndsWith("default.aspx", page.Url.AbsolutePath);
+            Assert.Contains("禁用", page.Html);
+        }
+
+        [Fact]
         public void OnlineStatusChangeIsSaved()
         {
             var client = SiteClient.SignedIn();

@@ -26,6 +26,8 @@ namespace TelneRa.UI
         public string TrueName { get; set; }
         /// <summary>部门编号与名称</summary>
         public int DeptId { get; set; }
+        /// <summary>角色编号（member_user.role_id）</summary>
+        public int RoleId { get; set; }
         public string SequenceName { get; set; }
         /// <summary>单位（公司）编号</summary>
         public int EnterpriseID { get; set; }
@@ -57,6 +59,7 @@ namespace TelneRa.UI
                 USER_NAME = Convert.ToString(row["account"]),
                 TrueName = Convert.ToString(row["full_name"]),
                 DeptId = row["dept_id"] == DBNull.Value ? 0 : Convert.ToInt32(row["dept_id"]),
+                RoleId = row["role_id"] == DBNull.Value ? 0 : Convert.ToInt32(row["role_id"]),
                 SequenceName = Convert.ToString(row["dept_title"]),
                 EnterpriseID = row["company_id"] == DBNull.Value ? 0 : Convert.ToInt32(row["company_id"]),
                 Email = Convert.ToString(row["email"]),

@@ -7,7 +7,7 @@ using TelneRa.Workflow;
 namespace TelneRa.UI.workflow
 {
     /// <summary>
-    /// 配置工作流：按状态（全部/已发布/草稿箱/回收站）列出流程；命令经 RadAjaxManager1 以 “命令,编号[,编号…]” 传入。
+    /// 配置工作流：按分类（左侧树）与状态（全部/已发布/草稿箱/回收站）列出流程；命令经 RadAjaxManager1 以 “命令,编号[,编号…]” 传入。
     /// </summary>
     public class workflow_entity_list : BasePage
     {
@@ -31,15 +31,36 @@ namespace TelneRa.UI.workflow
         protected void Page_Load(object sender, EventArgs e)
         {
             dgv_list.MasterTableView.DataKeyNames = new string[] { "UniqueID" };
+            RadContextMenu1.ItemClick += (s, a) => Execute(a.Item.Value, SelectedIds());
+            if (IsPostBack) return;
+            RadTreeNode all = new RadTreeNode("全部分类", "0");
+            all.Selected = all.Expanded = true;
+            foreach (System.Data.DataRow row in WfDb.Table("select uniqueid, title from wf_category order by orderid, uniqueid").Rows)
+                all.Nodes.Add(new RadTreeNode(Convert.ToString(row["title"]), Convert.ToString(row["uniqueid"])));
+            tree_folder.Nodes.Add(all);
+        }
+
+        /// <summary>显示的流程状态：ALL、Published、Drafts、Recycled（工具栏“仅显示…”）</summary>
+        private string State
+        {
+            get { return Convert.ToString(ViewState["state"] ?? "ALL"); }
+            set { ViewState["state"] = value; }
+        }
+
+        private string[] SelectedIds()
+        {
+            List<string> ids = new List<string>();
+            foreach (GridDataItem item in dgv_list.SelectedItems) ids.Add(Convert.ToString(item.GetDataKeyValue("UniqueID")));
+            return ids.ToArray();
         }
 
         protected void dgv_list_NeedDataSource(object sender, GridNeedDataSourceEventArgs e)
         {
-            string state = tree_folder.SelectedNode == null ? "ALL" : tree_folder.SelectedValue;
             dgv_list.DataSource = WfDb.Items(@"select d.uniqueid, d.title, d.state, d.creationdate, c.title as category__title,
                 f.uniqueid as form__uniqueid, f.title as form__title, (select count(*) from wf_app a where a.definitionid = d.uniqueid) as apps
                 from wf_definition d left join wf_category c on c.uniqueid = d.categoryid left join wf_form f on f.uniqueid = d.formid
-                where (@state = 'ALL' and d.state <> 'Recycled') or d.state = @state order by d.uniqueid desc", "@state", state);
+                where ((@state = 'ALL' and d.state <> 'Recycled') or d.state = @state) and (@c = 0 or d.categoryid = @c)
+                order by d.uniqueid desc", "@state", State, "@c", WfDb.ToInt(tree_folder.SelectedValue));
         }
 
         protected void tree_folder_NodeClick(object sender, RadTreeNodeEventArgs e)
@@ -50,9 +71,7 @@ namespace TelneRa.UI.workflow
 
         protected void toolbar_ButtonClick(object sender, RadToolBarEventArgs e)
         {
-            List<string> ids = new List<string>();
-            foreach (GridDataItem item in dgv_list.SelectedItems) ids.Add(Convert.ToString(item.GetDataKeyValue("UniqueID")));
-            Execute(e.Item.Value, ids.ToArray());
+            Execute(e.Item.Value, SelectedIds());
         }
 
         protected new void RadAjaxManager1_AjaxRequest(object sender, AjaxRequestEventArgs e)
@@ -74,6 +93,13 @@ namespace TelneRa.UI.workflow
                 case "set_form": Response.Redirect("workflow_form_design.aspx?definition=" + HttpUtility.UrlEncode(id)); return;
                 case "form": Response.Redirect("workflow_form_design.aspx"); return;
                 case "category": Response.Redirect("workflow_category_list.aspx"); return;
+                case "ALL":
+                case "Published":
+                case "Drafts":
+                case "Recycled":
+                    State = command;
+                    dgv_list.CurrentPageIndex = 0;
+                    break;
                 case "publish_box":
                 case "drafts_box":
                 case "recycled_box":

@@ -45,7 +45,7 @@ namespace TelneRa.UI.erp.meeting
         }
 
         /// <summary>
-        /// 右键菜单的操作，参数为“操作_会议室编号”：set_unlock 重新开放、set_lock 暂时关闭、set_delete 彻底删除
+        /// 右键菜单的操作，参数为“操作_会议室编号”：set_edit 重新编辑、set_unlock 重新开放、set_lock 暂时关闭、set_delete 彻底删除
         /// </summary>
         protected new void RadAjaxManager1_AjaxRequest(object sender, AjaxRequestEventArgs e)
         {
@@ -55,6 +55,9 @@ namespace TelneRa.UI.erp.meeting
             SqlParameter p = new SqlParameter("@id", id);
             switch (arg.Substring(0, split))
             {
+                case "set_edit":
+                    RadAjaxManager1.Redirect("office_entity_edit.aspx?id=" + id);
+                    return;
                 case "set_unlock":
                     SqlHelper.ExecuteNonQuery(CommandType.Text, "update office_entity set state = 1 where id = @id", p);
                     break;

@@ -27,6 +27,12 @@ namespace TelneRa.UI.system.membership
         protected HtmlGenericControl pnl_content;
         protected HtmlForm form1;
 
+        protected override void OnInit(EventArgs e)
+        {
+            base.OnInit(e);
+            this.tree_modules.CheckBoxes = true;
+        }
+
         protected void Page_Load(object sender, EventArgs e)
         {
             if (!IsPostBack) Bind_Modules(this.tree_modules, new List<string>());
@@ -42,7 +48,6 @@ namespace TelneRa.UI.system.membership
             operate["id"] = "operate";
             operate["title"] = "操作权限";
             table.Rows.Add(operate);
-            p_tree.CheckBoxes = true;
             p_tree.DataFieldID = "id";
             p_tree.DataFieldParentID = "parent_id";
             p_tree.DataTextField = "title";

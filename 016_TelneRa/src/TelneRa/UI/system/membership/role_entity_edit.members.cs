@@ -36,6 +36,12 @@ namespace TelneRa.UI.system.membership
     {
         protected HtmlInputHidden hidden_module_checked_ids = new HtmlInputHidden();
 
+        protected override void OnInit(EventArgs e)
+        {
+            base.OnInit(e);
+            this.tree_modules.CheckBoxes = true;
+        }
+
         protected void Page_Load(object sender, EventArgs e)
         {
             if (!IsPostBack)

@@ -28,6 +28,7 @@ namespace TelneRa.UI.system.membership.dialog
         {
             base.OnInit(e);
             this.RadAjaxManager1.AjaxRequest += this.RadAjaxManager1_AjaxRequest;
+            this.tree_dept.CheckBoxes = true;
         }
 
         protected void Page_Load(object sender, EventArgs e)
@@ -35,7 +36,6 @@ namespace TelneRa.UI.system.membership.dialog
             if (IsPostBack) return;
             // 已选的部门由 p_checked（编号,编号）传入
             List<string> selected = new List<string>((Request.QueryString["p_checked"] ?? "").Split(','));
-            this.tree_dept.CheckBoxes = true;
             this.tree_dept.DataFieldID = "UniqueID";
             this.tree_dept.DataFieldParentID = "ParentID";
             this.tree_dept.DataTextField = "Title";

@@ -1,0 +1,72 @@
+using System.Collections.Generic;
+using Xunit;
+
+namespace TelneRa.Tests
+{
+    public class BlogsTests
+    {
+        const string Channel = "b0000000-0000-0000-0000-000000000002";
+
+        static string AddBlog(string title, string state, string author = "1")
+        {
+            return (string)SiteClient.Scalar("insert into blog_entity(uniqueid, title, body, channel_uniqueid, createby_uniqueid, blog_entitystate) values(gen_random_uuid()::text, @t, '<p>正文</p>', @c, @a, @s) returning uniqueid",
+                ("t", title), ("c", Channel), ("a", author), ("s", state));
+        }
+
+        [Fact]
+        public void EditCreatesADraftAndSavesChanges()
+        {
+            string title = SiteClient.Unique("博客"), renamed = SiteClient.Unique("改过");
+            var client = SiteClient.SignedIn();
+            var page = client.Get("cms/blog/blog_entity_edit.aspx");
+            client.Ajax(page, "Create_0_*", new Dictionary<string, string> {
+                { page.FieldName("txt_title"), title }, { page.FieldName("cbb_channel"), Channel }, { page.FieldName("txt_tag"), "数据库" } });
+            var id = (string)SiteClient.Scalar("select uniqueid from blog_entity where title = @t and blog_entitystate = 'Draft' and createby_uniqueid = '1'", ("t", title));
+            Assert.NotNull(id);
+            page = client.Get("cms/blog/blog_entity_edit.aspx?key=" + id);
+            Assert.Contains(title, page.Html);
+            client.Ajax(page, "Edit_" + id + "_*", new Dictionary<string, string> { { page.FieldName("txt_title"), renamed } });
+            Assert.Equal(renamed, SiteClient.Scalar("select title from blog_entity where uniqueid = @id", ("id", id)));
+        }
+
+        [Fact]
+        public void EntityListPublishesADraftThatThenShowsInThePostList()
+        {
+            string title = SiteClient.Unique("博客");
+            var id = AddBlog(title, "Draft");
+            var client = SiteClient.SignedIn();
+            var page = client.Get("cms/blog/blog_entity_list.aspx");
+            Assert.Contains(title, page.Html);
+            Assert.DoesNotContain(title, client.Get("cms/blog/blog_post_list.aspx").Html);
+            client.Ajax(page, "publish_box_" + id);
+            Assert.Equal("Published", SiteClient.Scalar("select blog_entitystate from blog_entity where uniqueid = @id", ("id", id)));
+            Assert.Contains(title, client.Get("cms/blog/blog_post_list.aspx").Html);
+        }
+
+        [Fact]
+        public void UserBlogListShowsOwnBlogsAndDeletesOne()
+        {
+            string mine = SiteClient.Unique("我的"), others = SiteClient.Unique("别人");
+            var id = AddBlog(mine, "Draft");
+            AddBlog(others, "Published", "999");
+            var client = SiteClient.SignedIn();
+            var page = client.Get("cms/blog/user_blog_list.aspx");
+            Assert.Contains(mine, page.Html);
+            Assert.DoesNotContain(others, page.Html);
+            client.Ajax(page, "Delete_" + id);
+            Assert.Equal(0L, SiteClient.Scalar("select count(*) from blog_entity where uniqueid = @id", ("id", id)));
+        }
+
+        [Fact]
+        public void PostListDoesNotDeleteAnotherUsersBlog()
+        {
+            string title = SiteClient.Unique("别人");
+            var id = AddBlog(title, "Published", "999");
+            var client = SiteClient.SignedIn();
+            var page = client.Get("cms/blog/blog_post_list.aspx");
+            Assert.Contains(title, page.Html);
+            client.Ajax(page, "Delete_" + id);
+            Assert.Equal(1L, SiteClient.Scalar("select count(*) from blog_entity where uniqueid = @id", ("id", id)));
+        }
+    }
+}
