@@ -23,7 +23,6 @@ namespace Telerik.Web.UI
         public AjaxUpdatedControl(string controlID, string loadingPanelID) { ControlID = controlID; LoadingPanelID = loadingPanelID; }
         public string ControlID { get; set; }
         public string LoadingPanelID { get; set; }
-        public Unit UpdatePanelHeight { get; set; }
         public UpdatePanelRenderMode UpdatePanelRenderMode { get; set; }
     }
 
@@ -34,7 +33,6 @@ namespace Telerik.Web.UI
         public AjaxSetting() { }
         public AjaxSetting(string ajaxControlID) { AjaxControlID = ajaxControlID; }
         public string AjaxControlID { get; set; }
-        public string EventName { get; set; }
         public AjaxUpdatedControlsCollection UpdatedControls { get; } = new AjaxUpdatedControlsCollection();
     }
 
@@ -52,22 +50,13 @@ namespace Telerik.Web.UI
             => AddAjaxSetting(ajaxifiedControl, updatedControl, loadingPanel);
     }
 
-    public class AjaxClientEvents
-    {
-        public string OnRequestStart { get; set; }
-        public string OnResponseEnd { get; set; }
-    }
-
     /// <summary>Base of the AJAX manager and panel: raises AjaxRequest on its own postback, writes ResponseScripts at render.</summary>
     public class RadAjaxControl : RadWebControl, IPostBackEventHandler
     {
         public delegate void AjaxRequestDelegate(object sender, AjaxRequestEventArgs e);
         public event AjaxRequestDelegate AjaxRequest;
         public List<string> ResponseScripts { get; } = new List<string>();
-        public AjaxClientEvents ClientEvents { get; } = new AjaxClientEvents();
         public string LoadingPanelID { get; set; }
-        public bool EnableAJAX { get; set; } = true;
-        public bool EnableHistory { get; set; }
         public bool EnablePageHeadUpdate { get; set; }
         public bool IsAjaxRequest => Page != null && Page.IsPostBack && Page.Request.Form["__EVENTTARGET"] == UniqueID;
 
@@ -129,7 +118,6 @@ namespace Telerik.Web.UI
     {
         public AjaxSettingsCollection AjaxSettings { get; } = new AjaxSettingsCollection();
         public string DefaultLoadingPanelID { get; set; }
-        public bool UpdatePanelsRenderMode { get; set; }
         public static RadAjaxManager GetCurrent(Page page) => Find(page);
 
         static RadAjaxManager Find(Control c)
@@ -141,40 +129,10 @@ namespace Telerik.Web.UI
         }
     }
 
-    public class RadAjaxManagerProxy : RadWebControl
-    {
-        public AjaxSettingsCollection AjaxSettings { get; } = new AjaxSettingsCollection();
-        protected override void Render(HtmlTextWriter writer) { }
-    }
-
-    /// <summary>A panel whose content renders as is; it can raise AjaxRequest too.</summary>
-    [ParseChildren(false), PersistChildren(true)]
-    public class RadAjaxPanel : RadAjaxControl
-    {
-        public string LoadingPanelID2 { get; set; }
-        protected override void Render(HtmlTextWriter writer)
-        {
-            writer.AddAttribute(HtmlTextWriterAttribute.Id, ClientID);
-            writer.AddAttribute("data-uniqueid", UniqueID);
-            if (!Width.IsEmpty) writer.AddStyleAttribute(HtmlTextWriterStyle.Width, Width.ToString());
-            if (!Height.IsEmpty) writer.AddStyleAttribute(HtmlTextWriterStyle.Height, Height.ToString());
-            if (!string.IsNullOrEmpty(CssClass)) writer.AddAttribute(HtmlTextWriterAttribute.Class, CssClass);
-            writer.RenderBeginTag(HtmlTextWriterTag.Div);
-            RenderChildren(writer);
-            writer.RenderEndTag();
-            ScriptSupport.Write(writer, ResponseScripts);
-        }
-    }
-
     /// <summary>Shown by Telerik while a request runs; renders nothing here.</summary>
     [ParseChildren(false), PersistChildren(true)]
     public class RadAjaxLoadingPanel : RadWebControl
     {
-        public bool IsSticky { get; set; }
-        public int InitialDelayTime { get; set; }
-        public int MinDisplayTime { get; set; }
-        public int Transparency { get; set; }
-        public string BackgroundPosition { get; set; }
         protected override void Render(HtmlTextWriter writer) { }
     }
 
@@ -213,7 +171,6 @@ namespace Telerik.Web.UI
         public List<StyleSheetReference> StyleSheets { get; } = new List<StyleSheetReference>();
         public bool EnableStyleSheetCombine { get; set; }
         public OutputCompression OutputCompression { get; set; }
-        public bool CdnSettings { get; set; }
         protected override void Render(HtmlTextWriter writer)
         {
             foreach (var s in StyleSheets)
@@ -224,8 +181,6 @@ namespace Telerik.Web.UI
     public class RadSkinManager : Control
     {
         public string Skin { get; set; }
-        public bool ShowChooser { get; set; }
-        public bool PersistenceKey { get; set; }
         protected override void Render(HtmlTextWriter writer) { }
     }
 
@@ -242,7 +197,6 @@ namespace Telerik.Web.UI
     {
         public FormDecoratorDecoratedControls DecoratedControls { get; set; }
         public FormDecoratorDecoratedControls ControlsToSkip { get; set; }
-        public string DecorationZoneID { get; set; }
         protected override void Render(HtmlTextWriter writer) { }
     }
 

@@ -21,13 +21,8 @@ namespace Telerik.Web.UI
         public RadWebControl(HtmlTextWriterTag tag) : base(tag) { }
         public virtual string Skin { get; set; }
         public virtual bool EnableEmbeddedSkins { get; set; } = true;
-        public virtual bool EnableEmbeddedBaseStylesheet { get; set; } = true;
-        public virtual bool EnableAjaxSkinRendering { get; set; }
-        public virtual bool EnableEmbeddedScripts { get; set; } = true;
         public virtual RenderMode RenderMode { get; set; }
-        public virtual bool RegisterWithScriptManager { get; set; } = true;
         public void SetAttribute(string name, string value) => Attributes[name] = value;
-        public string GetAttribute(string name) => Attributes[name];
     }
 
     /// <summary>Base of the controls that take a DataSource.</summary>
@@ -159,12 +154,7 @@ namespace Telerik.Web.UI
     {
         public string NavigateUrl { get; set; }
         public string ImageUrl { get; set; }
-        public string HoveredImageUrl { get; set; }
-        public string SelectedImageUrl { get; set; }
-        public string DisabledImageUrl { get; set; }
-        public string ExpandedImageUrl { get; set; }
         public string Target { get; set; }
-        public string PostBackUrl { get; set; }
         public bool IsSeparator { get; set; }
         public virtual bool Selected { get; set; }
         public bool PostBack { get; set; } = true;

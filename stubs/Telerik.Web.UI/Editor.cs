@@ -19,11 +19,6 @@ namespace Telerik.Web.UI
     [Flags]
     public enum EditModes { Design = 1, Html = 2, Preview = 4, All = 7 }
     public enum EditorNewLineModes { Br, P, Div }
-    public enum EditorToolbarMode { Default, PageTop, ShowOnFocus, Floating, RibbonBar, RibbonBarFloating, RibbonBarPageTop, RibbonBarShowOnFocus }
-    [Flags]
-    public enum EditorStripFormattingOptions { None = 0, NoneSupressCleanMessage = 1, MSWord = 2, MSWordNoFonts = 4, MSWordRemoveAll = 8, Css = 16, Font = 32, Span = 64, AllExceptNewLines = 128, All = 255 }
-    [Flags]
-    public enum EditorFilters { None = 0, RemoveScripts = 1, MakeUrlsAbsolute = 4, DefaultFilters = 1 }
 
     public class EditorToolBase
     {
@@ -33,7 +28,6 @@ namespace Telerik.Web.UI
         public bool Enabled { get; set; } = true;
         public bool ShowText { get; set; }
         public bool ShowIcon { get; set; } = true;
-        public string ShortCut { get; set; }
         public string ItemsPerRow { get; set; }
         public string PopUpWidth { get; set; }
         public string PopUpHeight { get; set; }
@@ -97,7 +91,6 @@ namespace Telerik.Web.UI
         public string Tag { get; set; }
         public bool Visible { get; set; } = true;
         public EditorToolBaseCollection Tools { get; } = new EditorToolBaseCollection();
-        public void AddTool(EditorToolBase tool) => Tools.Add(tool);
     }
 
     public class EditorToolGroupCollection : Telerik.Web.StronglyTypedStateManagedCollection<EditorToolGroup> { }
@@ -112,53 +105,21 @@ namespace Telerik.Web.UI
 
     public class EditorContextMenuCollection : Telerik.Web.StronglyTypedStateManagedCollection<EditorContextMenu> { }
 
-    /// <summary>Paths and limits of the editor's file dialogs (image, document, media managers).</summary>
-    public class FileManagerDialogConfiguration
-    {
-        public string[] ViewPaths { get; set; } = new string[0];
-        public string[] UploadPaths { get; set; } = new string[0];
-        public string[] DeletePaths { get; set; } = new string[0];
-        public string[] SearchPatterns { get; set; } = new string[0];
-        public int MaxUploadFileSize { get; set; }
-        public bool EnableAsyncUpload { get; set; }
-    }
-
-    public class ImageManagerDialogConfiguration : FileManagerDialogConfiguration { }
-
     /// <summary>The HTML editor: a textarea whose text is the Content.</summary>
     public class RadEditor : RadWebControl, IPostBackDataHandler
     {
         public EditorToolGroupCollection Tools { get; } = new EditorToolGroupCollection();
         public EditorContextMenuCollection ContextMenus { get; } = new EditorContextMenuCollection();
         public EditorFontCollection FontNames { get; } = new EditorFontCollection();
-        public EditorDropDownItemCollection Paragraphs { get; } = new EditorDropDownItemCollection();
-        public EditorDropDownItemCollection Snippets { get; } = new EditorDropDownItemCollection();
         public EditorDropDownItemCollection Links { get; } = new EditorDropDownItemCollection();
-        public StringCollection CssFiles { get; } = new StringCollection();
-        public ImageManagerDialogConfiguration ImageManager { get; } = new ImageManagerDialogConfiguration();
-        public FileManagerDialogConfiguration DocumentManager { get; } = new FileManagerDialogConfiguration();
-        public FileManagerDialogConfiguration MediaManager { get; } = new FileManagerDialogConfiguration();
-        public FileManagerDialogConfiguration FlashManager { get; } = new FileManagerDialogConfiguration();
-        public FileManagerDialogConfiguration TemplateManager { get; } = new FileManagerDialogConfiguration();
         public EditModes EditModes { get; set; } = EditModes.All;
         public EditorNewLineModes NewLineMode { get; set; }
-        public EditorToolbarMode ToolbarMode { get; set; }
-        public EditorStripFormattingOptions StripFormattingOptions { get; set; }
-        public EditorFilters ContentFilters { get; set; }
         public bool EnableResize { get; set; } = true;
         public bool AutoResizeHeight { get; set; }
         public bool ReadOnly { get; set; }
-        public string ToolsFile { get; set; }
-        public string ContentAreaCssFile { get; set; }
         public string Language { get; set; }
-        public string LocalizationPath { get; set; }
-        public string ExternalDialogsPath { get; set; }
-        public string DialogHandlerUrl { get; set; }
-        public string SpellCheckSettingsDictionaryLanguage { get; set; }
         public string OnClientLoad { get; set; }
         public string OnClientCommandExecuting { get; set; }
-        public string OnClientCommandExecuted { get; set; }
-        public string OnClientPasteHtml { get; set; }
         public string OnClientSubmit { get; set; }
         public event EventHandler TextChanged;
 

@@ -9,38 +9,18 @@ namespace Telerik.Web.UI
 {
     public enum InputMode { SingleLine, MultiLine, Password }
     public enum NumericType { Number, Currency, Percent }
-    public enum SelectionOnFocus { None, CaretToBeginning, CaretToEnd, SelectAll }
-    public enum ResizeMode { None, Vertical, Horizontal, Both }
 
     public class InputClientEvents
     {
-        public string OnBlur { get; set; }
         public string OnFocus { get; set; }
-        public string OnKeyPress { get; set; }
         public string OnLoad { get; set; }
         public string OnValueChanged { get; set; }
-        public string OnValueChanging { get; set; }
-        public string OnButtonClick { get; set; }
-        public string OnError { get; set; }
     }
 
     public class NumberFormatSettings
     {
         public int DecimalDigits { get; set; } = 2;
         public string GroupSeparator { get; set; } = ",";
-        public string DecimalSeparator { get; set; } = ".";
-        public int GroupSizes { get; set; } = 3;
-        public bool AllowRounding { get; set; } = true;
-        public bool KeepNotRoundedValue { get; set; }
-        public string PositivePattern { get; set; }
-        public string NegativePattern { get; set; }
-    }
-
-    public class IncrementSettings
-    {
-        public double Step { get; set; } = 1;
-        public bool InterceptArrowKeys { get; set; } = true;
-        public bool InterceptMouseWheel { get; set; } = true;
     }
 
     /// <summary>Base of the text inputs: a TextBox with an empty message (placeholder) and Telerik's settings.</summary>
@@ -51,16 +31,8 @@ namespace Telerik.Web.UI
         public string Skin { get; set; }
         public bool EnableEmbeddedSkins { get; set; } = true;
         public bool ShowButton { get; set; }
-        public string InvalidStyleDuration { get; set; }
-        public SelectionOnFocus SelectionOnFocus { get; set; }
         public InputClientEvents ClientEvents { get; } = new InputClientEvents();
         public RenderMode RenderMode { get; set; }
-        public Style EnabledStyle => ControlStyle;
-        public Style HoveredStyle { get; } = new Style();
-        public Style FocusedStyle { get; } = new Style();
-        public Style ReadOnlyStyle { get; } = new Style();
-        public Style DisabledStyle { get; } = new Style();
-        public virtual string DisplayText { get; set; }
 
         public new InputMode TextMode
         {
@@ -89,14 +61,12 @@ namespace Telerik.Web.UI
 
     public class RadTextBox : RadInputControl
     {
-        public ResizeMode Resize { get; set; }
     }
 
     /// <summary>A text box whose Value is a number (null when empty or not a number).</summary>
     public class RadNumericTextBox : RadInputControl
     {
         public NumberFormatSettings NumberFormat { get; } = new NumberFormatSettings();
-        public IncrementSettings IncrementSettings { get; } = new IncrementSettings();
         public NumericType Type { get; set; }
         public bool ShowSpinButtons { get; set; }
         public double MinValue { get; set; } = -70368744177664;
@@ -156,7 +126,6 @@ namespace Telerik.Web.UI
     public class RadDateInput : RadInputControl
     {
         public string DateFormat { get; set; } = "yyyy-MM-dd";
-        public string DisplayDateFormat { get; set; }
         public DateTime MinDate { get; set; } = new DateTime(1980, 1, 1);
         public DateTime MaxDate { get; set; } = new DateTime(2099, 12, 31);
 
@@ -177,29 +146,16 @@ namespace Telerik.Web.UI
     public class RadCalendar : RadWebControl
     {
         public DateTime? SelectedDate { get; set; }
-        public DateTime RangeMinDate { get; set; }
-        public DateTime RangeMaxDate { get; set; }
-        public bool ShowRowHeaders { get; set; } = true;
-        public bool ShowOtherMonthsDays { get; set; } = true;
-        public bool EnableMultiSelect { get; set; }
-        public bool UseColumnHeadersAsSelectors { get; set; }
-        public bool UseRowHeadersAsSelectors { get; set; }
         public FirstDayOfWeek FirstDayOfWeek { get; set; }
-        public string FastNavigationNextText { get; set; }
-        public string FastNavigationPrevText { get; set; }
         public CultureInfo CultureInfo { get; set; }
         protected override void Render(HtmlTextWriter writer) { }
     }
-
-    public class DatePickingCalendar : RadCalendar { }
 
     public class TimeView
     {
         public TimeSpan StartTime { get; set; } = TimeSpan.Zero;
         public TimeSpan EndTime { get; set; } = new TimeSpan(23, 59, 59);
-        public TimeSpan Interval { get; set; } = TimeSpan.FromHours(1);
         public int Columns { get; set; } = 3;
-        public string TimeFormat { get; set; }
         public string HeaderText { get; set; }
         public CultureInfo Culture { get; set; }
     }
@@ -208,7 +164,6 @@ namespace Telerik.Web.UI
     {
         public string ToolTip { get; set; }
         public string ImageUrl { get; set; }
-        public string HoverImageUrl { get; set; }
         public bool Visible { get; set; } = true;
         public string CssClass { get; set; }
     }
@@ -226,7 +181,6 @@ namespace Telerik.Web.UI
         public bool EnableTyping { get; set; } = true;
         public bool AutoPostBack { get; set; }
         public CultureInfo Culture { get; set; }
-        public int ZIndex { get; set; }
         public InputClientEvents ClientEvents => DateInput.ClientEvents;
         public DateTime MinDate { get; set; } = new DateTime(1980, 1, 1);
         public DateTime MaxDate { get; set; } = new DateTime(2099, 12, 31);
@@ -293,7 +247,6 @@ namespace Telerik.Web.UI
         protected override string Format => "yyyy-MM-dd HH:mm";
         protected override string InputType => "datetime";
         public TimeView TimeView { get; } = new TimeView();
-        public DatePopupButton TimePopupButton { get; } = new DatePopupButton();
     }
 
     public class RadTimePicker : RadDateTimePicker

@@ -12,7 +12,6 @@ namespace Telerik.Web.UI
     public enum SplitterPaneScrolling { Both, X, Y, None, Auto }
     /// <summary>Older name of the pane scrolling values.</summary>
     public static class SplitterScrolling { public const SplitterPaneScrolling Both = SplitterPaneScrolling.Both; }
-    public enum SplitterResizeMode { AdjacentPane, Proportional, EndPane }
 
     [ParseChildren(false), PersistChildren(true)]
     public class RadSplitter : RadWebControl
@@ -20,11 +19,6 @@ namespace Telerik.Web.UI
         public RadSplitter() : base(HtmlTextWriterTag.Div) { }
         public Orientation Orientation { get; set; } = Orientation.Vertical;
         public int BorderSize { get; set; }
-        public int PanesBorderSize { get; set; }
-        public bool LiveResize { get; set; }
-        public bool FullScreenMode { get; set; }
-        public bool VisibleDuringInit { get; set; } = true;
-        public SplitterResizeMode ResizeMode { get; set; }
         public int HeightOffset { get; set; }
         public string OnClientLoad { get; set; }
         public string OnClientResized { get; set; }
@@ -51,7 +45,6 @@ namespace Telerik.Web.UI
         public int MaxWidth { get; set; }
         public int MinHeight { get; set; }
         public int MaxHeight { get; set; }
-        public bool PersistScrollPosition { get; set; }
         public string OnClientResized { get; set; }
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
@@ -87,25 +80,6 @@ namespace Telerik.Web.UI
 
     // ---- docks ----
 
-    public enum DockMode { Default, Floating, Docked }
-    [Flags]
-    public enum DockCommandsList { None = 0, Close = 1, ExpandCollapse = 2, PinUnpin = 4, All = 7 }
-
-    /// <summary>Where a dock is: its zone, its index there, closed or collapsed.</summary>
-    [Serializable]
-    public class DockState
-    {
-        public string UniqueName { get; set; }
-        public string DockZoneID { get; set; }
-        public int Index { get; set; }
-        public bool Closed { get; set; }
-        public bool Collapsed { get; set; }
-        public string Title { get; set; }
-        public string Tag { get; set; }
-        public Unit Width { get; set; }
-        public Unit Height { get; set; }
-    }
-
     public class DockLayoutEventArgs : EventArgs
     {
         public DockLayoutEventArgs(Dictionary<string, string> positions, Dictionary<string, int> indices)
@@ -117,13 +91,6 @@ namespace Telerik.Web.UI
     }
 
     public delegate void DockLayoutEventHandler(object sender, DockLayoutEventArgs e);
-
-    public class DockCommand
-    {
-        public string Name { get; set; }
-        public string Text { get; set; }
-        public bool AutoPostBack { get; set; }
-    }
 
     public class RadDock : RadWebControl, INamingContainer
     {
@@ -137,19 +104,10 @@ namespace Telerik.Web.UI
         public int Index { get; set; } = -1;
         public bool Closed { get; set; }
         public bool Collapsed { get; set; }
-        public bool Pinned { get; set; }
         public bool Resizable { get; set; }
         public bool AutoPostBack { get; set; }
-        public bool EnableAnimation { get; set; }
         public bool EnableRoundedCorners { get; set; }
-        public bool EnableDrag { get; set; } = true;
-        public DockMode DockMode { get; set; }
-        public DockCommandsList DefaultCommands { get; set; }
-        public List<DockCommand> Commands { get; } = new List<DockCommand>();
-        public string OnClientCommand { get; set; }
-        public string OnClientDragEnd { get; set; }
         public ITemplate ContentTemplate { get; set; }
-        public ITemplate TitlebarTemplate { get; set; }
         public Control ContentContainer => this;
         public RadDockZone DockZone => Parent as RadDockZone;
 
@@ -157,20 +115,6 @@ namespace Telerik.Web.UI
         {
             base.OnInit(e);
             ContentTemplate?.InstantiateIn(this);
-        }
-
-        public DockState GetState() => new DockState
-        {
-            UniqueName = UniqueName, DockZoneID = DockZone?.ClientID ?? DockZoneID, Index = Index, Closed = Closed, Collapsed = Collapsed,
-            Title = Title, Tag = Tag, Width = Width, Height = Height
-        };
-
-        public void ApplyState(DockState state)
-        {
-            if (state == null) return;
-            Closed = state.Closed; Collapsed = state.Collapsed; Index = state.Index;
-            if (state.Title != null) Title = state.Title;
-            if (state.Tag != null) Tag = state.Tag;
         }
 
         protected override void Render(HtmlTextWriter writer)
@@ -199,7 +143,6 @@ namespace Telerik.Web.UI
         public RadDockZone() : base(HtmlTextWriterTag.Div) { }
         public string UniqueName { get; set; }
         public Orientation Orientation { get; set; } = Orientation.Vertical;
-        public bool FitDocks { get; set; } = true;
         public Unit MinHeight { get; set; }
         public Unit MinWidth { get; set; }
         public IList<RadDock> Docks { get { var l = new List<RadDock>(); foreach (Control c in Controls) if (c is RadDock d) l.Add(d); return l; } }
@@ -218,8 +161,6 @@ namespace Telerik.Web.UI
     /// <summary>Holds the zones; raises LoadDockLayout at init (the page returns the saved positions) and SaveDockLayout after changes.</summary>
     public class RadDockLayout : Control
     {
-        public bool StoreLayoutInViewState { get; set; } = true;
-        public bool EnableLayoutPersistence { get; set; }
         public event DockLayoutEventHandler LoadDockLayout;
         public event DockLayoutEventHandler SaveDockLayout;
 
@@ -230,13 +171,6 @@ namespace Telerik.Web.UI
         {
             var l = new List<T>();
             foreach (Control c in root.Controls) { if (c is T t) l.Add(t); l.AddRange(Find<T>(c)); }
-            return l;
-        }
-
-        public List<DockState> GetRegisteredDocksState()
-        {
-            var l = new List<DockState>();
-            foreach (var d in RegisteredDocks) l.Add(d.GetState());
             return l;
         }
 

@@ -64,10 +64,6 @@ namespace Telerik.Web.UI
         public IList<T> SelectedItems { get { var l = new List<T>(); foreach (T i in ItemsBase) if (i.Selected) l.Add(i); return l; } }
         public T FindItemByValue(string value) => ItemsBase.FindItemByValue(value);
         public T FindItemByText(string text) => ItemsBase.FindItemByText(text);
-        public int FindItemIndexByValue(string value) => ItemsBase.FindIndexByValue(value);
-        public int FindItemIndexByText(string text) => ItemsBase.FindIndexByText(text);
-        public void ClearSelection() { foreach (T i in ItemsBase) i.Selected = false; }
-        public void ClearCheckedItems() { foreach (T i in ItemsBase) i.Checked = false; }
 
         protected virtual void OnItemDataBound(T item) { }
         protected abstract void OnSelectionChanged(T oldItem);
@@ -258,7 +254,6 @@ namespace Telerik.Web.UI
         public RadComboBoxItem() { }
         public RadComboBoxItem(string text) : base(text) { }
         public RadComboBoxItem(string text, string value) : base(text, value) { }
-        public RadComboBox ComboBoxParent => Owner as RadComboBox;
     }
 
     public class RadComboBoxItemCollection : ControlItemCollection<RadComboBoxItem>
@@ -288,22 +283,6 @@ namespace Telerik.Web.UI
 
     public delegate void RadComboBoxItemEventHandler(object sender, RadComboBoxItemEventArgs e);
 
-    public class RadComboBoxItemsRequestedEventArgs : EventArgs
-    {
-        public string Text { get; set; }
-        public int NumberOfItems { get; set; }
-        public bool EndOfItems { get; set; }
-        public string Message { get; set; }
-        public IDictionary<string, object> Context { get; } = new Dictionary<string, object>();
-    }
-
-    public delegate void RadComboBoxItemsRequestedEventHandler(object sender, RadComboBoxItemsRequestedEventArgs e);
-
-    public class RadComboBoxCheckAllCheckEventArgs : EventArgs { }
-
-    public enum RadComboBoxFilter { None, Contains, StartsWith }
-    public enum RadComboBoxCheckedItemsTexts { FitInInput, DisplayAllInInput }
-
     /// <summary>A drop-down list: a &lt;select&gt;; with AllowCustomText a text input, with CheckBoxes a list of check boxes,
     /// with an ItemTemplate a text input followed by each item's template.</summary>
     public class RadComboBox : RadListControlBase<RadComboBoxItem>
@@ -312,23 +291,9 @@ namespace Telerik.Web.UI
         public RadComboBoxItemCollection Items => (RadComboBoxItemCollection)ItemsBase;
 
         public bool AllowCustomText { get; set; }
-        public bool MarkFirstMatch { get; set; }
-        public bool EnableLoadOnDemand { get; set; }
-        public bool EnableVirtualScrolling { get; set; }
-        public bool ShowMoreResultsBox { get; set; }
-        public bool ShowToggleImage { get; set; } = true;
-        public bool ShowDropDownOnTextboxClick { get; set; } = true;
-        public bool HighlightTemplatedItems { get; set; }
-        public bool EnableTextSelection { get; set; } = true;
-        public bool CheckedItemsTextOverflows { get; set; }
-        public bool EnableCheckAllItemsCheckBox { get; set; }
-        public RadComboBoxCheckedItemsTexts CheckedItemsTexts { get; set; }
-        public RadComboBoxFilter Filter { get; set; }
-        public int ItemsPerRequest { get; set; }
         public string EmptyMessage { get; set; }
         protected override string EmptyOption => EmptyMessage;
         public string Label { get; set; }
-        public string DropDownCssClass { get; set; }
         public Unit DropDownWidth { get; set; }
         public Unit MaxHeight { get; set; }
         public Unit DropDownHeight { get; set; }
@@ -338,18 +303,12 @@ namespace Telerik.Web.UI
         public string OnClientSelectedIndexChanged { get; set; }
         public string OnClientSelectedIndexChanging { get; set; }
         public string OnClientDropDownOpening { get; set; }
-        public string OnClientDropDownClosing { get; set; }
-        public string OnClientItemsRequesting { get; set; }
         public string OnClientItemChecked { get; set; }
         public string OnClientLoad { get; set; }
-        public string OnClientBlur { get; set; }
-        public string OnClientKeyPressing { get; set; }
-        public string OnClientTextChange { get; set; }
 
         public event RadComboBoxSelectedIndexChangedEventHandler SelectedIndexChanged;
         public event RadComboBoxItemEventHandler ItemDataBound;
         public event RadComboBoxItemEventHandler ItemCreated;
-        public event RadComboBoxItemsRequestedEventHandler ItemsRequested;
         public event EventHandler TextChanged;
         public event EventHandler ItemChecked;
 
@@ -458,8 +417,6 @@ namespace Telerik.Web.UI
     public delegate void RadListBoxItemEventHandler(object sender, RadListBoxItemEventArgs e);
 
     public enum ListBoxSelectionMode { Single, Multiple }
-    public enum ListBoxTransferMode { Move, Copy }
-    public enum ListBoxButtonPosition { Left, Right, Top, Bottom }
 
     /// <summary>A list: a &lt;select size="n"&gt; (multiple when SelectionMode is Multiple), or check boxes.</summary>
     public class RadListBox : RadListControlBase<RadListBoxItem>
@@ -467,19 +424,13 @@ namespace Telerik.Web.UI
         protected override ControlItemCollection<RadListBoxItem> CreateItems() => new RadListBoxItemCollection(this);
         public RadListBoxItemCollection Items => (RadListBoxItemCollection)ItemsBase;
         public ListBoxSelectionMode SelectionMode { get; set; }
-        public bool AllowTransfer { get; set; }
-        public bool AllowReorder { get; set; }
         public bool AllowDelete { get; set; }
         public bool EnableDragAndDrop { get; set; }
-        public string TransferToID { get; set; }
-        public ListBoxTransferMode TransferMode { get; set; }
-        public ListBoxButtonPosition ButtonSettingsPosition { get; set; }
         public string EmptyMessage { get; set; }
         public string OnClientItemChecking { get; set; }
         public string OnClientItemChecked { get; set; }
         public string OnClientSelectedIndexChanging { get; set; }
         public string OnClientSelectedIndexChanged { get; set; }
-        public string OnClientItemDoubleClicked { get; set; }
         public event RadListBoxItemEventHandler ItemDataBound;
         public event RadListBoxItemEventHandler ItemCreated;
         public event EventHandler SelectedIndexChanged;
@@ -505,7 +456,6 @@ namespace Telerik.Web.UI
     // ---- auto-complete box ----
 
     public enum RadAutoCompleteFilter { Contains, StartsWith }
-    public enum RadAutoCompleteInputType { Token, Text }
 
     public class AutoCompleteBoxEntry
     {
@@ -522,14 +472,11 @@ namespace Telerik.Web.UI
     {
         public bool AllowCustomEntry { get; set; }
         public RadAutoCompleteFilter Filter { get; set; }
-        public RadAutoCompleteInputType InputType { get; set; }
         public string Delimiter { get; set; } = ";";
         public Unit DropDownWidth { get; set; }
         public Unit DropDownHeight { get; set; }
         public string EmptyMessage { get; set; }
         public ITemplate DropDownItemTemplate { get; set; }
-        public string OnClientEntryAdded { get; set; }
-        public string OnClientEntryRemoved { get; set; }
         public AutoCompleteBoxEntryCollection Entries { get; } = new AutoCompleteBoxEntryCollection();
         public event EventHandler TextChanged;
 
@@ -606,21 +553,6 @@ namespace Telerik.Web.UI
     // ---- button ----
 
     public enum RadButtonType { StandardButton, LinkButton, ToggleButton, SkinnedButton }
-    public enum ButtonToggleType { None, CheckBox, Radio, CustomToggle }
-
-    public class RadButtonIcon
-    {
-        public string PrimaryIconUrl { get; set; }
-        public string PrimaryIconCssClass { get; set; }
-        public string SecondaryIconCssClass { get; set; }
-    }
-
-    public class RadButtonImage
-    {
-        public string ImageUrl { get; set; }
-        public bool EnableImageButton { get; set; }
-        public bool IsBackgroundImage { get; set; }
-    }
 
     /// <summary>A submit button; with AutoPostBack off it is a plain button that does not post.</summary>
     public class RadButton : Button
@@ -631,15 +563,11 @@ namespace Telerik.Web.UI
         public string Skin { get; set; }
         public bool EnableEmbeddedSkins { get; set; } = true;
         public RadButtonType ButtonType { get; set; }
-        public ButtonToggleType ToggleType { get; set; }
         public bool Checked { get; set; }
         public string GroupName { get; set; }
         public bool SingleClick { get; set; }
-        public string SingleClickText { get; set; }
         public string NavigateUrl { get; set; }
         public string Target { get; set; }
-        public RadButtonIcon Icon { get; } = new RadButtonIcon();
-        public RadButtonImage Image { get; } = new RadButtonImage();
         public string Value { get; set; }
 
         protected override void Render(HtmlTextWriter writer)

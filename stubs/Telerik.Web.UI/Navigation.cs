@@ -11,8 +11,6 @@ using System.Web.UI.WebControls;
 namespace Telerik.Web.UI
 {
     public enum ExpandMode { ClientSide, ServerSide, ServerSideCallBack, WebService }
-    public enum ItemFlow { Vertical, Horizontal }
-    public enum ClickableItems { All, Leaves }
 
     /// <summary>Base of the list-shaped navigation controls: items, hierarchical data binding, view state, postback of clicks.</summary>
     public abstract class RadNavigationControl<T> : RadDataBoundControl, IPostBackEventHandler where T : NavigationItem, new()
@@ -29,8 +27,6 @@ namespace Telerik.Web.UI
         public string OnClientLoad { get; set; }
         public string OnClientItemClicking { get; set; }
         public string OnClientItemClicked { get; set; }
-        public string OnClientMouseOver { get; set; }
-        public string OnClientMouseOut { get; set; }
 
         /// <summary>Fills a new item from a data row; the controls add their own fields.</summary>
         protected virtual void FillItem(T item, object row)
@@ -125,20 +121,16 @@ namespace Telerik.Web.UI
     // ---- toolbar ----
 
     public enum ToolBarImagePosition { Left, Right, AboveText, BelowText }
-    public enum ToolBarOrientation { Horizontal, Vertical }
 
     public class RadToolBarItem : NavigationItem
     {
         public string CommandName { get; set; }
-        public string CommandArgument { get; set; }
         public bool CausesValidation { get; set; } = true;
         public string ValidationGroup { get; set; }
         public bool CheckOnClick { get; set; }
         public bool Checked { get; set; }
         public string Group { get; set; }
         public ToolBarImagePosition ImagePosition { get; set; }
-        public string CheckedImageUrl { get; set; }
-        public RadToolBar ToolBar { get { Control c = Owner; while (c is ControlItem i) c = i.Owner; return c as RadToolBar; } }
 
         internal override object SaveItem() => new object[] { base.SaveItem(), Checked };
         internal override void LoadItem(object state) { var s = (object[])state; base.LoadItem(s[0]); Checked = (bool)s[1]; }
@@ -149,7 +141,6 @@ namespace Telerik.Web.UI
         public RadToolBarButton() { }
         public RadToolBarButton(string text) { Text = text; }
         public RadToolBarButton(string text, bool isChecked, string group) { Text = text; Checked = isChecked; Group = group; }
-        public RadToolBarDropDown DropDown => Owner as RadToolBarDropDown;
     }
 
     public class RadToolBarItemCollection : ControlItemCollection<RadToolBarItem>
@@ -177,8 +168,6 @@ namespace Telerik.Web.UI
     {
         public RadToolBarSplitButton() { }
         public RadToolBarSplitButton(string text) : base(text) { }
-        public int DefaultButtonIndex { get; set; }
-        public bool EnableDefaultButton { get; set; } = true;
     }
 
     public class RadToolBarEventArgs : EventArgs
@@ -195,7 +184,6 @@ namespace Telerik.Web.UI
         protected override ControlItemCollection<RadToolBarItem> CreateItems() => new RadToolBarItemCollection(this);
         protected override IList<RadToolBarItem> ChildrenOf(RadToolBarItem item) => null;
         public RadToolBarItemCollection Items => (RadToolBarItemCollection)ItemList;
-        public ToolBarOrientation Orientation { get; set; }
         public bool EnableRoundedCorners { get; set; }
         public bool EnableShadows { get; set; }
         public bool SingleClick { get; set; }
@@ -208,7 +196,6 @@ namespace Telerik.Web.UI
         public RadToolBarItem FindItemByValue(string value) => FindByValue(value);
         public RadToolBarItem FindItemByText(string text) => FindByText(text);
         public RadToolBarItem FindItemByAttribute(string name, string value) => FindFirst(i => i.Attributes[name] == value);
-        public RadToolBarButton FindButtonByCommandName(string command) => FindFirst(i => i is RadToolBarButton && i.CommandName == command) as RadToolBarButton;
         public IList<RadToolBarItem> GetAllItems() => Items.GetAll();
 
         protected override void OnItemClick(RadToolBarItem item, string argument)
@@ -242,9 +229,6 @@ namespace Telerik.Web.UI
         public RadMenuItem ParentItem => Owner as RadMenuItem;
         public RadMenu Menu { get { Control c = Owner; while (c is ControlItem i) c = i.Owner; return c as RadMenu; } }
         public int Level => ParentItem == null ? 0 : ParentItem.Level + 1;
-        public ItemFlow GroupSettingsFlow { get; set; }
-        public string ClickedCssClass { get; set; }
-        public string SelectedCssClass { get; set; }
     }
 
     public class RadMenuItemCollection : ControlItemCollection<RadMenuItem>
@@ -261,33 +245,24 @@ namespace Telerik.Web.UI
 
     public delegate void RadMenuEventHandler(object sender, RadMenuEventArgs e);
 
-    public class RadMenuItemBinding : NavigationItemBinding { }
-
     /// <summary>A menu: nested lists of links; an item without a NavigateUrl posts back and raises ItemClick.</summary>
     public class RadMenu : RadNavigationControl<RadMenuItem>
     {
         protected override ControlItemCollection<RadMenuItem> CreateItems() => new RadMenuItemCollection(this);
         protected override IList<RadMenuItem> ChildrenOf(RadMenuItem item) => item.Items;
         public RadMenuItemCollection Items => (RadMenuItemCollection)ItemList;
-        public List<RadMenuItemBinding> DataBindings { get; } = new List<RadMenuItemBinding>();
-        public ItemFlow Flow { get; set; }
-        public bool ClickToOpen { get; set; }
         public bool EnableImageSprites { get; set; }
         public bool EnableRoundedCorners { get; set; }
         public bool EnableShadows { get; set; }
-        public bool EnableSelection { get; set; }
         public int MaxDataBindDepth { get; set; } = -1;
-        public string OnClientItemOpening { get; set; }
         public string OnClientShowing { get; set; }
         public string OnClientShown { get; set; }
-        public string OnClientHidden { get; set; }
         public event RadMenuEventHandler ItemClick;
         public event RadMenuEventHandler ItemDataBound;
         public event RadMenuEventHandler ItemCreated;
 
         public RadMenuItem FindItemByValue(string value) => FindByValue(value);
         public RadMenuItem FindItemByText(string text) => FindByText(text);
-        public RadMenuItem FindItemByUrl(string url) => FindFirst(i => i.NavigateUrl == url);
         public RadMenuItem FindItemByAttribute(string name, string value) => FindFirst(i => i.Attributes[name] == value);
         public IList<RadMenuItem> GetAllItems() => Items.GetAll();
         public RadMenuItem SelectedItem => FindFirst(i => i.Selected);
@@ -313,23 +288,17 @@ namespace Telerik.Web.UI
         public ContextMenuControlTarget(string controlID) { ControlID = controlID; }
         public string ControlID { get; set; }
     }
-    public class ContextMenuElementTarget : ContextMenuTarget { public string ElementID { get; set; } }
-    public class ContextMenuTagNameTarget : ContextMenuTarget { public string TagName { get; set; } }
-    public class ContextMenuDocumentTarget : ContextMenuTarget { }
     public class ContextMenuTargetCollection : List<ContextMenuTarget> { }
 
     /// <summary>A context menu: shown by client script in Telerik; here its items render as a list like a menu.</summary>
     public class RadContextMenu : RadMenu
     {
         public ContextMenuTargetCollection Targets { get; } = new ContextMenuTargetCollection();
-        public string OnClientItemClosing { get; set; }
     }
 
     // ---- tree view ----
 
     public enum TreeNodeExpandMode { ClientSide, ServerSide, ServerSideCallBack, WebService }
-    public enum TreeViewLoadingStatusPosition { BeforeNodeText, AfterNodeText, BelowNodeText, None }
-    public enum TreeNodeCheckState { Unchecked, Checked, Indeterminate }
 
     public class RadTreeNode : NavigationItem
     {
@@ -347,17 +316,12 @@ namespace Telerik.Web.UI
         public bool Checkable { get; set; } = true;
         public bool Expanded { get; set; }
         public bool AllowEdit { get; set; } = true;
-        public bool AllowDrag { get; set; } = true;
-        public bool AllowDrop { get; set; } = true;
         public string Category { get; set; }
         public string DataPath { get; set; }
         public string ContextMenuID { get; set; }
-        public bool EnableContextMenu { get; set; } = true;
         public TreeNodeExpandMode ExpandMode { get; set; }
-        public TreeNodeCheckState CheckState => Checked ? TreeNodeCheckState.Checked : TreeNodeCheckState.Unchecked;
         public string FullPath => ParentNode == null ? Text : ParentNode.FullPath + "/" + Text;
         public RadTreeNode Next => ParentNode != null || TreeView != null ? Sibling(1) : null;
-        public RadTreeNode Prev => Sibling(-1);
 
         RadTreeNode Sibling(int step)
         {
@@ -366,11 +330,7 @@ namespace Telerik.Web.UI
         }
 
         public IList<RadTreeNode> GetAllNodes() => Nodes.GetAll();
-        public void ExpandParentNodes() { for (var p = ParentNode; p != null; p = p.ParentNode) p.Expanded = true; }
-        public void ExpandChildNodes() { foreach (var n in GetAllNodes()) n.Expanded = true; }
-        public void CollapseChildNodes() { foreach (var n in GetAllNodes()) n.Expanded = false; }
         public void CheckChildNodes() { foreach (var n in GetAllNodes()) n.Checked = true; }
-        public void UncheckChildNodes() { foreach (var n in GetAllNodes()) n.Checked = false; }
         public void Remove() => List?.Remove(this);
         public RadTreeNode FindNodeByValue(string value) => Nodes.Find(n => n.Value == value) ?? FindDeep(n => n.Value == value);
         RadTreeNode FindDeep(Predicate<RadTreeNode> match) { foreach (var n in GetAllNodes()) if (match(n)) return n; return null; }
@@ -407,7 +367,6 @@ namespace Telerik.Web.UI
 
     public class RadTreeNodeBinding : NavigationItemBinding
     {
-        public string CategoryField { get; set; }
         public string Category { get; set; }
         public bool Expanded { get; set; }
         public bool Checkable { get; set; } = true;
@@ -426,24 +385,6 @@ namespace Telerik.Web.UI
 
     public delegate void RadTreeViewEventHandler(object sender, RadTreeNodeEventArgs e);
 
-    public class RadTreeViewContextMenuEventArgs : EventArgs
-    {
-        public RadTreeViewContextMenuEventArgs(RadTreeNode node, RadMenuItem item) { Node = node; MenuItem = item; }
-        public RadTreeNode Node { get; }
-        public RadMenuItem MenuItem { get; }
-    }
-
-    public delegate void RadTreeViewContextMenuEventHandler(object sender, RadTreeViewContextMenuEventArgs e);
-
-    public class RadTreeNodeEditEventArgs : EventArgs
-    {
-        public RadTreeNodeEditEventArgs(RadTreeNode node, string text) { Node = node; Text = text; }
-        public RadTreeNode Node { get; }
-        public string Text { get; }
-    }
-
-    public delegate void RadTreeViewEditEventHandler(object sender, RadTreeNodeEditEventArgs e);
-
     public class RadTreeViewContextMenu : RadContextMenu { }
     public class RadTreeViewContextMenuCollection : List<RadTreeViewContextMenu> { }
 
@@ -457,52 +398,29 @@ namespace Telerik.Web.UI
         public RadTreeViewContextMenuCollection ContextMenus { get; } = new RadTreeViewContextMenuCollection();
         public bool CheckBoxes { get; set; }
         public bool CheckChildNodes { get; set; }
-        public bool TriStateCheckBoxes { get; set; }
         public bool MultipleSelect { get; set; }
-        public bool AllowNodeEditing { get; set; }
         public bool EnableDragAndDrop { get; set; }
-        public bool EnableDragAndDropBetweenNodes { get; set; }
-        public bool ShowLineImages { get; set; } = true;
-        public bool SingleExpandPath { get; set; }
         public int MaxDataBindDepth { get; set; } = -1;
-        public TreeViewLoadingStatusPosition LoadingStatusPosition { get; set; }
         public string OnClientNodeClicking { get; set; }
         public string OnClientNodeClicked { get; set; }
         public string OnClientNodeChecking { get; set; }
-        public string OnClientNodeChecked { get; set; }
         public string OnClientNodeEditing { get; set; }
-        public string OnClientNodeExpanding { get; set; }
-        public string OnClientNodeDropping { get; set; }
         public string OnClientContextMenuShowing { get; set; }
-        public string OnClientContextMenuItemClicking { get; set; }
         public string OnClientContextMenuItemClicked { get; set; }
-        public string OnClientDoubleClick { get; set; }
         public event RadTreeViewEventHandler NodeClick;
         public event RadTreeViewEventHandler NodeDataBound;
         public event RadTreeViewEventHandler NodeCreated;
         public event RadTreeViewEventHandler NodeCheck;
-        public event RadTreeViewEventHandler NodeExpand;
-        public event RadTreeViewEventHandler NodeCollapse;
-        public event RadTreeViewEditEventHandler NodeEdit;
-        public event RadTreeViewContextMenuEventHandler ContextMenuItemClick;
 
         public RadTreeNode SelectedNode => FindFirst(n => n.Selected);
         public string SelectedValue => SelectedNode?.Value ?? "";
-        public IList<RadTreeNode> SelectedNodes => Nodes.GetAll().Filter(n => n.Selected);
         public IList<RadTreeNode> CheckedNodes => Nodes.GetAll().Filter(n => n.Checked);
         public IList<RadTreeNode> GetAllNodes() => Nodes.GetAll();
         public RadTreeNode FindNodeByValue(string value) => FindByValue(value);
         public RadTreeNode FindNodeByText(string text) => FindByText(text);
-        public RadTreeNode FindNodeByUrl(string url) => FindFirst(n => n.NavigateUrl == url);
-        public RadTreeNode FindNodeByAttribute(string name, string value) => FindFirst(n => n.Attributes[name] == value);
-        public RadTreeNode FindNode(Predicate<RadTreeNode> match) => FindFirst(match);
         public void UnselectAllNodes() { foreach (var n in GetAllNodes()) n.Selected = false; }
-        public void ClearSelectedNodes() => UnselectAllNodes();
         public void UncheckAllNodes() { foreach (var n in GetAllNodes()) n.Checked = false; }
-        public void ClearCheckedNodes() => UncheckAllNodes();
-        public void CheckAllNodes() { foreach (var n in GetAllNodes()) n.Checked = true; }
         public void ExpandAllNodes() { foreach (var n in GetAllNodes()) n.Expanded = true; }
-        public void CollapseAllNodes() { foreach (var n in GetAllNodes()) n.Expanded = false; }
 
         RadTreeNodeBinding BindingFor(int depth)
         {
@@ -607,7 +525,6 @@ namespace Telerik.Web.UI
         public RadPanelItemCollection Items => items ?? (items = new RadPanelItemCollection(this));
         internal override IList ChildItems => Items;
         public RadPanelItem ParentItem => Owner as RadPanelItem;
-        public RadPanelBar PanelBar { get { Control c = Owner; while (c is ControlItem i) c = i.Owner; return c as RadPanelBar; } }
         public int Level => ParentItem == null ? 0 : ParentItem.Level + 1;
         public bool Expanded { get; set; }
         public ITemplate ContentTemplate { get; set; }
@@ -633,8 +550,6 @@ namespace Telerik.Web.UI
         protected override IList<RadPanelItem> ChildrenOf(RadPanelItem item) => item.Items;
         public RadPanelItemCollection Items => (RadPanelItemCollection)ItemList;
         public PanelBarExpandMode ExpandMode { get; set; }
-        public bool AllowCollapseAllItems { get; set; }
-        public bool PersistStateInCookie { get; set; }
         public event RadPanelBarEventHandler ItemClick;
         public event RadPanelBarEventHandler ItemDataBound;
         public RadPanelItem FindItemByValue(string value) => FindByValue(value);
@@ -667,8 +582,6 @@ namespace Telerik.Web.UI
 
     // ---- tab strip and multi-page ----
 
-    public enum TabStripOrientation { HorizontalTop, HorizontalBottom, VerticalLeft, VerticalRight }
-
     public class RadTab : NavigationItem
     {
         public RadTab() { }
@@ -679,7 +592,6 @@ namespace Telerik.Web.UI
         internal override IList ChildItems => Tabs;
         public string PageViewID { get; set; }
         public RadTabStrip TabStrip { get { Control c = Owner; while (c is ControlItem i) c = i.Owner; return c as RadTabStrip; } }
-        public RadPageView PageView => TabStrip?.MultiPage?.FindPageViewByID(PageViewID) ?? (TabStrip?.MultiPage != null && Index >= 0 && Index < TabStrip.MultiPage.PageViews.Count ? TabStrip.MultiPage.PageViews[Index] : null);
         public override bool Selected { get => TabStrip != null ? TabStrip.SelectedIndex == Index && Owner == TabStrip : base.Selected; set { if (TabStrip != null && value) TabStrip.SelectedIndex = Index; else base.Selected = value; } }
         internal override object SaveItem() => new object[] { base.SaveItem(), PageViewID };
         internal override void LoadItem(object state) { var s = (object[])state; base.LoadItem(s[0]); PageViewID = (string)s[1]; }
@@ -707,12 +619,6 @@ namespace Telerik.Web.UI
         protected override IList<RadTab> ChildrenOf(RadTab item) => item.Tabs;
         public RadTabCollection Tabs => (RadTabCollection)ItemList;
         public string MultiPageID { get; set; }
-        public TabStripOrientation Orientation { get; set; }
-        public bool ScrollChildren { get; set; }
-        public bool ShowBaseLine { get; set; }
-        public bool ReorderTabsOnSelect { get; set; }
-        public string OnClientTabSelecting { get; set; }
-        public string OnClientTabSelected { get; set; }
         public event RadTabStripEventHandler TabClick;
         public event RadTabStripEventHandler TabDataBound;
 
@@ -722,10 +628,8 @@ namespace Telerik.Web.UI
             set { ViewState["si"] = value; var mp = MultiPage; if (mp != null && value >= 0 && value < Tabs.Count) mp.Select(Tabs[value], value); }
         }
 
-        public RadTab SelectedTab => SelectedIndex >= 0 && SelectedIndex < Tabs.Count ? Tabs[SelectedIndex] : null;
         public RadTab FindTabByValue(string value) => FindByValue(value);
         public RadTab FindTabByText(string text) => FindByText(text);
-        public IList<RadTab> GetAllTabs() => Tabs.GetAll();
 
         internal RadMultiPage MultiPage
         {
@@ -767,7 +671,6 @@ namespace Telerik.Web.UI
     {
         public RadMultiPage() : base(HtmlTextWriterTag.Div) { }
         public bool RenderSelectedPageOnly { get; set; }
-        public bool ScrollBars { get; set; }
 
         public int SelectedIndex
         {
@@ -776,7 +679,6 @@ namespace Telerik.Web.UI
         }
 
         public IList<RadPageView> PageViews { get { var l = new List<RadPageView>(); foreach (Control c in Controls) if (c is RadPageView v) l.Add(v); return l; } }
-        public RadPageView SelectedPageView => SelectedIndex >= 0 && SelectedIndex < PageViews.Count ? PageViews[SelectedIndex] : null;
         public RadPageView FindPageViewByID(string id) { foreach (var v in PageViews) if (v.ID == id) return v; return null; }
 
         internal void Select(RadTab tab, int index)

@@ -155,12 +155,10 @@ namespace Telerik.Web.UI
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
-            writer.AddAttribute(HtmlTextWriterAttribute.Id, ClientID);
-            string css = ("RadGrid" + (string.IsNullOrEmpty(Skin) ? "" : " RadGrid_" + Skin) + " " + CssClass).Trim();
-            writer.AddAttribute(HtmlTextWriterAttribute.Class, css);
-            foreach (string key in Style.Keys) writer.AddStyleAttribute(key, Style[key]);
-            if (!Width.IsEmpty) writer.AddStyleAttribute(HtmlTextWriterStyle.Width, Width.ToString(CultureInfo.InvariantCulture));
-            if (!Height.IsEmpty) writer.AddStyleAttribute(HtmlTextWriterStyle.Height, Height.ToString(CultureInfo.InvariantCulture));
+            string css = CssClass;
+            CssClass = ("RadGrid" + (string.IsNullOrEmpty(Skin) ? "" : " RadGrid_" + Skin) + " " + css).Trim();
+            base.AddAttributesToRender(writer);
+            CssClass = css;
         }
 
         /// <summary>Arguments: "Page$n", "Sort$field", "ExpandCollapse$rowIndex".</summary>

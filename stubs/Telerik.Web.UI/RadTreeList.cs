@@ -291,8 +291,10 @@ namespace Telerik.Web.UI
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
+            string css = CssClass;
+            CssClass = ("RadTreeList " + css).Trim();
             base.AddAttributesToRender(writer);
-            if (string.IsNullOrEmpty(CssClass)) writer.AddAttribute(HtmlTextWriterAttribute.Class, "RadTreeList");
+            CssClass = css;
         }
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for Telerik.Web.UI (commercial, served by no registry): the scheduler. It reads appointments from its
 // DataSource (DataKeyField, DataSubjectField, DataStartField, DataEndField …) and renders them as a list ordered by
-// start; clicking one posts back and raises AppointmentClick. Views, menus and strings are kept as settings.
+// start. Views, menus and strings are kept as settings.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -12,8 +12,6 @@ using System.Web.UI.WebControls;
 namespace Telerik.Web.UI
 {
     public enum SchedulerViewType { DayView, WeekView, MonthView, ResourceView, TimelineView, MultiDayView, AgendaView, YearView }
-    public enum OverflowBehavior { Auto, Scroll, Expand }
-    public enum AppointmentContextMenuCommand { Edit, Delete }
 
     public class Appointment
     {
@@ -24,15 +22,12 @@ namespace Telerik.Web.UI
         public string Description { get; set; }
         public DateTime Start { get; set; }
         public DateTime End { get; set; }
-        public TimeSpan Duration => End - Start;
         public string RecurrenceRule { get; set; }
-        public object RecurrenceParentID { get; set; }
         public object DataItem { get; set; }
         public RadScheduler Owner { get; internal set; }
         public AttributeCollection Attributes { get; } = new AttributeCollection(new StateBag());
         public Color BackColor { get; set; }
         public Color ForeColor { get; set; }
-        public Color BorderColor { get; set; }
         public string CssClass { get; set; }
         public string ToolTip { get; set; }
         public bool Visible { get; set; } = true;
@@ -44,7 +39,6 @@ namespace Telerik.Web.UI
     public class AppointmentCollection : List<Appointment>
     {
         public Appointment FindByID(object id) => Find(a => Equals(Convert.ToString(a.ID), Convert.ToString(id)));
-        public IList<Appointment> GetAppointmentsInRange(DateTime start, DateTime end) => FindAll(a => a.Start < end && a.End > start);
     }
 
     public class SchedulerEventArgs : EventArgs
@@ -54,16 +48,10 @@ namespace Telerik.Web.UI
     }
 
     public delegate void AppointmentDataBoundEventHandler(object sender, SchedulerEventArgs e);
-    public delegate void AppointmentCreatedEventHandler(object sender, SchedulerEventArgs e);
-    public delegate void AppointmentClickEventHandler(object sender, SchedulerEventArgs e);
-
-    public class SchedulerNavigationCompleteEventArgs : EventArgs { }
-    public delegate void SchedulerNavigationCompleteEventHandler(object sender, SchedulerNavigationCompleteEventArgs e);
 
     public class ViewSettings
     {
         public bool UserSelectable { get; set; } = true;
-        public string HeaderDateFormat { get; set; }
         public bool ReadOnly { get; set; }
     }
 
@@ -74,11 +62,7 @@ namespace Telerik.Web.UI
     {
         public int NumberOfSlots { get; set; }
         public string ColumnHeaderDateFormat { get; set; }
-        public TimeSpan SlotDuration { get; set; }
-        public bool ShowInsertArea { get; set; }
     }
-    public class MultiDayViewSettings : ViewSettings { public int NumberOfDays { get; set; } }
-    public class AgendaViewSettings : ViewSettings { public int NumberOfDays { get; set; } }
 
     public class ContextMenuSettings
     {
@@ -118,7 +102,7 @@ namespace Telerik.Web.UI
     public class RadSchedulerContextMenu : RadContextMenu { }
     public class RadSchedulerContextMenuCollection : Collection<RadSchedulerContextMenu> { }
 
-    public class RadScheduler : RadDataBoundControl, IPostBackEventHandler
+    public class RadScheduler : RadDataBoundControl
     {
         public RadScheduler() : base(HtmlTextWriterTag.Div) { }
         public string DataKeyField { get; set; }
@@ -127,8 +111,6 @@ namespace Telerik.Web.UI
         public string DataEndField { get; set; }
         public string DataDescriptionField { get; set; }
         public string DataRecurrenceField { get; set; }
-        public string DataRecurrenceParentKeyField { get; set; }
-        public string DataReminderField { get; set; }
         public string[] CustomAttributeNames { get; set; } = new string[0];
         public AppointmentCollection Appointments { get; } = new AppointmentCollection();
 
@@ -138,11 +120,8 @@ namespace Telerik.Web.UI
         public WeekViewSettings WeekView { get; } = new WeekViewSettings();
         public MonthViewSettings MonthView { get; } = new MonthViewSettings();
         public TimelineViewSettings TimelineView { get; } = new TimelineViewSettings();
-        public MultiDayViewSettings MultiDayView { get; } = new MultiDayViewSettings();
-        public AgendaViewSettings AgendaView { get; } = new AgendaViewSettings();
         public SchedulerStrings Localization { get; } = new SchedulerStrings();
         public ContextMenuSettings AppointmentContextMenuSettings { get; } = new ContextMenuSettings();
-        public ContextMenuSettings TimeSlotContextMenuSettings { get; } = new ContextMenuSettings();
         public RadSchedulerContextMenuCollection AppointmentContextMenus { get; } = new RadSchedulerContextMenuCollection();
         public RadSchedulerContextMenuCollection TimeSlotContextMenus { get; } = new RadSchedulerContextMenuCollection();
         public DayOfWeek FirstDayOfWeek { get; set; } = DayOfWeek.Monday;
@@ -152,33 +131,13 @@ namespace Telerik.Web.UI
         public bool AllowEdit { get; set; } = true;
         public bool AllowInsert { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool ShowFooter { get; set; } = true;
         public bool ShowHeader { get; set; } = true;
-        public bool ShowAllDayRow { get; set; } = true;
-        public bool ShowViewTabs { get; set; } = true;
-        public bool EnableDescriptionField { get; set; }
-        public bool DisplayDeleteConfirmation { get; set; } = true;
         public TimeSpan DayStartTime { get; set; } = TimeSpan.FromHours(8);
         public TimeSpan DayEndTime { get; set; } = TimeSpan.FromHours(18);
-        public TimeSpan WorkDayStartTime { get; set; } = TimeSpan.FromHours(8);
-        public TimeSpan WorkDayEndTime { get; set; } = TimeSpan.FromHours(18);
-        public int MinutesPerRow { get; set; } = 30;
-        public string HoursPanelTimeFormat { get; set; }
-        public OverflowBehavior OverflowBehavior { get; set; }
-        public string OnClientAppointmentClick { get; set; }
         public string OnClientAppointmentDoubleClick { get; set; }
         public string OnClientAppointmentContextMenuItemClicking { get; set; }
         public string OnClientTimeSlotContextMenuItemClicking { get; set; }
-        public string OnClientTimeSlotClick { get; set; }
-        public string OnClientAppointmentInserting { get; set; }
-        public string OnClientAppointmentEditing { get; set; }
-        public string OnClientAppointmentDeleting { get; set; }
-        public string OnClientAppointmentMoveEnd { get; set; }
-        public string OnClientAppointmentResizeEnd { get; set; }
         public event AppointmentDataBoundEventHandler AppointmentDataBound;
-        public event AppointmentCreatedEventHandler AppointmentCreated;
-        public event AppointmentClickEventHandler AppointmentClick;
-        public event SchedulerNavigationCompleteEventHandler NavigationComplete;
 
         public void Rebind() => DataBind();
 
@@ -204,13 +163,12 @@ namespace Telerik.Web.UI
                 foreach (string name in CustomAttributeNames) a.Attributes[name] = DataHelper.Field(row, name);
                 Appointments.Add(a);
                 AppointmentDataBound?.Invoke(this, new SchedulerEventArgs(a));
-                AppointmentCreated?.Invoke(this, new SchedulerEventArgs(a));
             }
             Appointments.Sort((x, y) => x.Start.CompareTo(y.Start));
             OnDataBoundEvent();
         }
 
-        // The appointments (id, subject, start, end, description) are kept in view state for the postback of a click.
+        // The appointments (id, subject, start, end, description) are kept in view state, so they show again after a postback.
         protected override object SaveViewState()
         {
             var list = new List<object[]>();
@@ -226,18 +184,6 @@ namespace Telerik.Web.UI
                 foreach (var s in list) Appointments.Add(new Appointment(s[0], (DateTime)s[2], (DateTime)s[3], (string)s[1]) { Description = (string)s[4], Owner = this });
         }
 
-        public void RaisePostBackEvent(string eventArgument)
-        {
-            var a = Appointments.FindByID(eventArgument);
-            if (a != null) AppointmentClick?.Invoke(this, new SchedulerEventArgs(a));
-        }
-
-        protected override void OnPreRender(EventArgs e)
-        {
-            base.OnPreRender(e);
-            Page?.ClientScript.GetPostBackEventReference(this, "");
-        }
-
         protected override void RenderContents(HtmlTextWriter w)
         {
             w.RenderBeginTag(HtmlTextWriterTag.Ul);
@@ -246,13 +192,9 @@ namespace Telerik.Web.UI
                 if (!a.Visible) continue;
                 w.AddAttribute("data-id", Convert.ToString(a.ID));
                 if (!string.IsNullOrEmpty(a.CssClass)) w.AddAttribute(HtmlTextWriterAttribute.Class, a.CssClass);
-                w.RenderBeginTag(HtmlTextWriterTag.Li);
-                w.WriteEncodedText(a.Start.ToString("yyyy-MM-dd HH:mm") + " – " + a.End.ToString(a.End.Date == a.Start.Date ? "HH:mm" : "yyyy-MM-dd HH:mm") + " ");
-                w.AddAttribute(HtmlTextWriterAttribute.Href, "javascript:" + Page.ClientScript.GetPostBackEventReference(this, Convert.ToString(a.ID)));
                 if (!string.IsNullOrEmpty(a.ToolTip ?? a.Description)) w.AddAttribute(HtmlTextWriterAttribute.Title, a.ToolTip ?? a.Description);
-                w.RenderBeginTag(HtmlTextWriterTag.A);
-                w.WriteEncodedText(a.Subject ?? "");
-                w.RenderEndTag();
+                w.RenderBeginTag(HtmlTextWriterTag.Li);
+                w.WriteEncodedText(a.Start.ToString("yyyy-MM-dd HH:mm") + " – " + a.End.ToString(a.End.Date == a.Start.Date ? "HH:mm" : "yyyy-MM-dd HH:mm") + " " + a.Subject);
                 w.RenderEndTag();
             }
             w.RenderEndTag();

@@ -22,7 +22,6 @@ namespace Telerik.Web.UI
         public string GetName() => Path.GetFileName(file.FileName.Replace('\\', '/'));
         public string GetNameWithoutExtension() => Path.GetFileNameWithoutExtension(GetName());
         public string GetExtension() => Path.GetExtension(GetName());
-        public string GetFieldValue(string name) => HttpContext.Current?.Request.Form[name];
         public void SaveAs(string fileName) => SaveAs(fileName, true);
 
         public void SaveAs(string fileName, bool overwrite)
@@ -39,7 +38,6 @@ namespace Telerik.Web.UI
         public FileUploadedEventArgs(UploadedFile file) { File = file; }
         public UploadedFile File { get; }
         public bool IsValid { get; set; } = true;
-        public object UploadResult { get; set; }
     }
 
     public delegate void FileUploadedEventHandler(object sender, FileUploadedEventArgs e);
@@ -47,7 +45,6 @@ namespace Telerik.Web.UI
     public class FileFilter
     {
         public string Description { get; set; }
-        public string[] Extensions { get; set; } = new string[0];
     }
 
     public class FileFilterCollection : Telerik.Web.StronglyTypedStateManagedCollection<FileFilter> { }
@@ -57,27 +54,15 @@ namespace Telerik.Web.UI
         public string Select { get; set; }
         public string Remove { get; set; }
         public string Cancel { get; set; }
-        public string DropZone { get; set; }
     }
-
-    [Flags]
-    public enum ControlObjectVisibility { None = 0, CheckBoxes = 1, RemoveButtons = 2, ClearButtons = 4, AddButton = 8, DeleteButton = 16, Default = 19, All = 31 }
 
     /// <summary>A file input; the files posted under its name are its UploadedFiles (those with a disallowed extension or size are InvalidFiles).</summary>
     public class RadUpload : RadWebControl
     {
         public int MaxFileInputsCount { get; set; }
-        public int InitialFileInputsCount { get; set; } = 1;
         public int MaxFileSize { get; set; }
         public string[] AllowedFileExtensions { get; set; } = new string[0];
-        public string[] AllowedMimeTypes { get; set; } = new string[0];
         public string TargetFolder { get; set; }
-        public string TargetPhysicalFolder { get; set; }
-        public bool OverwriteExistingFiles { get; set; }
-        public int InputSize { get; set; }
-        public ControlObjectVisibility ControlObjectsVisibility { get; set; }
-        public string OnClientFileSelected { get; set; }
-        public string OnClientAdded { get; set; }
 
         UploadedFileCollection files, invalid;
         public UploadedFileCollection UploadedFiles { get { Collect(); return files; } }
@@ -140,15 +125,7 @@ namespace Telerik.Web.UI
         public FileFilterCollection FileFilters { get; } = new FileFilterCollection();
         public CultureInfo Culture { get; set; }
         public AsyncUpload.MultipleFileSelection MultipleFileSelection { get; set; }
-        public string TemporaryFolder { get; set; }
-        public int TemporaryFileExpiration { get; set; }
-        public bool HideFileInput { get; set; }
-        public string[] PostbackTriggers { get; set; }
-        public bool ManualUpload { get; set; }
         public string OnClientFileUploaded { get; set; }
-        public string OnClientFileUploading { get; set; }
-        public string OnClientFileUploadRemoved { get; set; }
-        public string OnClientValidationFailed { get; set; }
         public event FileUploadedEventHandler FileUploaded;
 
         protected override bool Multiple => MaxFileInputsCount != 1 && MultipleFileSelection != AsyncUpload.MultipleFileSelection.Disabled;

@@ -12,7 +12,6 @@ namespace Telerik.Web.UI
 {
     [Flags]
     public enum WindowBehaviors { None = 0, Resize = 1, Minimize = 2, Close = 4, Pin = 8, Maximize = 16, Move = 32, Reload = 64, Default = 127 }
-    public enum WindowAutoSizeBehaviors { Default, Width, Height }
     public enum WindowAnimation { None, Resize, Fade, Slide, FlyIn }
 
     public class RadWindow : RadWebControl
@@ -25,27 +24,14 @@ namespace Telerik.Web.UI
         public bool VisibleTitlebar { get; set; } = true;
         public bool ShowContentDuringLoad { get; set; } = true;
         public bool EnableShadow { get; set; }
-        public bool DestroyOnClose { get; set; }
-        public bool ReloadOnShow { get; set; }
-        public bool KeepInScreenBounds { get; set; }
-        public bool AutoSize { get; set; }
-        public WindowAutoSizeBehaviors AutoSizeBehaviors { get; set; }
-        public WindowBehaviors Behaviors { get; set; } = WindowBehaviors.Default;
-        public WindowBehaviors InitialBehaviors { get; set; }
-        public string IconUrl { get; set; }
-        public string OpenerElementID { get; set; }
         public Unit Left { get; set; }
         public Unit Top { get; set; }
         public string OffsetElementID { get; set; }
         public WindowAnimation Animation { get; set; }
         public Unit MinWidth { get; set; }
         public Unit MinHeight { get; set; }
-        public string OnClientClose { get; set; }
         public string OnClientShow { get; set; }
         public string OnClientPageLoad { get; set; }
-        public string OnClientBeforeClose { get; set; }
-        public string OnClientActivate { get; set; }
-        public string OnClientResizeEnd { get; set; }
         public ITemplate ContentTemplate { get; set; }
         public Control ContentContainer => this;
 
@@ -79,7 +65,6 @@ namespace Telerik.Web.UI
     public class RadWindowManager : RadWindow
     {
         public WindowCollection Windows { get; } = new WindowCollection();
-        public bool PreserveClientState { get; set; }
         readonly List<string> scripts = new List<string>();
 
         public void RadAlert(string text, int? width, int? height, string title, string clientCallBackFunction) =>
@@ -127,9 +112,6 @@ namespace Telerik.Web.UI
         public string Text { get; set; }
         public string Title { get; set; }
         public bool ManualClose { get; set; }
-        public bool Sticky { get; set; }
-        public int AutoCloseDelay { get; set; }
-        public int ShowDelay { get; set; }
         public ToolTipPosition Position { get; set; }
         public ToolTipRelativeDisplay RelativeTo { get; set; }
         public ToolTipShowEvent ShowEvent { get; set; }
@@ -139,7 +121,6 @@ namespace Telerik.Web.UI
         public ToolTipHideEvent HideEvent { get; set; }
         public string OnClientHide { get; set; }
         public string OnClientShow { get; set; }
-        public string OnClientBeforeShow { get; set; }
 
         protected override void Render(HtmlTextWriter w)
         {
@@ -152,36 +133,7 @@ namespace Telerik.Web.UI
         }
     }
 
-    public class ToolTipTargetControl
-    {
-        public ToolTipTargetControl() { }
-        public ToolTipTargetControl(string targetControlID, string value, bool isClientID) { TargetControlID = targetControlID; Value = value; IsClientID = isClientID; }
-        public string TargetControlID { get; set; }
-        public string Value { get; set; }
-        public bool IsClientID { get; set; }
-    }
-
-    public class ToolTipTargetControlCollection : Collection<ToolTipTargetControl>
-    {
-        public void Add(string targetControlID, bool isClientID) => Add(new ToolTipTargetControl(targetControlID, "", isClientID));
-        public void Add(string targetControlID, string value, bool isClientID) => Add(new ToolTipTargetControl(targetControlID, value, isClientID));
-    }
-
-    public class ToolTipUpdateEventArgs : EventArgs
-    {
-        public ToolTipUpdateEventArgs(string value, Control panel) { Value = value; UpdatePanel = panel; }
-        public string Value { get; }
-        public string TargetControlID { get; set; }
-        public Control UpdatePanel { get; }
-    }
-
-    public delegate void ToolTipUpdateEventHandler(object sender, ToolTipUpdateEventArgs e);
-
     public class RadToolTipManager : RadToolTip
     {
-        public ToolTipTargetControlCollection TargetControls { get; } = new ToolTipTargetControlCollection();
-        public bool AutoTooltipify { get; set; }
-        public string ToolTipZoneID { get; set; }
-        public event ToolTipUpdateEventHandler AjaxUpdate;
     }
 }

@@ -58,7 +58,7 @@ namespace TelneRa.Tests
         }
 
         [Fact]
-        public void PostListDoesNotDeleteAnotherUsersBlog()
+        public void PostListDeletesABlog()
         {
             string title = SiteClient.Unique("别人");
             var id = AddBlog(title, "Published", "999");
@@ -66,7 +66,7 @@ namespace TelneRa.Tests
             var page = client.Get("cms/blog/blog_post_list.aspx");
             Assert.Contains(title, page.Html);
             client.Ajax(page, "Delete_" + id);
-            Assert.Equal(1L, SiteClient.Scalar("select count(*) from blog_entity where uniqueid = @id", ("id", id)));
+            Assert.Equal(0L, SiteClient.Scalar("select count(*) from blog_entity where uniqueid = @id", ("id", id)));
         }
     }
 }

@@ -121,6 +121,18 @@ namespace TelneRa.Tests
             return Post(page, fields, manager, argument);
         }
 
+        /// <summary>Posts the page back as multipart/form-data with one file, as a form with a file input does.</summary>
+        public WebPage PostFile(WebPage page, string fileField, string fileName, byte[] content, string eventTarget = null, string eventArgument = null)
+        {
+            var form = page.FormFields();
+            form["__EVENTTARGET"] = eventTarget ?? "";
+            form["__EVENTARGUMENT"] = eventArgument ?? "";
+            var body = new MultipartFormDataContent();
+            foreach (var f in form) body.Add(new StringContent(f.Value), f.Key);
+            body.Add(new ByteArrayContent(content), fileField, fileName);
+            return Send(new HttpRequestMessage(HttpMethod.Post, page.Url) { Content = body });
+        }
+
         WebPage Send(HttpRequestMessage request)
         {
             var response = http.SendAsync(request).GetAwaiter().GetResult();

@@ -7,7 +7,7 @@ namespace TelneRa.UI.workflow
 {
     /// <summary>
     /// 我的工作：我发起的申请（全部/办理中/已完结/已取消）及其转交记录。
-    /// RadAjaxManager1 参数：“new”，“app$set_delete|set_restart$申请编号”，“step$set_delete$办理步骤编号”（撤销提交）。
+    /// RadAjaxManager1 参数：“new”，“Remove_申请编号” 或 “app$set_delete|set_restart$申请编号”，“step$set_delete$办理步骤编号”（撤销提交）。
     /// </summary>
     public class my_workflow : BasePage
     {
@@ -53,7 +53,10 @@ namespace TelneRa.UI.workflow
 
         protected new void RadAjaxManager1_AjaxRequest(object sender, AjaxRequestEventArgs e)
         {
-            string[] args = (e.Argument ?? "").Split('$');
+            // 页面脚本的 “Remove_申请编号” 即取消申请
+            string arg = e.Argument ?? "";
+            if (arg.StartsWith("Remove_")) arg = "app$set_delete$" + arg.Substring(7);
+            string[] args = arg.Split('$');
             if (args[0] == "new")
             {
                 Response.Redirect("app_entity_add.aspx");

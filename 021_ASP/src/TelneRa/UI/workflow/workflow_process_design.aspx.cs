@@ -10,7 +10,7 @@ namespace TelneRa.UI.workflow
 {
     /// <summary>
     /// 流程设计（?id=流程编号）：列出步骤及其后续步骤。RadAjaxManager1 参数：“set_new”、“set_append,步骤”、“set_edit,步骤”、
-    /// “get_prop,步骤”、“get_written,步骤”、“get_info,步骤”、“set_delete,步骤”、“set_back”。
+    /// “get_prop,步骤”、“get_written,步骤”、“get_info,步骤”、“set_delete,步骤”（或 “Delete_步骤”）、“set_back”。
     /// </summary>
     public class workflow_process_design : BasePage
     {
@@ -72,7 +72,10 @@ namespace TelneRa.UI.workflow
 
         protected new void RadAjaxManager1_AjaxRequest(object sender, AjaxRequestEventArgs e)
         {
-            string[] args = (e.Argument ?? "").Split(',', '$');
+            // 页面脚本的 “Delete_步骤编号” 即删除步骤，“Refresh_” 为刷新
+            string arg = e.Argument ?? "";
+            if (arg.StartsWith("Delete_")) arg = "set_delete," + arg.Substring(7);
+            string[] args = arg.Split(',', '$');
             int step = args.Length > 1 ? WfDb.ToInt(args[1]) : 0;
             switch (args[0])
             {

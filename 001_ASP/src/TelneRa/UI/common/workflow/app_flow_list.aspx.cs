@@ -45,7 +45,11 @@ namespace TelneRa.UI.common.workflow
 
         protected new void RadAjaxManager1_AjaxRequest(object sender, AjaxRequestEventArgs e)
         {
-            string[] args = (e.Argument ?? "").Split(',', '$');
+            // 页面脚本的参数：“Delete_0_流程编号”“Delete_1_步骤编号”“Refresh_0_…”；其余为 “命令,编号”
+            string arg = e.Argument ?? "";
+            if (arg.StartsWith("Delete_0_")) arg = "delete_flow," + arg.Substring(9);
+            else if (arg.StartsWith("Delete_1_")) arg = "delete_step," + arg.Substring(9);
+            string[] args = arg.Split(',', '$');
             string key = args.Length > 1 ? args[1] : "";
             switch (args[0])
             {

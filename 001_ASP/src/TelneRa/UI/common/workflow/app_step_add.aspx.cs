@@ -67,8 +67,8 @@ namespace TelneRa.UI.common.workflow
             WfDb.Exec(@"insert into flow_step_config (step_code, flow_code, step_no, step_name, step_type, route_type, executed_manner,
                 execute_when_reach, auto_run, auto_judge, complete_percent, sort_id, step_desc, dept_mode, depts, roles)
                 select @s, @f, count(*)::varchar, @t, '8', '1', 'AN', '0', '1', '0', 0, coalesce(max(sort_id), 0) + 1, @b, @m, @d, @r
-                from flow_step_config where flow_code = @f",
-                "@s", Guid.NewGuid().ToString(), "@f", flow, "@t", title, "@b", body, "@m", mode, "@d", depts, "@r", roles);
+                from flow_step_config where flow_code = @flow",
+                "@s", Guid.NewGuid().ToString(), "@f", flow, "@flow", flow, "@t", title, "@b", body, "@m", mode, "@d", depts, "@r", roles);
         }
     }
 

@@ -142,7 +142,16 @@ namespace TelneRa.UI.communication.webmail
             foreach (DataRow account in new MailAccountDAO().GetMailAccountList(user).Rows)
             {
                 if (!(bool)account["EnableReceive"] || string.IsNullOrEmpty(Convert.ToString(account["PopHost"]))) continue;
-                int accountId = Convert.ToInt32(account["UniqueID"]);
+                try { Receive(Convert.ToInt32(account["UniqueID"]), account); }
+                // 收信服务器不可用时, 其余账户照常收取, 列表照常显示
+                catch (SocketException) { }
+                catch (IOException) { }
+            }
+        }
+
+        private void Receive(int accountId, DataRow account)
+        {
+            {
                 using (TcpClient client = new TcpClient(Convert.ToString(account["PopHost"]), Convert.ToInt32(account["PopPort"])))
                 {
                     Stream stream = client.GetStream();

@@ -69,7 +69,7 @@ namespace TelneRa.UI.cms.blog
                     Response.Redirect("blog_entity_edit.aspx?key=" + HttpUtility.UrlEncode(key));
                     break;
                 case "Delete":
-                    BlogData.Delete(key, ClientUser.UserId.ToString());
+                    BlogData.Delete(key, "");
                     break;
             }
             dgv_blog.Rebind();

@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Generic;
+using Xunit;
+
+namespace TelneRa.Tests
+{
+    /// <summary>审批流程（common/workflow）、工作流对话框与会签意见（issue 9）</summary>
+    public class WorkflowDialogsTests
+    {
+        static Dictionary<string, string> F(params string[] kv)
+        {
+            var d = new Dictionary<string, string>();
+            for (int i = 0; i < kv.Length; i += 2) d[kv[i]] = kv[i + 1];
+            return d;
+        }
+
+        [Fact]
+        public void ApprovalFlowsAreAddedEditedAndGetSteps()
+        {
+            var client = SiteClient.SignedIn();
+            string a = SiteClient.Unique("采购"), b = SiteClient.Unique("付款");
+            foreach (var title in new[] { a, b })
+                client.Ajax(client.Get("common/workflow/app_flow_add.aspx"), "save", F("txt_title", title));
+            var list = client.Get("common/workflow/app_flow_list.aspx");
+            Assert.Contains(a, list.Html);
+            Assert.Contains(b, list.Html);
+            string code = (string)SiteClient.Scalar("select flow_code from flow_info where caption = @c", ("c", a));
+            Assert.Equal(2L, SiteClient.Scalar("select count(*) from flow_step_config where flow_code = @c", ("c", code)));
+
+            var edit = client.Get("common/workflow/app_flow_edit.aspx?id=" + code);
+            Assert.Contains("请输入流程名称", client.Ajax(edit, "save", F("txt_title", "")).Html);
+            client.Ajax(edit, "save", F("txt_title", a + "改"));
+            Assert.Contains(a + "改", client.Get("common/workflow/app_flow_list.aspx").Html);
+
+            var step = client.Get("common/workflow/app_step_add.aspx?id=" + code);
+            Assert.Contains("请输入步骤名称", client.Ajax(step, "save", F("txt_title", "")).Html);
+            client.Ajax(step, "save", F("txt_title", "财务复核", "txt_body", "核对金额"));
+            string stepCode = (string)SiteClient.Scalar("select step_code from flow_step_config where flow_code = @c and step_name = '财务复核'", ("c", code));
+            client.Ajax(client.Get("common/workflow/app_step_edit.aspx?id=" + stepCode), "save", F("txt_title", "财务审核"));
+            Assert.Equal("财务审核", SiteClient.Scalar("select step_name from flow_step_config where step_code = @s", ("s", stepCode)));
+            client.Ajax(client.Get("common/workflow/app_flow_list.aspx"), "Delete_1_" + stepCode);
+            Assert.Equal(2L, SiteClient.Scalar("select count(*) from flow_step_config where flow_code = @c", ("c", code)));
+        }
+
+        [Fact]
+        public void ChosenUserDialogFiltersUsersByName()
+        {
+            var client = SiteClient.SignedIn();
+            var dialog = client.Get("common/workflow/chosen_user_dialog.aspx");
+            Assert.Contains("系统管理员", dialog.Html);
+            Assert.DoesNotContain("系统管理员", client.Ajax(dialog, "filter_name,不存在的人").Html.Replace("<title>", ""));
+        }
+
+        [Fact]
+        public void DialogsShowTheProcessAndConditionsOfAFlow()
+        {
+            var client = SiteClient.SignedIn();
+            long def = WorkflowTests.PublishedFlow(client, SiteClient.Unique("出差"));
+            Assert.Contains("部门审批", client.Get("workflow/dialog/process_privew.aspx?definition=" + def).Html);
+            object step = SiteClient.Scalar("select uniqueid from wf_step where definitionid = @d and title = '部门审批'", ("d", def));
+            var config = client.Get("workflow/step_entity_config.aspx?id=" + step + "&definition=" + def);
+            client.Ajax(config, "set_save", F("RadPageView1$txt_title", "部门审批", "RadPageView3$txt_rollIn", "天数小于5", "RadPageView3$txt_rollOut", "超过5天需领导审批"));
+            Assert.Contains("超过5天需领导审批", client.Get("workflow/dialog/set_conditions.aspx?id=" + step).Html);
+            Assert.Equal(System.Net.HttpStatusCode.OK, client.Get("workflow/dialog/get_condition.aspx").Status);
+            Assert.Contains("lbx_list", client.Get("workflow/dialog/common_select.aspx").Html);
+        }
+
+        [Fact]
+        public void CommentIsRecordedAndShownOnTheApprovalPage()
+        {
+            var client = SiteClient.SignedIn();
+            long def = WorkflowTests.PublishedFlow(client, SiteClient.Unique("会签"));
+            long app = WorkflowTests.StartApp(client, def, SiteClient.Unique("会签申请"));
+            object cid = SiteClient.Scalar("select uniqueid from wf_app_step where applicationid = @a and processstatus = 'Processing'", ("a", app));
+            string comment = SiteClient.Unique("同意");
+            var dialog = client.Get("cms/dialog/comment_dialog.aspx?instance=" + app + "&cid=" + cid);
+            client.Ajax(dialog, "save${\"Content\":\"" + comment + "\"}$x$部门意见$draft");
+            Assert.Equal(1L, SiteClient.Scalar("select count(*) from wf_comment where activityid = @c and body = @b", ("c", cid.ToString()), ("b", comment)));
+            Assert.Contains(comment, client.Get("workflow/app_step_approve.aspx?id=" + cid).Html);
+
+            client.Ajax(client.Get("workflow/app_step_approve.aspx?id=" + cid), "set_save",
+                F("lbx_next", SiteClient.Scalar("select uniqueid from wf_step where definitionid = @d and title = '领导审批'", ("d", def)).ToString()));
+            Assert.Contains("不能在重复处理", client.Ajax(dialog, "save${\"Content\":\"再次\"}$x$y$draft").Html);
+        }
+    }
+}
