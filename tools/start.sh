@@ -17,7 +17,9 @@ if [ "$NOBUILD" != 1 ]; then
 fi
 
 # --- site folder: web.config, bin/, each markup file at its virtual path
-rm -rf "$SITE"; mkdir -p "$SITE/bin"
+# uploaded files stay; bin, web.config and the markup are laid anew
+mkdir -p "$SITE"; rm -rf "$SITE/bin" "$SITE/web.config"; find "$SITE" \( -name '*.aspx' -o -name '*.ascx' -o -name '*.asmx' \) -delete
+mkdir -p "$SITE/bin"
 cp "$BIN"/*.dll "$SITE/bin/"
 parts=$(grep -oE 'Include="[0-9]{3}_[^/"]+' TelneRa.csproj | cut -d'"' -f2 | sort -u)
 [ -n "$EXTRAPARTS" ] && parts="$parts $EXTRAPARTS"
@@ -98,6 +100,12 @@ nohup fastcgi-mono-server4 /applications=/:"$SITE"/ /socket=tcp:127.0.0.1:$FCGIP
   > "$RUN/mono.log" 2>&1 &
 echo $! > "$RUN/fastcgi.pid"
 nginx -c "$RUN/nginx.conf"
+# --- mail server for webmail (#11, helper "mail"): opensmtpd on 127.0.0.1:$SMTPPORT, dovecot POP3 on 127.0.0.1:$POPPORT
+# (Debian packages opensmtpd dovecot-pop3d; accounts in tools/mailusers). Env: SMTPPORT (2525), POPPORT (1110).
+if command -v /usr/sbin/smtpd >/dev/null && command -v /usr/sbin/dovecot >/dev/null; then
+  RUN="$RUN" SMTPPORT=${SMTPPORT:-2525} POPPORT=${POPPORT:-1110} bash tools/mailserver.sh start
+fi
+# --- end mail server
 for i in $(seq 1 120); do
   code=$(curl -s -o /dev/null -w '%{http_code}' "http://127.0.0.1:$PORT/default.aspx" || true)
   [ "$code" = 200 ] && break

@@ -1,4 +1,4 @@
-// Stand-in for Telerik.Web.UI (commercial, served by no registry): AJAX manager, panels, script/style/skin managers,
+// Stand-in for Telerik.Web.UI (commercial, served by no registry): AJAX manager, loading panel, script/style/skin managers,
 // code blocks and form decorator. There is no partial rendering: an "AJAX request" is an ordinary postback of the
 // manager (IPostBackEventHandler), raised by a small $find(id).ajaxRequest(arg) script the manager writes.
 using System;

@@ -109,7 +109,7 @@ namespace Telerik.Web.UI
 
         public override void InitializeDataCell(TableCell cell, GridDataItem item)
         {
-            cell.Text = item.SelectorHtml(true);
+            cell.Controls.Add(item.Selector(true));
         }
     }
 

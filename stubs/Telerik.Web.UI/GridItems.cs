@@ -100,12 +100,18 @@ namespace Telerik.Web.UI
 
         public GridNestedViewItem ChildItem { get; internal set; }
 
-        /// <summary>The check box (or radio button) whose posted value selects this row.</summary>
-        internal string SelectorHtml(bool multi)
+        /// <summary>The check box (or radio button) whose posted value selects this row; drawn when rendered, so it shows Selected as it is then.</summary>
+        internal Control Selector(bool multi) => new RowSelector { Item = this, Multi = multi };
+
+        class RowSelector : Control
         {
-            var view = OwnerTableView;
-            return "<input type=\"" + (multi ? "checkbox" : "radio") + "\" name=\"" + HttpUtility.HtmlAttributeEncode(view.SelectFieldName)
-                + "\" value=\"" + ItemIndex + "\"" + (Selected ? " checked=\"checked\"" : "") + " />";
+            public GridDataItem Item;
+            public bool Multi;
+            protected override void Render(HtmlTextWriter writer)
+            {
+                writer.Write("<input type=\"" + (Multi ? "checkbox" : "radio") + "\" name=\"" + HttpUtility.HtmlAttributeEncode(Item.OwnerTableView.SelectFieldName)
+                    + "\" value=\"" + Item.ItemIndex + "\"" + (Item.Selected ? " checked=\"checked\"" : "") + " />");
+            }
         }
     }
 

@@ -266,7 +266,7 @@ namespace Telerik.Web.UI
         class RowSelectorColumn : GridColumn
         {
             public override void InitializeHeaderCell(TableCell cell, GridTableView view) { }
-            public override void InitializeDataCell(TableCell cell, GridDataItem item) { cell.Text = item.SelectorHtml(item.OwnerTableView.OwnerGrid.AllowMultiRowSelection); }
+            public override void InitializeDataCell(TableCell cell, GridDataItem item) { cell.Controls.Add(item.Selector(item.OwnerTableView.OwnerGrid.AllowMultiRowSelection)); }
         }
 
         /// <summary>Orders values of one field: nulls first, then by IComparable (numbers and dates by value), else by text.</summary>

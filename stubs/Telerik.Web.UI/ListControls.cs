@@ -554,9 +554,15 @@ namespace Telerik.Web.UI
 
     public enum RadButtonType { StandardButton, LinkButton, ToggleButton, SkinnedButton }
 
+    public class RadButtonIcon
+    {
+        public string PrimaryIconUrl { get; set; }
+    }
+
     /// <summary>A submit button; with AutoPostBack off it is a plain button that does not post.</summary>
     public class RadButton : Button
     {
+        public RadButtonIcon Icon { get; } = new RadButtonIcon();
         public bool AutoPostBack { get; set; } = true;
         public string OnClientClicking { get; set; }
         public string OnClientClicked { get; set; }

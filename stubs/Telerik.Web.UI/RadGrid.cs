@@ -174,6 +174,7 @@ namespace Telerik.Web.UI
                     PageIndexChanged?.Invoke(this, pe);
                     if (pe.Canceled) return;
                     CurrentPageIndex = page;
+                    ExpandedIndexes = new HashSet<int>();
                     Rebind();
                     break;
                 case SortCommandName:

@@ -91,7 +91,7 @@ namespace TelneRa.Tests
             var client = SiteClient.SignedIn();
             long def = PublishedFlow(client, SiteClient.Unique("报销"));
             Assert.Contains("请选择转交的后续步骤", client.Ajax(client.Get("workflow/app_step_add.aspx?definition=" + def), "set_new",
-                F("hid_title", "无步骤", "hid_customize", "x")).Html);
+                F("hid_title", "无步骤", "hid_customize", "x", "lbx_next", "")).Html);
             string title = SiteClient.Unique("报销申请");
             long app = StartApp(client, def, title);
             Assert.Contains(title, client.Get("workflow/my_workflow.aspx").Html);
@@ -119,7 +119,8 @@ namespace TelneRa.Tests
             var review = client.Get("workflow/app_step_review.aspx?id=" + Pending(app));
             Assert.Contains(title, review.Html);
             var monitor = client.Get("workflow/app_entity_monitoring.aspx");
-            Assert.Contains(title, client.Post(monitor, null, "tree_folder", "0").Html);
+            long node = Id("select count(*) from wf_definition where state = 'Published' and uniqueid < @d", ("d", def));
+            Assert.Contains(title, client.Post(monitor, null, "tree_folder", node.ToString()).Html);
 
             var mine = client.Get("workflow/my_workflow.aspx");
             client.Ajax(mine, "Remove_" + app);

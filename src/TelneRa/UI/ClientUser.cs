@@ -71,6 +71,23 @@ namespace TelneRa.UI
             };
         }
 
+        /// <summary>
+        /// 当前用户的身份：角色为用户可以打开的模块的关键字（管理员为全部模块），页面以 User.IsInRole(模块关键字) 检查权限
+        /// </summary>
+        public System.Security.Principal.IPrincipal Principal
+        {
+            get
+            {
+                DataTable dt = SqlHelper.ExecuteDataTable(CommandType.Text,
+                    "select m.key from sys_module m where @admin or exists (select 1 from member_role_module rm where rm.module_id = m.id"
+                    + " and (rm.role_id = @role_id or rm.role_id in (select role_id from member_user_role where user_id = @user_id)))",
+                    new SqlParameter("@admin", IsAdmin), new SqlParameter("@role_id", RoleId), new SqlParameter("@user_id", Id));
+                string[] roles = new string[dt.Rows.Count];
+                for (int i = 0; i < roles.Length; i++) roles[i] = Convert.ToString(dt.Rows[i][0]);
+                return new System.Security.Principal.GenericPrincipal(new System.Security.Principal.GenericIdentity(USER_NAME ?? ""), roles);
+            }
+        }
+
         private UserProfile _profile;
         public UserProfile Profile
         {

@@ -43,6 +43,7 @@ namespace TelneRa.UI
                 Response.Redirect("~/default.aspx", true);
                 return;
             }
+            Context.User = ClientUser.Principal;
             base.OnPreInit(e);
         }
 
