@@ -126,6 +126,11 @@ create table if not exists sys_user_log (id serial primary key, user_name varcha
 -- ==== part 006_TelneRaUIsystemregister ====
 
 -- ==== part 007_TelneRa ====
+-- 功能模块（sys_module）的链接地址、系统通知（通知名、接收地址）与打开窗口的大小或全屏（module_entity_add/edit）
+alter table sys_module add column if not exists url varchar(500), add column if not exists notify boolean not null default false,
+  add column if not exists notify_key varchar(100), add column if not exists notify_url varchar(500),
+  add column if not exists width int not null default 0, add column if not exists height int not null default 0,
+  add column if not exists fullscreen boolean not null default true;
 
 -- ==== part 008_TelneRa ====
 

@@ -64,6 +64,11 @@ insert into sys_menu (module_id, key, title, icon, url, sort_id)
   select id, 'register', '注册信息', 'skin/img/icons/16x16/key.png', 'system/register/system_register.aspx', 90 from sys_module where key = 'system';
 
 -- ==== part 007_TelneRa ====
+insert into sys_menu (module_id, key, title, icon, url, sort_id)
+  select m.id, v.key, v.title, v.icon, v.url, v.sort_id from sys_module m, (values
+    ('menu_list', '导航菜单', 'skin/img/icons/16x16/application_side_tree.png', 'navigation/menu_entity_list.aspx', 80),
+    ('module_add', '创建功能模块', 'skin/img/icons/16x16/application_add.png', 'system/navigation/module_entity_add.aspx', 81)
+  ) as v(key, title, icon, url, sort_id) where m.key = 'system';
 
 -- ==== part 008_TelneRa ====
 
@@ -121,6 +126,9 @@ insert into sys_config (name, value) values ('site_name', '协同办公系统'),
   ('Entity_Code', '100000'), ('Entity_Name', '总公司');
 
 -- ==== part 017_ASP ====
+insert into sys_menu (module_id, key, title, icon, url, sort_id)
+  select id, 'module_group_add', '创建模块分组', 'skin/img/icons/16x16/folder_add.png', 'system/navigation/dialog/module_group_add.aspx', 82
+  from sys_module where key = 'system';
 
 -- ==== part 018_ASP ====
 insert into sys_menu (module_id, key, title, icon, url, sort_id) values
@@ -129,6 +137,13 @@ insert into sys_menu (module_id, key, title, icon, url, sort_id) values
 -- ==== part 019_TelneRa ====
 
 -- ==== part 020_TelneRa ====
+insert into sys_menu (module_id, key, title, icon, url, sort_id)
+  select m.id, v.key, v.title, v.icon, v.url, v.sort_id from sys_module m, (values
+    ('vehicle_list', '车辆管理', 'skin/img/icons/16x16/car.png', 'erp/vehicle/vehicle_entity_list.aspx', 11),
+    ('vehicle_add', '添加车辆', 'skin/img/icons/16x16/car_add.png', 'erp/vehicle/vehicle_entity_add.aspx', 12),
+    ('vehicle_apt', '车辆预约审核', 'skin/img/icons/16x16/document_mark_as_final.png', 'erp/vehicle/vehicle_apt_list.aspx', 13),
+    ('vehicle_my_apt', '我的车辆预约', 'skin/img/icons/16x16/text_list_bullets.png', 'erp/vehicle/my_apt_list.aspx', 14))
+    as v(key, title, icon, url, sort_id) where m.key = 'office';
 
 -- ==== part 021_ASP ====
 insert into sys_module (key, title, icon, sort_id) values ('workflow', '工作流程', 'skin/img/icons/16x16/chart_organisation.png', 20);

@@ -26,6 +26,11 @@ namespace TelneRa.UI.workflow
         protected RadContextMenu RadContextMenu1;
         protected System.Web.UI.HtmlControls.HtmlForm form1;
 
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            tree_folder.NodeClick += (s, a) => { dgv_list.CurrentPageIndex = 0; dgv_list.Rebind(); };
+        }
+
         protected void dgv_list_NeedDataSource(object sender, GridNeedDataSourceEventArgs e)
         {
             string folder = tree_folder.SelectedValue;

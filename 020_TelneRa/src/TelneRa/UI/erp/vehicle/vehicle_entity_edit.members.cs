@@ -22,12 +22,6 @@ namespace TelneRa.UI.erp.vehicle
             get { return new VehicleBLL(loggingSessionInfo); }
         }
 
-        /// <summary>登录名对应的姓名</summary>
-        protected string ResolveUserTrueName(string account)
-        {
-            return Convert.ToString(SqlHelper.ExecuteScalar(CommandType.Text, "select full_name from member_user where account = @account", new SqlParameter("@account", account ?? "")));
-        }
-
         /// <summary>列表中各项的值（逗号分隔）</summary>
         protected string GetControlValues(RadListBox list)
         {
