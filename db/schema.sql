@@ -279,10 +279,37 @@ create table webmail_mail (
 create index webmail_mail_user on webmail_mail (user_name, folder);
 
 -- ==== part 026_TelneRa ====
+-- 员工档案（state：0 试用、1 在职、2 离职、3 退休、4 非在编；author 档案的开放方式 Published/Authorization/Private）与岗位等内容枚举
+create table if not exists content_enum (uniqueid serial primary key, enum_type varchar(50) not null, enum_text varchar(100) not null, sort_id int not null default 0);
+create table if not exists hr_profile (
+  uniqueid serial primary key, name_cn varchar(50) not null, name_en varchar(100) not null default '', sex varchar(20) not null default 'Undefined',
+  marital boolean not null default false, dept_id int, position_id int, serial_number varchar(50) not null default '', join_date date,
+  id_number varchar(50) not null default '', work_date date, country varchar(50) not null default '', race varchar(50) not null default '',
+  politics varchar(50) not null default '', birthday date, height numeric(6,1), weight numeric(6,1), born varchar(100) not null default '',
+  household varchar(100) not null default '', profile varchar(200) not null default '', address_household varchar(200) not null default '',
+  postcode_household varchar(20) not null default '', address_work varchar(200) not null default '', postcode_work varchar(20) not null default '',
+  school varchar(100) not null default '', major varchar(100) not null default '', teacher varchar(50) not null default '', graduate_date date,
+  degree varchar(50) not null default '', degree_number varchar(50) not null default '', foreign_lang varchar(50) not null default '',
+  foreign_level varchar(50) not null default '', profession varchar(100) not null default '', profession_number varchar(50) not null default '',
+  other varchar(100) not null default '', other_number varchar(50) not null default '', telphone varchar(50) not null default '',
+  email varchar(100) not null default '', im varchar(100) not null default '', card_number varchar(50) not null default '',
+  card_bank varchar(100) not null default '', social_number varchar(50) not null default '', fund_number varchar(50) not null default '',
+  emergency_name varchar(50) not null default '', emergency_telphone varchar(50) not null default '',
+  emergency_relationship varchar(50) not null default '', emergency_address varchar(200) not null default '',
+  author varchar(20) not null default 'Published', readers text not null default '', depts text not null default '', roles text not null default '',
+  summary text not null default '', state int not null default 1, creation_date timestamp not null default now());
 
 -- ==== part 027_ASP ====
 
 -- ==== part 028_TelneRa ====
+-- Documents and attachments: folders (kind 'folder') and files in one table; restype 0 my documents, 5 public documents;
+-- isentityfile 1 for attachments of other records (attach_upload); status 'DELETED' hides a row.
+create table if not exists sys_attachment (
+  id serial primary key, uniqueid uuid not null unique default gen_random_uuid(), parentid int not null default 0,
+  restype varchar(10) not null default '0', kind varchar(20) not null default 'file', title varchar(200) not null,
+  extension varchar(20), location varchar(500), filesize bigint not null default 0, width int, height int,
+  createdby varchar(50), createdbyname varchar(50), creationdate timestamp not null default now(),
+  lasteditdate timestamp not null default now(), status varchar(20) not null default 'SUCCESS', isentityfile int not null default 0);
 
 -- ==== part 029_ASP ====
 
@@ -293,6 +320,18 @@ create index webmail_mail_user on webmail_mail (user_name, folder);
 -- ==== part 032_ASP ====
 
 -- ==== part 033_TelneRa ====
+-- 考勤：休假类型（编号为请假单的类型值）；请假、出差申请（category Leave/Btrip；sattus_flow Draft 待审核、Published 已审核；next_auditor 审核者的用户编号）；打卡记录
+create table if not exists hr_leave_type (id varchar(20) primary key, name varchar(50) not null, sort_id int not null default 0);
+create table if not exists hr_attendance_apt (
+  uniqueid serial primary key, category varchar(10) not null, author int not null references member_user(id) on delete cascade,
+  author_dept int, company int, leave_ids varchar(200) not null default '', subject varchar(500) not null default '',
+  summary text not null default '', address varchar(200) not null default '', start_date timestamp not null, end_date timestamp not null,
+  all_day boolean not null default false, next_auditor int, sattus_flow varchar(20) not null default 'Draft',
+  flag_passed int not null default 0, is_finish boolean not null default false, is_success boolean not null default false,
+  audit_date timestamp, creation_date timestamp not null default now());
+create table if not exists hr_attendance_check (
+  uniqueid serial primary key, user_id int not null references member_user(id) on delete cascade, check_day date not null,
+  start_time timestamp, end_time timestamp, check_count int not null default 0);
 
 -- ==== part 034_TelneRa ====
 create table blog_channel (

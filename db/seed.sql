@@ -184,10 +184,33 @@ insert into sys_menu (module_id, key, title, icon, url, sort_id)
   ) as v(key, title, icon, url, sort_id) where m.key = 'communication';
 
 -- ==== part 026_TelneRa ====
+insert into sys_module (key, title, icon, sort_id) values ('hr', '人力资源', 'skin/img/icons/16x16/user_suit.png', 50) on conflict (key) do nothing;
+insert into member_role_module (role_id, module_id) select 1, id from sys_module where key = 'hr' on conflict do nothing;
+insert into sys_menu (module_id, key, title, icon, url, sort_id)
+  select m.id, v.key, v.title, v.icon, v.url, v.sort_id from sys_module m, (values
+    ('profile_list', '员工档案', 'skin/img/icons/16x16/vcard.png', 'hr/profile/profile_entity_list.aspx', 1),
+    ('profile_add', '创建员工档案', 'skin/img/icons/16x16/add.png', 'hr/profile/profile_entity_add.aspx', 2),
+    ('profile_console', '员工档案管理', 'skin/img/icons/16x16/page_white_edit.png', 'hr/profile/profile_console_list.aspx', 3))
+    as v(key, title, icon, url, sort_id) where m.key = 'hr';
+insert into content_enum (enum_type, enum_text, sort_id) values ('Position', '总经理', 1), ('Position', '部门经理', 2), ('Position', '职员', 3);
+insert into hr_profile (name_cn, name_en, sex, dept_id, position_id, serial_number, join_date, telphone, email, state) values
+  ('张三', 'Zhang San', 'Male', 1, 2, 'E001', '2020-03-01', '010-12345678', 'zhangsan@localhost', 1),
+  ('李四', '', 'Female', 1, 3, 'E002', '2021-07-15', '', 'lisi@localhost', 0);
 
 -- ==== part 027_ASP ====
 
 -- ==== part 028_TelneRa ====
+insert into sys_module (key, title, icon, sort_id) values ('document', '文档管理', 'skin/img/icons/16x16/folder.png', 30);
+insert into sys_menu (module_id, key, title, icon, url, sort_id)
+  select m.id, v.key, v.title, v.icon, v.url, v.sort_id from sys_module m, (values
+    ('doc_folder', '我的文档', 'skin/img/icons/16x16/folder_user.png', 'document/folder_entity_list.aspx', 1),
+    ('doc_public', '公共文档', 'skin/img/icons/16x16/folder.png', 'document/public_entity_list.aspx', 2),
+    ('doc_shared', '共享文档', 'skin/img/icons/16x16/folder_go.png', 'document/shared_entity_list.aspx', 3),
+    ('doc_disk', '网络硬盘', 'skin/img/icons/16x16/drive.png', 'document/disk_entity_list.aspx', 4),
+    ('doc_explorer', '文件管理器', 'skin/img/icons/16x16/folder_explore.png', 'document/dialog/file_explorer.aspx', 5),
+    ('doc_photo', '图片管理', 'skin/img/icons/16x16/pictures.png', 'document/dialog/photo_explorer.aspx', 6))
+    as v(key, title, icon, url, sort_id) where m.key = 'document';
+insert into member_role_module (role_id, module_id) select 1, id from sys_module where key = 'document';
 
 -- ==== part 029_ASP ====
 
@@ -198,6 +221,30 @@ insert into sys_menu (module_id, key, title, icon, url, sort_id)
 -- ==== part 032_ASP ====
 
 -- ==== part 033_TelneRa ====
+insert into sys_menu (module_id, key, title, icon, url, sort_id)
+  select m.id, v.key, v.title, v.icon, v.url, v.sort_id from sys_module m, (values
+    ('my_work', '我的考勤', 'skin/img/icons/16x16/calendar_view_week.png', 'hr/attendance/my_work.aspx', 11),
+    ('leave_add', '请假申请', 'skin/img/icons/16x16/data_chooser.png', 'hr/attendance/leave_entity_add.aspx', 12),
+    ('btrip_add', '出差申请', 'skin/img/icons/16x16/travel.png', 'hr/attendance/btrip_entity_add.aspx', 13),
+    ('leave_apt', '请假审核', 'skin/img/icons/16x16/document_mark_as_final.png', 'hr/attendance/leave_apt_list.aspx', 15),
+    ('btrip_apt', '出差审核', 'skin/img/icons/16x16/document_mark_as_final.png', 'hr/attendance/btrip_apt_list.aspx', 16))
+    as v(key, title, icon, url, sort_id) where m.key = 'hr';
+insert into hr_leave_type (id, name, sort_id) values ('Personal', '事假', 1), ('Sick', '病假', 2), ('Annual', '年假', 3),
+  ('Long', '长假', 4), ('Wedding', '婚假', 5), ('Maternity', '产假', 6), ('Funeral', '丧假', 7);
+insert into hr_attendance_apt (category, author, author_dept, company, leave_ids, subject, summary, address, start_date, end_date,
+    next_auditor, sattus_flow, is_finish, is_success, creation_date)
+  select v.category, u.id, u.dept_id, u.company_id, v.leave_ids, v.subject, v.subject, v.address, v.start_date, v.end_date,
+    1, v.flow, v.flow = 'Published', v.flow = 'Published', v.start_date - interval '2 day'
+  from member_user u, (values
+    ('Leave', 'Personal', '家中有事', '', current_date + 1 + time '09:00', current_date + 1 + time '18:00', 'Draft'),
+    ('Leave', 'Annual', '休年假', '', current_date - 10 + time '09:00', current_date - 8 + time '18:00', 'Published'),
+    ('Btrip', '', '拜访上海客户', '上海', current_date + 3 + time '09:00', current_date + 5 + time '18:00', 'Draft'),
+    ('Btrip', '', '参加北京展会', '北京', current_date - 20 + time '09:00', current_date - 18 + time '18:00', 'Published'))
+    as v(category, leave_ids, subject, address, start_date, end_date, flow)
+  where u.account = 'wangwu';
+insert into hr_attendance_check (user_id, check_day, start_time, end_time, check_count)
+  select 1, d::date, d + time '08:55', d + time '18:05', 2 from generate_series(current_date - 6, current_date - 1, interval '1 day') d
+  where extract(isodow from d) < 6;
 
 -- ==== part 034_TelneRa ====
 insert into blog_channel (uniqueid, title, hyperlink, admingroup_uniqueid, displayindex) values
@@ -239,6 +286,11 @@ insert into sys_menu (module_id, key, title, icon, url, sort_id)
     ('products', '产品信息', 'skin/img/icons/16x16/box.png', 'crm/products/product_entity_list.aspx', 40)) v(key, title, icon, url, sort_id) where m.key = 'crm';
 
 -- ==== part 042_TelneRa ====
+insert into sys_menu (module_id, key, title, icon, url, sort_id)
+  select m.id, v.key, v.title, v.icon, v.url, v.sort_id from sys_module m, (values
+    ('my_leave', '我的请假出差', 'skin/img/icons/16x16/text_list_bullets.png', 'hr/attendance/my_leave_list.aspx', 14),
+    ('btrip_list', '员工出差', 'skin/img/icons/16x16/travel.png', 'hr/attendance/btrip_entity_list.aspx', 17))
+    as v(key, title, icon, url, sort_id) where m.key = 'hr';
 
 -- ==== part 043_TelneRaUIcmsnotice ====
 

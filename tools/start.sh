@@ -22,7 +22,7 @@ mkdir -p "$SITE"; rm -rf "$SITE/bin" "$SITE/web.config"; find "$SITE" \( -name '
 mkdir -p "$SITE/bin"
 cp "$BIN"/*.dll "$SITE/bin/"
 parts=$(grep -oE 'Include="[0-9]{3}_[^/"]+' TelneRa.csproj | cut -d'"' -f2 | sort -u)
-[ -n "$EXTRAPARTS" ] && parts="$parts $EXTRAPARTS"
+[ -n "$EXTRAPARTS" ] && parts=$(printf "%s\n" $parts $EXTRAPARTS | sort -u)
 pages=""
 for p in $parts; do
   # compiled page classes: ASP.<class> with its AppRelativeVirtualPath
@@ -103,7 +103,7 @@ nginx -c "$RUN/nginx.conf"
 # --- mail server for webmail (#11, helper "mail"): opensmtpd on 127.0.0.1:$SMTPPORT, dovecot POP3 on 127.0.0.1:$POPPORT
 # (Debian packages opensmtpd dovecot-pop3d; accounts in tools/mailusers). Env: SMTPPORT (2525), POPPORT (1110).
 if command -v /usr/sbin/smtpd >/dev/null && command -v /usr/sbin/dovecot >/dev/null; then
-  RUN="$RUN" SMTPPORT=${SMTPPORT:-2525} POPPORT=${POPPORT:-1110} bash tools/mailserver.sh start
+  RUN="$RUN" SMTPPORT=${SMTPPORT:-2525} POPPORT=${POPPORT:-1110} bash tools/mailserver.sh start || echo "mail server not started (see $RUN)"
 fi
 # --- end mail server
 for i in $(seq 1 120); do

@@ -17,11 +17,13 @@
     <telerik:RadCodeBlock ID="RadCodeBlock1" runat="server" />
     <div id="pnl_content" runat="server">
         <telerik:RadTextBox ID="txt_title" runat="server" Width="95%" EmptyMessage="控件名称" />
-        <telerik:RadToolBar ID="toolbar" runat="server" Width="100%" AutoPostBack="false">
+        <telerik:RadToolBar ID="toolbar" runat="server" Width="100%" AutoPostBack="false" OnButtonClick="toolbar_ButtonClick">
             <Items>
                 <telerik:RadToolBarButton Text="添加" Value="set_add" />
                 <telerik:RadToolBarButton Text="编辑" Value="set_edit" />
                 <telerik:RadToolBarButton Text="删除" Value="set_delete" />
+                <telerik:RadToolBarButton Text="确定" Value="set_ok" />
+                <telerik:RadToolBarButton Text="取消" Value="set_cancel" />
             </Items>
         </telerik:RadToolBar>
         <telerik:RadListBox ID="lbx_list" runat="server" Width="100%" Height="160px" />

@@ -331,6 +331,7 @@ namespace Telerik.Web.UI
 
         public IList<RadTreeNode> GetAllNodes() => Nodes.GetAll();
         public void CheckChildNodes() { foreach (var n in GetAllNodes()) n.Checked = true; }
+        public void Expand() => Expanded = true;
         public void Remove() => List?.Remove(this);
         public RadTreeNode FindNodeByValue(string value) => Nodes.Find(n => n.Value == value) ?? FindDeep(n => n.Value == value);
         RadTreeNode FindDeep(Predicate<RadTreeNode> match) { foreach (var n in GetAllNodes()) if (match(n)) return n; return null; }

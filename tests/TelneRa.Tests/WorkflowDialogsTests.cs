@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace TelneRa.Tests
@@ -63,6 +64,58 @@ namespace TelneRa.Tests
             Assert.Contains("超过5天需领导审批", client.Get("workflow/dialog/set_conditions.aspx?id=" + step).Html);
             Assert.Equal(System.Net.HttpStatusCode.OK, client.Get("workflow/dialog/get_condition.aspx").Status);
             Assert.Contains("lbx_list", client.Get("workflow/dialog/common_select.aspx").Html);
+        }
+
+        /// <summary>对话框关闭时交还打开页面的参数（AjaxCloseWindow 的 window.returnValue），没有关闭时为 null</summary>
+        static string Returned(WebPage page)
+        {
+            var m = Regex.Match(page.Html, @"window\.returnValue = ""((?:[^""\\]|\\.)*)""");
+            return m.Success ? Regex.Unescape(m.Groups[1].Value) : null;
+        }
+
+        static object NewStep(SiteClient client) =>
+            SiteClient.Scalar("select uniqueid from wf_step where definitionid = @d and title = '部门审批'", ("d", WorkflowTests.PublishedFlow(client, SiteClient.Unique("条件"))));
+
+        [Fact]
+        public void ProcessPreviewReturnsStartOrCancel()
+        {
+            var client = SiteClient.SignedIn();
+            var page = client.Get("workflow/dialog/process_privew.aspx");
+            Assert.Equal("set_new", Returned(client.Post(page, F("btn_submit", "发起"))));
+            Assert.Equal("", Returned(client.Post(page, F("btn_cancel", "取消"))));
+        }
+
+        [Fact]
+        public void SetConditionsSavesAndReturnsTheConditions()
+        {
+            var client = SiteClient.SignedIn();
+            object step = NewStep(client);
+            var page = client.Get("workflow/dialog/set_conditions.aspx?id=" + step);
+            Assert.Equal("天数小于5", Returned(client.Post(page, F("htm_rules", "天数小于5", "txt_error", "超过5天需领导审批"))));
+            Assert.Equal("超过5天需领导审批", SiteClient.Scalar("select conditionerror from wf_step where uniqueid = @s", ("s", step)));
+        }
+
+        [Fact]
+        public void GetConditionReturnsTheChosenRule()
+        {
+            var client = SiteClient.SignedIn();
+            object step = NewStep(client);
+            client.Post(client.Get("workflow/dialog/set_conditions.aspx?id=" + step), F("htm_rules", Uri.EscapeDataString("<p>天数小于5</p><p>金额大于1000</p>")));
+            var dialog = client.Get("workflow/dialog/get_condition.aspx?id=" + step);
+            Assert.Equal("金额大于1000", Returned(client.Post(dialog, F("lbx_rules", "金额大于1000"), "toolbar", "set_ok")));
+        }
+
+        [Fact]
+        public void CommonSelectEditsItsOptionsAndReturnsTheSelectField()
+        {
+            var client = SiteClient.SignedIn();
+            var page = client.Get("workflow/dialog/common_select.aspx");
+            foreach (var option in new[] { "事假|1", "病|2", "年假|3" })
+                page = client.Post(page, F("txt_text", option.Split('|')[0], "txt_value", option.Split('|')[1]), "toolbar", "set_add");
+            page = client.Post(page, F("lbx_list", "2", "txt_text", "病假", "txt_value", "2"), "toolbar", "set_edit");
+            page = client.Post(page, F("lbx_list", "3"), "toolbar", "set_delete");
+            Assert.Equal("<select name=\"假别\" title=\"假别\" style=\"text-align:left;\" required=\"required\"><option value=\"1\">事假</option>"
+                + "<option value=\"2\">病假</option></select>", Returned(client.Post(page, F("txt_title", "假别", "chk_required", "on"), "toolbar", "set_ok")));
         }
 
         [Fact]

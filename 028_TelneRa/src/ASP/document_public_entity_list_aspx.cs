@@ -23,7 +23,7 @@ namespace ASP {
 				global::ASP.document_public_entity_list_aspx.@__stringResource = ((global::System.Web.UI.TemplateControl)(this)).ReadStringResource();
 				dependencies = new string[1];
 				dependencies[0] = "~/document/public_entity_list.aspx";
-				global::ASP.document_public_entity_list_aspx.@__fileDependencies = ((global::System.Web.UI.TemplateControl)(this)).GetWrappedFileDependencies(dependencies);
+				global::ASP.document_public_entity_list_aspx.@__fileDependencies = this.GetWrappedFileDependencies(dependencies);
 				global::ASP.document_public_entity_list_aspx.@__initialized = true;
 			}
 			((global::System.Web.UI.Page)(this)).Server.ScriptTimeout = 30000000;
@@ -35,13 +35,13 @@ namespace ASP {
 		/// </summary>
 		protected global::System.Web.Profile.DefaultProfile Profile {
 			get {
-				return ((global::System.Web.Profile.DefaultProfile)(((global::System.Web.UI.Control)(this)).Context.Profile));
+				return ((global::System.Web.Profile.DefaultProfile)(this.Context.Profile));
 			}
 		}
 		
 		protected global::System.Web.HttpApplication ApplicationInstance {
 			get {
-				return ((global::System.Web.UI.Control)(this)).Context.ApplicationInstance;
+				return this.Context.ApplicationInstance;
 			}
 		}
 		

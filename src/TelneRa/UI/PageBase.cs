@@ -93,8 +93,18 @@ namespace TelneRa.UI
         /// <summary>关闭当前对话窗口，把参数交给打开它的页面</summary>
         public void AjaxCloseWindow(string arg)
         {
-            RegisterScript("(function(){var w=window.radWindow||(window.frameElement&&window.frameElement.radWindow);"
-                + "if(w){w.close(" + JsString(arg) + ");}else{window.close();}})();");
+            RegisterScript(CloseWindowScript(arg));
+        }
+
+        /// <summary>
+        /// 关闭对话窗口的脚本：window.returnValue 为参数；在 RadWindow 中时以参数关闭窗口，
+        /// 否则交给打开它的页面的 OnClientDialogClose(参数) 并关闭本窗口
+        /// </summary>
+        public static string CloseWindowScript(string arg)
+        {
+            return "window.returnValue = " + JsString(arg) + "; (function(){var w=window.radWindow||(window.frameElement&&window.frameElement.radWindow);"
+                + "if(w){w.close(window.returnValue);return;}var o=window.opener||(window.parent!==window?window.parent:null);"
+                + "if(o&&typeof o.OnClientDialogClose==='function')o.OnClientDialogClose(window.returnValue);if(window.opener)window.close();})();";
         }
 
         /// <summary>输出一段页面启动脚本（Ajax 请求时交给 RadAjaxManager）</summary>

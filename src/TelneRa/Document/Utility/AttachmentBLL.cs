@@ -79,6 +79,25 @@ namespace TelneRa.Document.Utility
         }
 
         /// <summary>
+        /// 根文件夹，没有时建立：我的文档（ResType 0）每人一个，公共文档（ResType 5）大家一个（owner 为空串）
+        /// </summary>
+        public static Attachment EnsureRoot(string resType, string owner, string ownerName)
+        {
+            var bll = new AttachmentBLL();
+            Attachment root = bll.GetList("kind = 'folder' and parentid = 0 and restype = @restype and createdby = @owner",
+                new SqlParameter("@restype", resType), new SqlParameter("@owner", owner ?? "")).FirstOrDefault();
+            if (root != null) return root;
+            root = new Attachment
+            {
+                ResType = resType, Kind = "folder", Extension = "folder", Title = resType == "5" ? "公共文档" : "我的文档",
+                CreatedBy = owner ?? "", CreatedByName = ownerName, Status = "SUCCESS"
+            };
+            bll.Add(root);
+            bll.Save();
+            return root;
+        }
+
+        /// <summary>
         /// 新文件的记录：存放路径为 upload/{area}/yyyyMM/{guid}{扩展名}（目录已建好），标题为原文件名；调用方把文件存到 MapPath(返回值)
         /// </summary>
         public static Attachment NewFile(string fileName, long size, string area, string userName, string trueName)
@@ -123,14 +142,12 @@ namespace TelneRa.Document.Utility
         }
     }
 
-    /// <summary>文档数据（每个请求一份）：SYS_ATTACHMENT 为未删除的全部记录</summary>
+    /// <summary>文档数据：SYS_ATTACHMENT 每次读出未删除的全部记录</summary>
     public class DocumentContext
     {
-        private List<Attachment> _attachments;
-
         public IQueryable<Attachment> SYS_ATTACHMENT
         {
-            get { return (_attachments ?? (_attachments = new AttachmentBLL().GetList(null))).AsQueryable(); }
+            get { return new AttachmentBLL().GetList(null).AsQueryable(); }
         }
     }
 }

@@ -81,10 +81,10 @@ namespace TelneRa.UI.hr.attendance
         }
 
         /// <summary>
-        /// 提交申请：待审核（Draft），下一位审核者为 auditor；返回新申请的编号
+        /// 提交申请：待审核（Draft），下一位审核者为 auditor（可为空）；返回新申请的编号
         /// </summary>
         public static int Add(string category, ClientUser user, string leaveIds, string subject, string summary, string address,
-            DateTime start, DateTime end, bool allDay, int auditor)
+            DateTime start, DateTime end, bool allDay, int? auditor)
         {
             return Convert.ToInt32(SqlHelper.ExecuteScalar(CommandType.Text,
                 "insert into hr_attendance_apt (category, author, author_dept, company, leave_ids, subject, summary, address, start_date, end_date,"
@@ -94,7 +94,7 @@ namespace TelneRa.UI.hr.attendance
                 new SqlParameter("@company", user.EnterpriseID), new SqlParameter("@leave_ids", leaveIds ?? ""),
                 new SqlParameter("@subject", subject ?? ""), new SqlParameter("@summary", summary ?? ""), new SqlParameter("@address", address ?? ""),
                 new SqlParameter("@start", start), new SqlParameter("@end", end), new SqlParameter("@all_day", allDay),
-                new SqlParameter("@auditor", auditor)));
+                new SqlParameter("@auditor", (object)auditor ?? DBNull.Value)));
         }
     }
 

@@ -17,7 +17,7 @@
     <telerik:RadAjaxLoadingPanel ID="RadAjaxLoadingPanel1" runat="server" />
     <telerik:RadWindowManager ID="RadWindowManager1" runat="server" />
     <div id="pnl_content" runat="server">
-        <telerik:RadToolBar ID="toolbar" runat="server" Width="100%" AutoPostBack="false">
+        <telerik:RadToolBar ID="toolbar" runat="server" Width="100%" AutoPostBack="false" OnButtonClick="toolbar_ButtonClick">
             <Items>
                 <telerik:RadToolBarButton Text="确定" Value="set_ok" />
                 <telerik:RadToolBarButton Text="取消" Value="set_cancel" />

@@ -8,6 +8,7 @@ namespace TelneRa.UI.workflow.dialog
 {
     /// <summary>
     /// 流程预览：把流程（?definition=）的步骤与后续步骤写入 pnl_script，供“发起”前查看。
+    /// “发起”交还 set_new、“取消”交还空串并关闭对话框。
     /// </summary>
     public class process_privew : BasePage
     {
@@ -20,6 +21,15 @@ namespace TelneRa.UI.workflow.dialog
         protected System.Web.UI.HtmlControls.HtmlGenericControl pnl_script;
         protected Telerik.Web.UI.RadButton btn_submit;
         protected Telerik.Web.UI.RadButton btn_cancel;
+
+        protected override void OnInit(EventArgs e)
+        {
+            base.OnInit(e);
+            // “发起”“取消”的客户端脚本已不在：两个按钮直接回发，关闭对话框（“发起”交还 set_new，由打开它的页面发起申请）
+            btn_submit.AutoPostBack = btn_cancel.AutoPostBack = true;
+            btn_submit.Click += delegate { AjaxCloseWindow("set_new"); };
+            btn_cancel.Click += delegate { AjaxCloseWindow(""); };
+        }
 
         protected void Page_Load(object sender, EventArgs e)
         {

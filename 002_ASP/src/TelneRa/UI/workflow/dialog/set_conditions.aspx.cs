@@ -5,7 +5,7 @@ using TelneRa.Workflow;
 namespace TelneRa.UI.workflow.dialog
 {
     /// <summary>
-    /// 设定转入条件：读出步骤（?id=）已设的条件与不符合时的提示。
+    /// 设定转入条件：读出步骤（?id=）已设的条件与不符合时的提示；提交时保存并交还条件。
     /// </summary>
     public class set_conditions : BasePage
     {
@@ -23,7 +23,14 @@ namespace TelneRa.UI.workflow.dialog
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (IsPostBack) return;
+            if (IsPostBack)
+            {
+                // 页脚按钮的脚本（set_commit）已不在：按钮直接提交表单，保存条件并交还打开对话框的页面
+                WfDb.Exec("update wf_step set conditions = @c, conditionerror = @e where uniqueid = @id",
+                    "@c", htm_rules.Content, "@e", txt_error.Text, "@id", WfDb.ToInt(Request.QueryString["id"]));
+                AjaxCloseWindow(htm_rules.Content);
+                return;
+            }
             DataTable dt = WfDb.Table("select conditions, conditionerror from wf_step where uniqueid = @id", "@id", WfDb.ToInt(Request.QueryString["id"]));
             if (dt.Rows.Count == 0) return;
             htm_rules.Content = Convert.ToString(dt.Rows[0]["conditions"]);

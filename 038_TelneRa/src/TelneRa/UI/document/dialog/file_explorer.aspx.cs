@@ -98,7 +98,7 @@ namespace TelneRa.UI.document.dialog
                     {
                         if (tree_folder.SelectedNode.Nodes.Count <= 0)
                         {
-                            var selected_attachment = bll.GetAttachment(new Guid(this.tree_folder.SelectedValue));
+                            var selected_attachment = bll.GetAttachment(int.Parse(this.tree_folder.SelectedValue));
                             selected_attachment.Status = "DELETED";
                             bll.Update(selected_attachment);
                             bll.Save();
@@ -126,7 +126,7 @@ namespace TelneRa.UI.document.dialog
         protected void tree_folder_NodeDataBound(object sender, RadTreeNodeEventArgs e)
         {
             RadTreeNode node = e.Node;
-            var attachment=bll.GetAttachment(new Guid(node.Value));
+            var attachment=bll.GetAttachment(int.Parse(node.Value));
             node.Text = attachment == null ? "" : attachment.Title;
         }
         #endregion

@@ -46,8 +46,7 @@ namespace TelneRa.UI.system.membership.dialog
         /// <summary>把选择结果交还打开对话框的页面并关闭对话框</summary>
         public static void Return_Choice(RadAjaxManager p_manager, string p_value)
         {
-            p_manager.ResponseScripts.Add("window.returnValue = " + HttpUtility.JavaScriptStringEncode(p_value, true) +
-                "; var w = window.opener || (window.parent !== window ? window.parent : null); if (w && typeof w.OnClientDialogClose === 'function') w.OnClientDialogClose(window.returnValue); if (window.opener) window.close();");
+            p_manager.ResponseScripts.Add(PageBase.CloseWindowScript(p_value));
         }
     }
 }
