@@ -300,6 +300,14 @@ create table if not exists hr_profile (
   summary text not null default '', state int not null default 1, creation_date timestamp not null default now());
 
 -- ==== part 027_ASP ====
+-- Appointments (schedule, 027). The portal's scheduler (~/portal.aspx) reads schedule_apt too: a user's own rows (owner_id = member_user.id);
+-- columns id, title, body, start_date, end_date (an all-day row ends at midnight after its last day), is_all_day, owner_id, creation_date.
+-- schedule_apt_reader: the colleagues an appointment is shared with (shown in their schedule_other_list).
+create table if not exists schedule_apt (
+  id serial primary key, title varchar(200) not null, body text not null default '', start_date timestamp not null, end_date timestamp not null,
+  is_all_day boolean not null default false, owner_id int not null references member_user(id) on delete cascade, creation_date timestamp not null default now());
+create table if not exists schedule_apt_reader (
+  apt_id int not null references schedule_apt(id) on delete cascade, user_id int not null references member_user(id) on delete cascade, primary key (apt_id, user_id));
 
 -- ==== part 028_TelneRa ====
 -- Documents and attachments: folders (kind 'folder') and files in one table; restype 0 my documents, 5 public documents;

@@ -198,6 +198,10 @@ insert into hr_profile (name_cn, name_en, sex, dept_id, position_id, serial_numb
   ('李四', '', 'Female', 1, 3, 'E002', '2021-07-15', '', 'lisi@localhost', 0);
 
 -- ==== part 027_ASP ====
+insert into sys_menu (module_id, key, title, icon, url, sort_id)
+  select m.id, v.key, v.title, v.icon, v.url, v.sort_id from sys_module m, (values
+    ('schedule_my', '我的日程', 'skin/img/icons/16x16/date.png', 'schedule/schedule_entity_list.aspx', 1),
+    ('schedule_other', '伙伴日程', 'skin/img/icons/16x16/group.png', 'schedule/schedule_other_list.aspx', 2)) v(key, title, icon, url, sort_id) where m.key = 'office';
 
 -- ==== part 028_TelneRa ====
 insert into sys_module (key, title, icon, sort_id) values ('document', '文档管理', 'skin/img/icons/16x16/folder.png', 30);

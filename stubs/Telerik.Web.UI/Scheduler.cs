@@ -194,7 +194,11 @@ namespace Telerik.Web.UI
                 if (!string.IsNullOrEmpty(a.CssClass)) w.AddAttribute(HtmlTextWriterAttribute.Class, a.CssClass);
                 if (!string.IsNullOrEmpty(a.ToolTip ?? a.Description)) w.AddAttribute(HtmlTextWriterAttribute.Title, a.ToolTip ?? a.Description);
                 w.RenderBeginTag(HtmlTextWriterTag.Li);
+                // An appointment given an "href" attribute (the page that opens it, in place of the double-click script) is a link.
+                string href = a.Attributes["href"];
+                if (!string.IsNullOrEmpty(href)) { w.AddAttribute(HtmlTextWriterAttribute.Href, ResolveUrl(href)); w.RenderBeginTag(HtmlTextWriterTag.A); }
                 w.WriteEncodedText(a.Start.ToString("yyyy-MM-dd HH:mm") + " – " + a.End.ToString(a.End.Date == a.Start.Date ? "HH:mm" : "yyyy-MM-dd HH:mm") + " " + a.Subject);
+                if (!string.IsNullOrEmpty(href)) w.RenderEndTag();
                 w.RenderEndTag();
             }
             w.RenderEndTag();

@@ -152,13 +152,13 @@ namespace ASP {
         /// </summary>
         protected System.Web.Profile.DefaultProfile Profile {
             get {
-                return ((System.Web.Profile.DefaultProfile)(((System.Web.UI.Control)(this)).Context.Profile));
+                return ((System.Web.Profile.DefaultProfile)(this.Context.Profile));
             }
         }
         
         protected System.Web.HttpApplication ApplicationInstance {
             get {
-                return ((System.Web.UI.Control)(this)).Context.ApplicationInstance;
+                return this.Context.ApplicationInstance;
             }
         }
         

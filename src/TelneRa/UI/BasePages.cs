@@ -98,8 +98,8 @@ namespace TelneRa.UI
         protected override void OnLoad(EventArgs e)
         {
             InitBeforPageData();
-            InitToolbarItems();
             InitPageData();
+            InitToolbarItems();
             base.OnLoad(e);
         }
 

@@ -44,7 +44,7 @@ namespace TelneRa.UI.hr.profile
             DataTable dt = SqlHelper.ExecuteDataTable(CommandType.Text,
                 "select p.*, d.title as dept_title, e.enum_text as position_text from hr_profile p"
                 + " left join member_department d on d.id = p.dept_id left join content_enum e on e.uniqueid = p.position_id"
-                + " where @state is null or p.state <> @state order by p.serial_number, p.uniqueid",
+                + " where @state::int is null or p.state <> @state::int order by p.serial_number, p.uniqueid",
                 new SqlParameter("@state", (object)excludeState ?? DBNull.Value));
             List<ProfileEntity> list = new List<ProfileEntity>();
             foreach (DataRow row in dt.Rows)
