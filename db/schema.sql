@@ -154,6 +154,28 @@ create table news_comment (
   body text not null, creationdate timestamp not null default now());
 
 -- ==== part 011_TelneRa ====
+-- 客户、供货商（agent_code：所属公司）、联系人，客户的授权规则（policy 0 按部门、1 按角色）
+create table if not exists crm_client (
+  id serial primary key, title varchar(200) not null, sub_name varchar(100), number varchar(50), region varchar(100), city varchar(100),
+  telphone varchar(50), fax varchar(50), homepage varchar(200), email varchar(100), type varchar(50), bussiness varchar(50), source varchar(50),
+  level varchar(50), finacy varchar(50), workforce varchar(50), author varchar(50), address_order varchar(300), postcode_order varchar(20),
+  address_ship varchar(300), postcode_ship varchar(20), summary text, is_child varchar(1) default '0', parent_id varchar(20) default '',
+  creator varchar(50), creator_name varchar(100), create_date timestamp default now()
+);
+create table if not exists crm_supplier (
+  id serial primary key, title varchar(200) not null, sub_name varchar(100), number varchar(50), region varchar(100), city varchar(100),
+  telphone varchar(50), fax varchar(50), homepage varchar(200), email varchar(100), type varchar(50), bussiness varchar(50), source varchar(50),
+  level varchar(50), finacy varchar(50), workforce varchar(50), author varchar(50), address_order varchar(300), postcode_order varchar(20),
+  address_ship varchar(300), postcode_ship varchar(20), summary text, is_child varchar(1) default '0', parent_id varchar(20) default '',
+  creator varchar(50), creator_name varchar(100), create_date timestamp default now(), agent_code varchar(20)
+);
+create table if not exists crm_contacts (
+  id serial primary key, client_id varchar(20), name_cn varchar(100) not null, name_en varchar(100), sex varchar(10), called varchar(20),
+  telphone_office varchar(50), fax_office varchar(50), telphone_home varchar(50), fax_home varchar(50), email varchar(100), im varchar(100),
+  address varchar(300), dept varchar(100), position varchar(100), leader varchar(50), duty varchar(200), author varchar(50), birthday varchar(20),
+  likes varchar(200), summary text, creator varchar(50), create_date timestamp default now()
+);
+create table if not exists crm_access (owner_id int not null, operation_id int not null, policy int not null default 0, grant_object text default '');
 
 -- ==== part 012_ASP ====
 -- Conferences (conference_entity_edit) and who joined them.
@@ -322,8 +344,27 @@ create table if not exists sys_attachment (
 -- ==== part 029_ASP ====
 
 -- ==== part 030_ASP ====
+-- Forums: boards (auth_mode Published / Authorization / Private; readers by dept, role or user), posts and comments.
+create table if not exists forum_entity (
+  uniqueid serial primary key, parentid int not null default 0, title varchar(200) not null, body text,
+  auth_mode varchar(20) not null default 'Published', anonymous boolean not null default true, limit_creation boolean not null default false,
+  admin_id int references member_user(id), sort_id int not null default 0, creation_date timestamp not null default now());
+create table if not exists forum_entity_reader (
+  forum_id int not null references forum_entity(uniqueid) on delete cascade, kind varchar(10) not null, reader_id int not null);
+create table if not exists forum_post (
+  uniqueid serial primary key, uuid uuid not null unique default gen_random_uuid(),
+  forum_id int not null references forum_entity(uniqueid) on delete cascade, title varchar(200) not null, summary varchar(500), body text,
+  author_id int references member_user(id), digg_count int not null default 0, view_count int not null default 0,
+  creation_date timestamp not null default now());
+create table if not exists forum_comment (
+  id serial primary key, post_id int not null references forum_post(uniqueid) on delete cascade, body text not null,
+  author_id int references member_user(id), creation_date timestamp not null default now());
 
 -- ==== part 031_TelneRa ====
+-- 门户页（portal.aspx）每个用户的小部件布局：所在的栏（MiddleLeft/MiddleCenter/MiddleRight）、栏中的位置、是否关闭
+create table if not exists portal_dock_layout (
+  user_id int not null references member_user(id) on delete cascade, dock varchar(50) not null, zone varchar(50) not null,
+  position int not null default 0, closed boolean not null default false, primary key (user_id, dock));
 
 -- ==== part 032_ASP ====
 
@@ -384,6 +425,23 @@ create table if not exists contacts_entity (
 -- ==== part 038_TelneRa ====
 
 -- ==== part 039_ASP ====
+-- Projects (039): status Active/Suspended/Completed/Canceled/Deleted; author_level Published/Authorization/Private; people are member_user.uuid.
+-- project_member.kind: admin (项目经理), member (团队成员), reader (指定可见). Milestones (039) and tasks (035) belong to a project.
+create table if not exists project_entity (
+  uniqueid uuid primary key default gen_random_uuid(), title varchar(200) not null, summary text not null default '',
+  status varchar(20) not null default 'Active', author_level varchar(20) not null default 'Private', author uuid not null, leader uuid not null,
+  creation_date timestamp not null default now());
+create table if not exists project_member (
+  project_id uuid not null references project_entity(uniqueid) on delete cascade, user_id uuid not null, kind varchar(10) not null,
+  primary key (project_id, user_id, kind));
+create table if not exists project_milestone (
+  uniqueid uuid primary key default gen_random_uuid(), project_id uuid not null references project_entity(uniqueid) on delete cascade,
+  title varchar(200) not null, summary text not null default '', start_date timestamp, end_date timestamp, leader uuid,
+  creation_date timestamp not null default now());
+create table if not exists project_task (
+  uniqueid uuid primary key default gen_random_uuid(), project_id uuid not null references project_entity(uniqueid) on delete cascade,
+  milestone_id uuid references project_milestone(uniqueid) on delete cascade, title varchar(200) not null, summary text not null default '',
+  leader uuid, cruxdate timestamp, progress int not null default 0, isfinished int not null default 0, creation_date timestamp not null default now());
 
 -- ==== part 040_ASP ====
 create table if not exists book_catalog (id serial primary key, catalog_name varchar(100));

@@ -101,6 +101,18 @@ insert into t_core_news (channelid, channel, title, summary, newsbody, source, n
 -- ==== part 011_TelneRa ====
 insert into sys_module (key, title, icon, sort_id) values ('crm', '客户关系', 'skin/img/icons/16x16/group.png', 40);
 insert into member_role_module (role_id, module_id) select 1, id from sys_module where key = 'crm';
+insert into sys_menu (module_id, key, title, icon, url, sort_id)
+  select m.id, v.key, v.title, v.icon, v.url, v.sort_id from sys_module m, (values
+    ('client_list', '客户管理', 'skin/img/icons/16x16/group.png', 'crm/clients/client_entity_list.aspx', 1),
+    ('client_add', '添加客户', 'skin/img/icons/16x16/group_add.png', 'crm/clients/client_entity_add.aspx', 2),
+    ('client_console', '客户控制台', 'skin/img/icons/16x16/table.png', 'crm/clients/client_console_list.aspx', 3),
+    ('client_landmarks', '客户地标', 'skin/img/icons/16x16/map.png', 'crm/clients/client_landmarks.aspx', 4),
+    ('contacts_list', '客户联系人', 'skin/img/icons/16x16/vcard.png', 'crm/clients/contacts_entity_list.aspx', 5),
+    ('contacts_console', '联系人控制台', 'skin/img/icons/16x16/table.png', 'crm/clients/contacts_console_list.aspx', 6),
+    ('contacts_add', '添加联系人', 'skin/img/icons/16x16/vcard_add.png', 'crm/clients/contacts_entity_add.aspx', 7),
+    ('supplier_list', '供货商管理', 'skin/img/icons/16x16/lorry.png', 'crm/clients/supplier_entity_list.aspx', 8),
+    ('supplier_add', '添加供货商', 'skin/img/icons/16x16/lorry_add.png', 'crm/clients/supplier_entity_edit.aspx', 9))
+    as v(key, title, icon, url, sort_id) where m.key = 'crm';
 
 -- ==== part 012_ASP ====
 
@@ -219,8 +231,26 @@ insert into member_role_module (role_id, module_id) select 1, id from sys_module
 -- ==== part 029_ASP ====
 
 -- ==== part 030_ASP ====
+insert into sys_module (key, title, icon, sort_id) values ('forums', '论坛', 'skin/img/icons/16x16/comments.png', 31);
+insert into sys_menu (module_id, key, title, icon, url, sort_id)
+  select m.id, v.key, v.title, v.icon, v.url, v.sort_id from sys_module m, (values
+    ('forum_portal', '论坛', 'skin/img/icons/16x16/comments.png', 'forums/forum_portal.aspx', 1),
+    ('forum_list', '版块管理', 'skin/img/icons/16x16/sitemap_color.png', 'forums/forum_entity_list.aspx', 2))
+    as v(key, title, icon, url, sort_id) where m.key = 'forums';
+insert into member_role_module (role_id, module_id) select 1, id from sys_module where key = 'forums';
+insert into forum_entity (uniqueid, parentid, title, body, admin_id, sort_id) values
+  (1, 0, '综合讨论', '<p>工作、生活的综合讨论区</p>', 1, 1), (2, 0, '技术交流', '<p>技术问题交流</p>', 1, 2);
+select setval('forum_entity_uniqueid_seq', 2);
+insert into forum_post (uuid, forum_id, title, summary, body, author_id, creation_date) values
+  ('22222222-0000-0000-0000-000000000001', 1, '欢迎来到论坛', '论坛使用说明', '<p>欢迎大家在论坛交流。</p>', 1, now() - interval '2 day'),
+  ('22222222-0000-0000-0000-000000000002', 2, '新系统上线的问题汇总', '请把遇到的问题回复在这里', '<p>请把遇到的问题回复在这里。</p>', 1, now() - interval '1 day');
 
 -- ==== part 031_TelneRa ====
+-- 门户页（日程与小部件）：导航最前面的“个人桌面”
+insert into sys_module (key, title, icon, sort_id) values ('desktop', '个人桌面', 'skin/img/icons/16x16/house.png', 0);
+insert into member_role_module (role_id, module_id) select 1, id from sys_module where key = 'desktop';
+insert into sys_menu (module_id, key, title, icon, url, sort_id)
+  select id, 'portal', '我的门户', 'skin/img/icons/16x16/application_home.png', 'portal.aspx', 1 from sys_module where key = 'desktop';
 
 -- ==== part 032_ASP ====
 
@@ -276,6 +306,14 @@ insert into sys_menu (module_id, key, title, icon, url, sort_id)
 -- ==== part 038_TelneRa ====
 
 -- ==== part 039_ASP ====
+insert into sys_module (key, title, icon, sort_id) values ('project', '项目管理', 'skin/img/icons/16x16/chart_bar.png', 35) on conflict (key) do nothing;
+insert into member_role_module (role_id, module_id) select 1, id from sys_module where key = 'project' on conflict do nothing;
+insert into sys_menu (module_id, key, title, icon, url, sort_id)
+  select m.id, v.key, v.title, v.icon, v.url, v.sort_id from sys_module m, (values
+    ('project_list', '项目管理', 'skin/img/icons/16x16/chart_bar.png', 'project/project_entity_list.aspx', 1),
+    ('project_console', '项目控制台', 'skin/img/icons/16x16/application_view_list.png', 'project/project_console_list.aspx', 2),
+    ('project_add', '创建新项目', 'skin/img/icons/16x16/add.png', 'project/project_entity_add.aspx', 3),
+    ('task_list', '我的任务', 'skin/img/icons/16x16/text_list_bullets.png', 'project/task_entity_list.aspx', 4)) v(key, title, icon, url, sort_id) where m.key = 'project';
 
 -- ==== part 040_ASP ====
 insert into sys_menu (module_id, key, title, icon, url, sort_id)

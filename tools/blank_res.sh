@@ -4,7 +4,7 @@
 # usage: tools/blank_res.sh OUT.res DIR...
 set -e
 out="$1"; shift
-size=$(grep -rhoE '(CreateResourceBasedLiteralControl\(|WriteUTF8ResourceString\(__w, )[0-9]+, [0-9]+' --include='*.cs' "$@" \
+size=$(grep -rhoE '(CreateResourceBasedLiteralControl\(|WriteUTF8ResourceString\([@_A-Za-z]+, )[0-9]+, [0-9]+' --include='*.cs' "$@" \
   | grep -oE '[0-9]+, [0-9]+$' | awk -F', ' 'BEGIN{m=1} {if ($1+$2>m) m=$1+$2} END{print m}')
 [ -f "$out" ] && [ "$(cat "$out.size" 2>/dev/null)" = "$size" ] && exit 0
 mkdir -p "$(dirname "$out")"

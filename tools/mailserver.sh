@@ -55,5 +55,5 @@ service pop3-login {
 }
 CONF
 bash "$0" stop >/dev/null 2>&1
-/usr/sbin/smtpd -f "$M/smtpd.conf" >> "$M/smtpd.log" 2>&1 && pgrep -n -f "smtpd -f $M/smtpd.conf" > "$M/smtpd.pid"
-/usr/sbin/dovecot -c "$M/dovecot.conf"
+/usr/sbin/smtpd -f "$M/smtpd.conf" < /dev/null >> "$M/smtpd.log" 2>&1 && pgrep -n -f "smtpd -f $M/smtpd.conf" > "$M/smtpd.pid"
+/usr/sbin/dovecot -c "$M/dovecot.conf" < /dev/null >> "$M/dovecot.log" 2>&1

@@ -54,7 +54,7 @@ for f in $(find src $parts -name '*.aspx' -o -name '*.ascx' -o -name '*.asmx' 2>
   esac
   place_markup "$f" "$v"
 done
-locations=$(echo "$pages" | awk 'NF==2 {n=split($2, a, "/"); printf "  <location path=\"%s\"><system.web><httpHandlers><add verb=\"*\" path=\"%s\" type=\"ASP.%s, TelneRa\" /></httpHandlers></system.web></location>\n", $2, a[n], $1}')
+locations=$(echo "$pages" | awk 'NF==2 && $2 !~ /\.ascx$/ {n=split($2, a, "/"); printf "  <location path=\"%s\"><system.web><httpHandlers><add verb=\"*\" path=\"%s\" type=\"ASP.%s, TelneRa\" /></httpHandlers></system.web></location>\n", $2, a[n], $1}')
 awk -v loc="$locations" '/<!-- PAGES:/ {print; print loc; next} {print}' web.config \
   | sed "s/Database=telnera;/Database=$DB;/" > "$SITE/web.config"
 

@@ -15,6 +15,8 @@ namespace Telerik.Web.UI
         public AjaxRequestEventArgs(string argument) { Argument = argument; }
         public string Argument { get; }
         public string Value { get; set; }
+        /// <summary>Scripts to run after the request (written out by the AJAX control that raised it).</summary>
+        public List<string> ResponseScripts { get; } = new List<string>();
     }
 
     public class AjaxUpdatedControl
@@ -66,7 +68,11 @@ namespace Telerik.Web.UI
         public void FocusControl(Control control) => FocusControl(control.ClientID);
 
         public void RaisePostBackEvent(string eventArgument) => RaisePostBackEvent(new AjaxRequestEventArgs(eventArgument));
-        protected virtual void RaisePostBackEvent(AjaxRequestEventArgs e) => AjaxRequest?.Invoke(this, e);
+        protected virtual void RaisePostBackEvent(AjaxRequestEventArgs e)
+        {
+            AjaxRequest?.Invoke(this, e);
+            ResponseScripts.AddRange(e.ResponseScripts);
+        }
 
         protected override void OnPreRender(EventArgs e)
         {

@@ -80,7 +80,7 @@ namespace Telerik.Web.UI
             }
         }
 
-        public string GetSortString() => string.Join(", ", this.Where(s => s.SortOrder != GridSortOrder.None).Select(s => s.ToString()));
+        public string GetSortString() => string.Join(", ", this.Where(s => s.SortOrder != GridSortOrder.None && !string.IsNullOrEmpty(s.FieldName)).Select(s => s.ToString()));
 
         public GridSortExpression this[string fieldName] => this.FirstOrDefault(s => s.FieldName == fieldName);
     }

@@ -14,7 +14,7 @@ namespace TelneRa.UI.workflow
             RadToolBar1.ButtonClick += toolbar_ButtonClick;
             if (IsPostBack) return;
             DataTable dt = WfDb.Table(@"select x.uniqueid, x.applicationid, a.definitionid, a.title, a.body from wf_app_step x
-                join wf_app a on a.uniqueid = x.applicationid where x.uniqueid = @id", "@id", WfDb.ToInt(Request.QueryString["id"]));
+                join wf_app a on a.uniqueid = x.applicationid where x.uniqueid = @id", "@id", WfDb.ToInt(Request.QueryString["id"] ?? Request.QueryString["key"]));
             if (dt.Rows.Count == 0) return;
             DataRow row = dt.Rows[0];
             hid_current.Value = Convert.ToString(row["uniqueid"]);

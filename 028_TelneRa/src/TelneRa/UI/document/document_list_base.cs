@@ -105,9 +105,7 @@ namespace TelneRa.UI.document
                     break;
                 case "load_file":
                 case "upload":
-                    RadWindowManager1.NavigateUrl = "file_upload.aspx?id=" + folder.ID;
-                    RadWindowManager1.Title = "上传文件";
-                    RadWindowManager1.VisibleOnPageLoad = true;
+                    RadWindowManager1.Controls.Add(new RadWindow { ID = "win_upload", NavigateUrl = "file_upload.aspx?id=" + folder.ID, Title = "上传文件", VisibleOnPageLoad = true });
                     break;
                 case "set_open":
                     if (parts.Length > 1) Response.Redirect("file_response.aspx?id=" + Server.UrlEncode(parts[1]));

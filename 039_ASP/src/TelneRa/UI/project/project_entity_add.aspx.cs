@@ -25,9 +25,12 @@ namespace TelneRa.UI.project
         /// <param name="e"></param>
         protected void RadAjaxManager1_AjaxRequest(object sender, Telerik.Web.UI.AjaxRequestEventArgs e)
         {
-            // Only the "close" argument is handled; any other AjaxRequest argument does nothing.
+            // "save" saves the new project; "close" reopens the detail window; any other argument does nothing.
             switch (e.Argument)
             {
+                case "save":
+                    Save();
+                    break;
                 case "close":
                     {
                         // Writes an inline script into the response, so it runs only when the

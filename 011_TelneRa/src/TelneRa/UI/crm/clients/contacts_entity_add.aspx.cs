@@ -27,7 +27,7 @@ namespace TelneRa.UI.crm.clients
                 switch (eventArgument)
                 {
                     case "submit":
-                        ut_crm_contacts model = JsonManager.ConvertJSONToObject<ut_crm_contacts>(e.Argument);
+                        ut_crm_contacts model = ReadForm();
 
                         // The boolean result only chooses which message script is returned to the
                         // client.

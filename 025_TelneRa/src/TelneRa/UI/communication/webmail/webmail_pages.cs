@@ -131,15 +131,6 @@ namespace TelneRa.UI.communication.webmail
             get { return GetRequestInt("key", 0); }
         }
 
-        /// <summary>
-        /// 保存经由 Ajax 请求 Edit_0 (基类分发).
-        /// </summary>
-        protected override void OnInit(EventArgs e)
-        {
-            RadAjaxManager1.AjaxRequest += RadAjaxManager1_AjaxRequest;
-            base.OnInit(e);
-        }
-
         protected override void InitializeComponent()
         {
             if (IsPostBack) return;
@@ -158,7 +149,7 @@ namespace TelneRa.UI.communication.webmail
         }
 
         /// <summary>
-        /// 保存设置; 密码留空则不改.
+        /// 保存设置(Ajax 请求 Edit_0, 基类分发); 密码留空则不改.
         /// </summary>
         protected override void Edit_0(float _width, float _height)
         {

@@ -177,14 +177,17 @@ namespace TelneRa.UI.communication.webmail
                     foreach (string[] item in lines().Select(l => l.Split(' ')))
                     {
                         string uid = accountId + ":" + item[1];
-                        if (SqlHelper.ExecuteScalar(CommandType.Text, "select 1 from webmail_mail where user_name = @user and uid = @uid", new SqlParameter("@user", user), new SqlParameter("@uid", uid)) != null) continue;
-                        command("RETR " + item[0]);
+                        // 收下的邮件从服务器上删除(QUIT 时生效), 本地删除后不会再收
+                        bool stored = SqlHelper.ExecuteScalar(CommandType.Text, "select 1 from webmail_mail where user_name = @user and uid = @uid", new SqlParameter("@user", user), new SqlParameter("@uid", uid)) != null;
+                        command(stored ? "DELE " + item[0] : "RETR " + item[0]);
+                        if (stored) continue;
                         List<string> message = lines();
                         int blank = message.IndexOf("");
                         Dictionary<string, string> headers = Headers(message.Take(blank < 0 ? message.Count : blank));
                         string body = Body(headers, message.Skip(blank + 1).ToList());
                         Insert(accountId, "inbox", uid, Header(headers, "from"), Header(headers, "to"), Header(headers, "cc"), Header(headers, "subject"), body,
                             Header(headers, "x-priority").StartsWith("1") ? 1 : 3, Header(headers, "content-type").Contains("multipart/mixed"));
+                        command("DELE " + item[0]);
                     }
                     command("QUIT");
                 }
