@@ -85,6 +85,7 @@ namespace TelneRa.UI.forums
             img_my.ImageUrl = "~/" + FormatPicture(ForumData.GetAvatar(ClientUser.Id));
             rpt_attach.DataSource = ForumData.GetAttachments(p.UniqueID);
             rpt_attach.DataBind();
+            rpt_attach.Visible = rpt_attach.Items.Count > 0;
         }
 
         protected void dgv_comment_NeedDataSource(object sender, GridNeedDataSourceEventArgs e)
