@@ -1,8 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
-using System.Linq;
-using System.Net.Mail;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Telerik.Web.UI;
@@ -64,27 +61,8 @@ namespace TelneRa.UI.communication.webmail.dialog
         {
             string action = e.Argument.Split('_')[0];
             if (action != "Create" && action != "Edit") return;
-            int account;
-            if (!int.TryParse(cbb_address.SelectedValue, out account)) { RadAjaxManager1.Alert("请先添加发件信箱"); return; }
-            string to = Addresses(cbx_to);
-            if (action == "Create" && to.Length == 0) { RadAjaxManager1.Alert("请填写收件人"); return; }
-            List<Attachment> attachments = syn_attachment.UploadedFiles.Cast<UploadedFile>().Select(f => new Attachment(f.InputStream, f.GetName())).ToList();
-            try
-            {
-                new webmail_store(ClientUser.USER_NAME).Save(account, action == "Create" ? "outbox" : "drafts", to, Addresses(cbx_cc), Addresses(cbx_bcc),
-                    txt_title.Text, txt_body.Content, chk_improtant.Checked, attachments);
-            }
-            catch (SmtpException ex)
-            {
-                RadAjaxManager1.Alert("发送失败: " + ex.Message);
-                return;
-            }
-            RadAjaxManager1.Alert(action == "Create" ? "邮件已发送" : "草稿已保存");
-        }
-
-        private static string Addresses(RadAutoCompleteBox box)
-        {
-            return string.Join(";", box.Entries.Select(a => string.IsNullOrEmpty(a.Value) ? a.Text : a.Value).Where(a => a.Trim().Length > 0));
+            RadAjaxManager1.Alert(WebMail.Save(ClientUser.USER_NAME, cbb_address.SelectedValue, action == "Create", WebMail.Addresses(cbx_to), WebMail.Addresses(cbx_cc),
+                WebMail.Addresses(cbx_bcc), txt_title.Text, txt_body.Content, chk_improtant.Checked, WebMail.Attachments(syn_attachment)));
         }
     }
 }
