@@ -221,6 +221,10 @@ create table if not exists area (
 );
 
 -- ==== part 019_TelneRa ====
+-- Webmail reply: accounts a user or department may send from (grant all) or that answer for a receiving account, and body templates.
+create table webmail_permission_grantall (uniqueid serial primary key, user_name varchar(50), dept_id int, permission int not null default 0);
+create table webmail_permission (uniqueid serial primary key, account_id int not null, email_account_id int not null, permission int not null default 0);
+create table webmail_template (uniqueid serial primary key, title varchar(200) not null default '', content text not null default '');
 
 -- ==== part 020_TelneRa ====
 create or replace view view_employeemsg as select u.account as loginname, u.full_name as fullname, u.id as userid from member_user u;

@@ -304,6 +304,9 @@ insert into sys_menu (module_id, key, title, icon, url, sort_id)
     ('my_contacts', '个人通讯录', 'skin/img/icons/16x16/vcard.png', 'contacts/contacts_entity_list.aspx', 30)) v(key, title, icon, url, sort_id) where m.key = 'crm';
 
 -- ==== part 038_TelneRa ====
+-- The document tree's first folder, so the file explorer has a folder to add under.
+insert into sys_attachment (parentid, restype, kind, title, extension, createdby, createdbyname)
+  values (0, '0', 'folder', '我的文档', 'folder', 'admin', 'admin');
 
 -- ==== part 039_ASP ====
 insert into sys_module (key, title, icon, sort_id) values ('project', '项目管理', 'skin/img/icons/16x16/chart_bar.png', 35) on conflict (key) do nothing;

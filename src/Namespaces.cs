@@ -61,7 +61,6 @@ namespace TelneRa.Framework { }
 namespace TelneRa.Framework.AccessControl { }
 namespace TelneRa.Framework.AuthenticationLogic { }
 namespace TelneRa.Framework.BLL { }
-namespace TelneRa.Framework.Base.Data.Log_Level.Exception { }
 namespace TelneRa.Framework.Base.Utility { }
 namespace TelneRa.Framework.Biz.WorkflowEngine.Biz { }
 namespace TelneRa.Framework.Bussiness { }

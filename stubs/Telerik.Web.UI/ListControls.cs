@@ -461,6 +461,8 @@ namespace Telerik.Web.UI
     {
         public AutoCompleteBoxEntry() { }
         public AutoCompleteBoxEntry(string text, string value) { Text = text; Value = value; }
+        public AutoCompleteBoxEntry(string text, string value, string toolTip) : this(text, value) { ToolTip = toolTip; }
+        public string ToolTip { get; set; }
         public string Text { get; set; }
         public string Value { get; set; }
     }
@@ -476,7 +478,7 @@ namespace Telerik.Web.UI
         public Unit DropDownWidth { get; set; }
         public Unit DropDownHeight { get; set; }
         public string EmptyMessage { get; set; }
-        public ITemplate DropDownItemTemplate { get; set; }
+        [TemplateContainer(typeof(AutoCompleteBox.DropDownItem))] public ITemplate DropDownItemTemplate { get; set; }
         public AutoCompleteBoxEntryCollection Entries { get; } = new AutoCompleteBoxEntryCollection();
         public event EventHandler TextChanged;
 

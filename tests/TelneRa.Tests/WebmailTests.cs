@@ -6,36 +6,42 @@ using Xunit;
 
 namespace TelneRa.Tests
 {
-    /// <summary>Webmail (#11): mail accounts list/add/settings; inbox fetched over POP3 with star, read, remove, delete, search.</summary>
+    /// <summary>Webmail (#11): mail accounts list/add/settings; inbox fetched over POP3 with star, read, remove, delete, search;
+    /// write, edit (drafts), reply and forward sent over SMTP into the recipient's inbox.</summary>
     public class WebmailTests
     {
         const string Dir = "communication/webmail/";
-        const string Address = "wangwu@telnera.local";
+        const string Address = "wangwu@telnera.local", AdminAddress = "admin@telnera.local";
         static readonly int SmtpPort = int.Parse(Environment.GetEnvironmentVariable("TELNERA_SMTP_PORT") ?? "2525");
         static readonly string PopPort = Environment.GetEnvironmentVariable("TELNERA_POP_PORT") ?? "1110";
 
         /// <summary>wangwu with one account pointing at the local mail server (added and set through the pages once).</summary>
-        static SiteClient WangWu()
+        static SiteClient WangWu() => WithAccount("wangwu", "王五", Address);
+
+        /// <summary>admin with a default, sending account (admin@telnera.local) on the local mail server.</summary>
+        static SiteClient Admin() => WithAccount("admin", "管理员", AdminAddress);
+
+        /// <summary>The user signed in with the account added once and set (local server, sending, default) through the pages.</summary>
+        static SiteClient WithAccount(string user, string name, string address)
         {
-            var client = SiteClient.SignedIn("wangwu", "wangwu");
-            if (SiteClient.Scalar("select uniqueid from webmail_account where user_name = 'wangwu' and mail_address = @a", ("a", Address)) == null)
-            {
-                var add = client.Get(Dir + "webmail_account_add.aspx");
-                client.Post(add, new Dictionary<string, string> { { "txt_name", "王五" }, { "txt_address", Address }, { "txt_pwd", "wangwu" }, { "txt_pwda", "wangwu" } },
-                    "RadAjaxManager1", "select_account_filter");
-                string key = Convert.ToString(SiteClient.Scalar("select uniqueid from webmail_account where user_name = 'wangwu' and mail_address = @a", ("a", Address)));
-                var setting = client.Get(Dir + "webmail_account_setting.aspx?key=" + key);
-                client.Post(setting, new Dictionary<string, string> { { "txt_pop", "127.0.0.1" }, { "txt_pop_port", PopPort }, { "txt_smtp", "127.0.0.1" },
-                    { "txt_smtp_port", SmtpPort.ToString() } }, "RadAjaxManager1", "Edit_0");
-            }
+            var client = SiteClient.SignedIn(user, user);
+            if (AccountKey(address) == null)
+                client.Post(client.Get(Dir + "webmail_account_add.aspx"), new Dictionary<string, string> { { "txt_name", name }, { "txt_address", address },
+                    { "txt_pwd", user }, { "txt_pwda", user } }, "RadAjaxManager1", "select_account_filter");
+            client.Post(client.Get(Dir + "webmail_account_setting.aspx?key=" + AccountKey(address)), new Dictionary<string, string> { { "txt_pop", "127.0.0.1" },
+                { "txt_pop_port", PopPort }, { "txt_smtp", "127.0.0.1" }, { "txt_smtp_port", SmtpPort.ToString() }, { "chk_stmp", "on" }, { "chk_default", "on" } },
+                "RadAjaxManager1", "Edit_0");
             return client;
         }
 
-        static string Deliver()
+        static string AccountKey(string address) =>
+            (string)SiteClient.Scalar("select uniqueid::text from webmail_account where mail_address = @a and user_name = split_part(@a, '@', 1)", ("a", address));
+
+        static string Deliver(string from = AdminAddress, string to = Address)
         {
             string subject = SiteClient.Unique("webmail");
             using (var smtp = new SmtpClient("127.0.0.1", SmtpPort))
-                smtp.Send(new MailMessage("admin@telnera.local", Address, subject, "body of " + subject));
+                smtp.Send(new MailMessage(from, to, subject, "body of " + subject));
             System.Threading.Thread.Sleep(500);
             return subject;
         }
@@ -127,6 +133,73 @@ namespace TelneRa.Tests
             var found = client.Post(inbox, new Dictionary<string, string> { { inbox.FieldName("txt_keyword"), wanted } }, "RadAjaxManager1", "search");
             Assert.Contains(wanted, found.Html);
             Assert.DoesNotContain(other, found.Html);
+        }
+
+        /// <summary>wangwu's inbox, fetched until the subject arrives (the mail server delivers in the background).</summary>
+        static bool Arrived(string subject)
+        {
+            var wangwu = WangWu();
+            for (int i = 0; i < 10; i++, System.Threading.Thread.Sleep(300))
+                if (wangwu.Get(Dir + "webmail_inbox_list.aspx").Html.Contains(subject)) return true;
+            return false;
+        }
+
+        /// <summary>A dialog posted with the fields and its Ajax request (Create_0_ sends, Edit_0_ keeps a draft).</summary>
+        static WebPage Dialog(SiteClient client, WebPage page, string action, params (string field, string value)[] fields)
+        {
+            var form = new Dictionary<string, string>();
+            foreach (var f in fields) form[f.field] = f.value;
+            return client.Ajax(page, action, form);
+        }
+
+        [Fact]
+        public void WriteSendsMailIntoRecipientsInboxAndNeedsARecipient()
+        {
+            var admin = Admin();
+            string subject = SiteClient.Unique("write");
+            var write = admin.Get(Dir + "dialog/webmail_write.aspx");
+            Assert.Contains("请填写收件人", Dialog(admin, write, "Create_0_", ("cbx_to", ""), ("txt_title", subject)).Html);
+            Assert.Contains("邮件已发送", Dialog(admin, write, "Create_0_", ("cbx_to", Address), ("txt_title", subject), ("txt_body", "body of " + subject),
+                ("cbb_address", AccountKey(AdminAddress))).Html);
+            Assert.True(Arrived(subject));
+            Assert.Equal("outbox", SiteClient.Scalar("select folder from webmail_mail where subject = @s and user_name = 'admin'", ("s", subject)));
+        }
+
+        [Fact]
+        public void EditKeepsADraftAndOpensIt()
+        {
+            var admin = Admin();
+            string subject = SiteClient.Unique("draft");
+            var edit = admin.Get(Dir + "dialog/webmail_edit.aspx");
+            Assert.Contains("草稿已保存", Dialog(admin, edit, "Edit_0_", ("txt_title", subject), ("txt_body", "draft body")).Html);
+            object key = SiteClient.Scalar("select uniqueid from webmail_mail where subject = @s and folder = 'drafts'", ("s", subject));
+            Assert.NotNull(key);
+            Assert.Contains("value=\"" + subject + "\"", admin.Get(Dir + "dialog/webmail_edit.aspx?type=Edit&key=" + key).Html);
+        }
+
+        [Fact]
+        public void ReplyAnswersTheSender()
+        {
+            var admin = Admin();
+            string subject = Deliver(Address, AdminAddress);
+            admin.Get(Dir + "webmail_inbox_list.aspx");
+            var reply = admin.Get(Dir + "dialog/webmail_reply.aspx?key=" + SiteClient.Scalar("select uniqueid from webmail_mail where subject = @s", ("s", subject)));
+            string to = System.Net.WebUtility.HtmlDecode(reply.FormFields()["cbx_to"]);
+            Assert.Contains(Address, to);
+            Assert.Contains("邮件已发送", Dialog(admin, reply, "Create_0_", ("cbx_to", to)).Html);
+            Assert.True(Arrived("回复: " + subject));
+        }
+
+        [Fact]
+        public void ForwardSendsTheMailOn()
+        {
+            var admin = Admin();
+            string subject = Deliver(Address, AdminAddress);
+            admin.Get(Dir + "webmail_inbox_list.aspx");
+            var forward = admin.Get(Dir + "dialog/webmail_forward.aspx?key=" + SiteClient.Scalar("select uniqueid from webmail_mail where subject = @s", ("s", subject)));
+            Assert.Contains("邮件已发送", Dialog(admin, forward, "Create_0_", ("cbx_to", Address)).Html);
+            Assert.True(Arrived("转发: " + subject));
+            Assert.Contains("body of " + subject, (string)SiteClient.Scalar("select body from webmail_mail where subject = @s and folder = 'inbox'", ("s", "转发: " + subject)));
         }
     }
 }

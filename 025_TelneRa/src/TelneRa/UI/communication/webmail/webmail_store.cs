@@ -91,9 +91,9 @@ namespace TelneRa.UI.communication.webmail
         /// </summary>
         public void Save(int accountId, string folder, string to, string cc, string bcc, string subject, string body, bool important, IList<Attachment> attachments)
         {
+            DataRow account = new MailAccountDAO().GetMailAccount(user, accountId);
             if (folder == "outbox")
             {
-                DataRow account = new MailAccountDAO().GetMailAccount(user, accountId);
                 using (MailMessage message = new MailMessage())
                 using (SmtpClient smtp = new SmtpClient(Convert.ToString(account["SmtpHost"]), Convert.ToInt32(account["SmtpPort"])))
                 {
@@ -112,7 +112,7 @@ namespace TelneRa.UI.communication.webmail
                     smtp.Send(message);
                 }
             }
-            Insert(accountId, folder, null, to, cc, bcc, subject, body, important ? 1 : 3, attachments.Count > 0);
+            Insert(accountId, folder, null, Convert.ToString(account["MailAddress"]), to, cc, subject, body, important ? 1 : 3, attachments.Count > 0);
         }
 
         private static IEnumerable<string> Split(string addresses)

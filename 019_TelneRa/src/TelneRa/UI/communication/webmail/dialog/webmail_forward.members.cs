@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Web;
 using Telerik.Web.UI;
 using TelneRa.DAL;
 
@@ -15,15 +16,17 @@ namespace TelneRa.UI.communication.webmail.dialog
         protected override void OnInit(EventArgs e)
         {
             base.OnInit(e);
-            cbb_address.DataSource = new MailAccountDAO().GetMailAccountList(ClientUser.USER_NAME).Select("EnableSMTP = true");
+            // 本页的视图在运行时编译, 没有字符串资源: 用本程序集的(空白)资源, 供 InitializeComponent 读取
+            SetStringResourcePointer(ReadStringResource(typeof(webmail_forward)), 0);
+            cbb_address.DataSource = new DataView(new MailAccountDAO().GetMailAccountList(ClientUser.USER_NAME), "EnableSMTP = true", "", DataViewRowState.CurrentRows);
             cbb_address.DataTextField = "MailAddress";
             cbb_address.DataValueField = "UniqueID";
             if (IsPostBack) return;
             DataRow mail = new webmail_store(ClientUser.USER_NAME).GetMail(GetRequestInt("key", 0));
             if (mail == null) return;
             txt_title.Text = "转发: " + mail["Subject"];
-            txt_body.Content = "<br/><br/>---------- 转发的邮件 ----------<br/>发件人: " + System.Web.HttpUtility.HtmlEncode(Convert.ToString(mail["From"])) +
-                "<br/>收件人: " + System.Web.HttpUtility.HtmlEncode(Convert.ToString(mail["To"])) + "<br/>主题: " + System.Web.HttpUtility.HtmlEncode(Convert.ToString(mail["Subject"])) +
+            txt_body.Content = "<br/><br/>---------- 转发的邮件 ----------<br/>发件人: " + HttpUtility.HtmlEncode(Convert.ToString(mail["From"])) +
+                "<br/>收件人: " + HttpUtility.HtmlEncode(Convert.ToString(mail["To"])) + "<br/>主题: " + HttpUtility.HtmlEncode(Convert.ToString(mail["Subject"])) +
                 "<br/><br/>" + mail["Body"];
         }
 
