@@ -12,6 +12,7 @@ if [ "$1" = stop ]; then
     for i in $(seq 50); do kill -0 "$pid" 2>/dev/null || break; sleep 0.1; done
     rm -f "$f"
   done
+  pkill -f "smtpd -f $M/smtpd.conf" 2>/dev/null
   exit 0
 fi
 mkdir -p "$MAILDIR" "$M/dovecot" "$M/state"; chown mail:mail "$MAILDIR"; chmod 755 "$M"

@@ -112,6 +112,17 @@ namespace TelneRa.Tests
         }
 
         [Fact]
+        public void InboxOpensReplyAndForwardForTheSelectedMail()
+        {
+            var client = WangWu();
+            string subject = Deliver();
+            var inbox = client.Get(Dir + "webmail_inbox_list.aspx");
+            string key = Key(subject);
+            Assert.Contains("webmail_reply.aspx?key=" + key, Act(client, inbox, subject, "reply").Url.PathAndQuery);
+            Assert.Contains("webmail_forward.aspx?key=" + key, Act(client, inbox, subject, "forward").Url.PathAndQuery);
+        }
+
+        [Fact]
         public void InboxRemovesToRecycleAndDeletes()
         {
             var client = WangWu();

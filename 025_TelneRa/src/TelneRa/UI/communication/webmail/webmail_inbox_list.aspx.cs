@@ -87,6 +87,11 @@ namespace TelneRa.UI.communication.webmail
                 case "remove": webmail_list.RemoveMails(get_selectedKeys()); LoadList(); ResetPageIndex(); break;//移除到废弃
                 case "search": LoadList(txt_keyword.Text); break;//检索
                 case "Refresh_": ResetPageIndex(); break;//刷新
+                case "reply": //回复、转发选中的邮件
+                case "forward":
+                    string _key = get_selectedKeys();
+                    if (!string.IsNullOrEmpty(_key)) Response.Redirect("dialog/webmail_" + e.Argument + ".aspx?key=" + HttpUtility.UrlEncode(_key));
+                    break;
                 default:
                     ResetPageIndex();
                     break;
