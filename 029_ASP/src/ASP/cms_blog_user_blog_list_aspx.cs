@@ -721,7 +721,7 @@ namespace ASP {
             @__ctrl.SetDataBoundString(10, System.Convert.ToString(this.Eval("UUID"), global::System.Globalization.CultureInfo.CurrentCulture));
             @__ctrl.SetDataBoundString(11, System.Convert.ToString(this.Eval("CommentCount"), global::System.Globalization.CultureInfo.CurrentCulture));
             @__ctrl.SetDataBoundString(12, System.Convert.ToString(this.Eval("UUID"), global::System.Globalization.CultureInfo.CurrentCulture));
-            @__ctrl.SetDataBoundString(13, System.Convert.ToString(this.Eval("CommentCount"), global::System.Globalization.CultureInfo.CurrentCulture));
+            @__ctrl.SetDataBoundString(13, System.Convert.ToString(this.Eval("ViewCount"), global::System.Globalization.CultureInfo.CurrentCulture));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
