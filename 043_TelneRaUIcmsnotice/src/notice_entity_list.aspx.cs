@@ -28,8 +28,8 @@ namespace TelneRa.UI.cms.notice
         {
             base.OnInit(e);
 
-            // A fresh entity is built on every request, so the channel filter set in NodeClick
-            // lasts only for the rebind in that same request.
+            // A fresh entity is built on every request; the channel set in NodeClick is kept in
+            // view state, so paging and later rebinds stay on that channel.
             this._noticeEntity = new NoticeEntity();
         }
 
@@ -61,13 +61,14 @@ namespace TelneRa.UI.cms.notice
             RadTreeNode node = e.Node;
             // Changing channel resets paging to the first page before rebinding, so a page index
             // left over from a larger channel cannot point past the end of the new list.
-            this._noticeEntity.ChannelID = Convert.ToInt32(node.Value);
+            ViewState["ChannelID"] = this._noticeEntity.ChannelID = Convert.ToInt32(node.Value);
             this.dgv_notice.MasterTableView.CurrentPageIndex = 0;
             this.dgv_notice.Rebind();
         }
 
         protected void dgv_notice_NeedDataSource(object sender, GridNeedDataSourceEventArgs e)
         {
+            this._noticeEntity.ChannelID = Convert.ToInt32(ViewState["ChannelID"] ?? 0);
             dgv_notice.DataSource = NoticeBLL.GetList(epsEvent, this._noticeEntity);
         }
 

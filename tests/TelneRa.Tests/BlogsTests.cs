@@ -58,6 +58,14 @@ namespace TelneRa.Tests
         }
 
         [Fact]
+        public void UserBlogListShowsReadCount()
+        {
+            var id = AddBlog(SiteClient.Unique("阅读"), "Published");
+            SiteClient.Scalar("update blog_entity set count_clicked = 4321, count_discuss = 12 where uniqueid = @id", ("id", id));
+            Assert.Contains("阅读(4321)", SiteClient.SignedIn().Get("cms/blog/user_blog_list.aspx").Html);
+        }
+
+        [Fact]
         public void PostListDeletesABlog()
         {
             string title = SiteClient.Unique("别人");

@@ -68,5 +68,15 @@ namespace TelneRa.Tests
             client.Ajax(client.Get("crm/clients/supplier_entity_edit.aspx?id=" + id), "submit", new Dictionary<string, string> { { "txt_title", a + "公司" }, { "txt_city", "厦门" } });
             Assert.Equal("厦门", SiteClient.Scalar("select city from crm_supplier where id = " + id));
         }
+
+        [Fact]
+        public void SavedRoleAccessIsShownCheckedOnTheEditPage()
+        {
+            var client = SiteClient.SignedIn();
+            var id = Client(client, SiteClient.Unique("腾讯"));
+            var edit = client.Get("crm/clients/client_entity_edit.aspx?id=" + id);
+            client.Post(edit, new Dictionary<string, string> { { "cbb_author", "1" }, { "lbx_role$c", "0" }, { "btn_save", "保存" } });
+            Assert.Matches("name=\"lbx_role[$]c\" value=\"0\"[^>]*checked", client.Get("crm/clients/client_entity_edit.aspx?id=" + id).Html);
+        }
     }
 }

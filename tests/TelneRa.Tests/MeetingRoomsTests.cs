@@ -65,5 +65,14 @@ namespace TelneRa.Tests
             Assert.Contains("已通过", preview);
             Assert.Contains(title, preview);
         }
+
+        [Fact]
+        public void TheCreatorIsSavedAsTheNewRoomsReader()
+        {
+            var client = SiteClient.SignedIn();
+            string name = SiteClient.Unique("会议室"), owner = Room(client, name);
+            Assert.Equal(SiteClient.Scalar("select id::text from member_user where account = 'admin'"),
+                SiteClient.Scalar("select id from office_entity_reader where owner_id = @o and flag = 'C'", ("o", owner)));
+        }
     }
 }

@@ -132,6 +132,16 @@ namespace TelneRa.Tests
         }
 
         [Fact]
+        public void CompanySummaryIsShownAfterSaving()
+        {
+            var client = SiteClient.SignedIn();
+            const string url = "system/membership/company_entity_setting.aspx";
+            string summary = SiteClient.Unique("简介");
+            client.Ajax(client.Get(url), "save", new Dictionary<string, string> { { "txt_name", "总公司" }, { "txt_summary", summary }, { "hid_region", "110000,110100" } });
+            Assert.Contains(summary, client.Get(url).Html);
+        }
+
+        [Fact]
         public void PickDialogsReturnTheChoice()
         {
             var client = SiteClient.SignedIn();

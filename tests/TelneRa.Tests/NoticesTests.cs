@@ -45,5 +45,28 @@ namespace TelneRa.Tests
             Assert.Contains(published, page.Html);
             Assert.DoesNotContain(draft, page.Html);
         }
+
+        [Fact]
+        public void ListKeepsTheChosenChannelWhenPaging()
+        {
+            // 15 notices of channel 3 lead every list; 16th of all lists is one of channel 2, 16th of channel 3 is older
+            string tag = SiteClient.Unique("分页"), other = tag + "通知";
+            for (int i = 1; i <= 15; i++)
+                SiteClient.Scalar("insert into notice_entity(channelid, title, state, startdate) values(3, @t, 'Published', now() + interval '100 years' + @i * interval '1 second')", ("t", tag + "规章" + i), ("i", i));
+            SiteClient.Scalar("insert into notice_entity(channelid, title, state, startdate) values(2, @t, 'Published', now() + interval '100 years')", ("t", other));
+            SiteClient.Scalar("insert into notice_entity(channelid, title, state, startdate) values(3, @t, 'Published', now() + interval '100 years' - interval '1 second')", ("t", tag + "规章末"));
+            try
+            {
+                var client = SiteClient.SignedIn();
+                var page = client.Post(client.Get("cms/notice/notice_entity_list.aspx"), null, "tree_channel", "3");
+                page = client.Post(page, null, "dgv_notice", "Page$1");
+                Assert.Contains(tag + "规章末", page.Html);
+                Assert.DoesNotContain(other, page.Html);
+            }
+            finally
+            {
+                SiteClient.Scalar("delete from notice_entity where title like @t", ("t", tag + "%"));
+            }
+        }
     }
 }

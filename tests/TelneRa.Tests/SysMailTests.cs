@@ -94,5 +94,31 @@ namespace TelneRa.Tests
             var after = wangwu.Post(inbox, null, "RadAjaxManager1", "delete_" + key);
             Assert.DoesNotContain(subject, after.Html);
         }
+
+        [Fact]
+        public void DraftsAreStarredAndUnstarredByKey()
+        {
+            string subject = SiteClient.Unique("stardraft");
+            var admin = SiteClient.SignedIn();
+            Write(admin, "sysmail_write.aspx", subject, WangWu, "Edit");
+            string id = MailId(subject);
+            var drafts = admin.Get(Dir + "sysmail_drafts_list.aspx");
+            admin.Post(drafts, null, "RadAjaxManager1", "star_" + id);
+            Assert.Equal(true, SiteClient.Scalar("select is_star from sys_mail where uniqueid = @id::uuid", ("id", id)));
+            admin.Post(drafts, null, "RadAjaxManager1", "unstar_" + id);
+            Assert.Equal(false, SiteClient.Scalar("select is_star from sys_mail where uniqueid = @id::uuid", ("id", id)));
+        }
+
+        [Fact]
+        public void ReopenedDraftShowsItsRecipientOnlyAsReader()
+        {
+            string subject = SiteClient.Unique("ccdraft");
+            var admin = SiteClient.SignedIn();
+            Write(admin, "sysmail_write.aspx", subject, WangWu, "Edit");
+            string id = MailId(subject);
+            string html = admin.Get(Dir + "sysmail_edit.aspx?key=" + id).Html;
+            Assert.Matches("<select name=\"lbx_reader\"(?:(?!</select>).)*value=\"" + WangWu + "\" selected", html.Replace("\n", ""));
+            Assert.DoesNotMatch("<select name=\"lbx_b?cc\"(?:(?!</select>).)*selected", html.Replace("\n", ""));
+        }
     }
 }

@@ -146,6 +146,19 @@ namespace TelneRa.Tests
             Assert.DoesNotContain(other, found.Html);
         }
 
+        [Fact]
+        public void InboxKeepsTheSearchAfterAnAction()
+        {
+            var client = SiteClient.SignedIn();
+            string wanted = SiteClient.Unique("检索"), other = SiteClient.Unique("其他");
+            foreach (var subject in new[] { wanted, other })
+                SiteClient.Scalar("insert into webmail_mail(user_name, subject) values('admin', @s)", ("s", subject));
+            var inbox = client.Get(Dir + "webmail_inbox_list.aspx");
+            var found = client.Post(inbox, new Dictionary<string, string> { { inbox.FieldName("txt_keyword"), wanted } }, "RadAjaxManager1", "search");
+            Assert.DoesNotContain(other, found.Html);
+            Assert.DoesNotContain(other, Act(client, found, wanted, "star").Html);
+        }
+
         /// <summary>wangwu's inbox, fetched until the subject arrives (the mail server delivers in the background).</summary>
         static bool Arrived(string subject)
         {

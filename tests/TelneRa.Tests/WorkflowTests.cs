@@ -110,6 +110,20 @@ namespace TelneRa.Tests
         }
 
         [Fact]
+        public void MonitoringPagesThroughApplications()
+        {
+            var client = SiteClient.SignedIn();
+            long def = PublishedFlow(client, SiteClient.Unique("分页"));
+            string first = SiteClient.Unique("最早的申请");
+            long app = StartApp(client, def, first);
+            SiteClient.Scalar("insert into wf_app(definitionid, title, authorkey) select definitionid, '后来的申请' || g, authorkey from wf_app, generate_series(1, 15) g where uniqueid = @a", ("a", app));
+            long node = Id("select count(*) from wf_definition where state = 'Published' and uniqueid < @d", ("d", def));
+            var monitor = client.Post(client.Get("workflow/app_entity_monitoring.aspx"), null, "tree_folder", node.ToString());
+            Assert.DoesNotContain(first, monitor.Html);
+            Assert.Contains(first, client.Post(monitor, null, "dgv_list", "Page$1").Html);
+        }
+
+        [Fact]
         public void OwnApplicationCanBeCanceledRestartedAndMonitored()
         {
             var client = SiteClient.SignedIn();

@@ -31,11 +31,9 @@ namespace TelneRa.MeetingUI
                 cbb_author.SelectedIndex = 0;
                 //绑定读者
                 List<vw_AppSelector> _selectors = new List<vw_AppSelector>();
-                // The current user is preselected as a reader under a freshly generated id.
-                // Because the value field is "id", each reader item's Value is that generated id,
-                // not the member's uid.
+                // The current user is preselected as a reader; the item's Value is the member's uid.
                 _selectors.Add(new vw_AppSelector() { flag = "C", id = TelneRa.Framework.BaseUtility.GetNewId().ToString(), pid = Guid.Empty.ToString(), uid = OBjectUtility.Account.memberID, name = OBjectUtility.Account.uname });
-                lbx_reader.DataValueField = "id";
+                lbx_reader.DataValueField = "uid";
                 lbx_reader.DataTextField = "name";
                 lbx_reader.DataSource = _selectors;
                 lbx_reader.DataBind();
@@ -58,7 +56,7 @@ namespace TelneRa.MeetingUI
             List<vw_AppSelector> _selectors = new List<vw_AppSelector>();
             _selectors.Add(new vw_AppSelector() { flag = "C", id = TelneRa.Framework.BaseUtility.GetNewId().ToString(), pid = Guid.Empty.ToString(), uid = OBjectUtility.Account.memberID, name = OBjectUtility.Account.uname });
             lbx_admin.DataSource = _selectors;
-            // Unlike the reader list, admin items take uid as their value, so CreateAdmins stores
+            // Like the reader list, admin items take uid as their value, so CreateAdmins stores
             // the member id.
             lbx_admin.DataValueField = "uid";
             lbx_admin.DataTextField = "name";

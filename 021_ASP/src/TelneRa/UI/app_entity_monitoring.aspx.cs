@@ -79,8 +79,7 @@ namespace TelneRa.UI
             protected void tree_folder_NodeClick(object sender, RadTreeNodeEventArgs e)
             {
                 // Return to the first page and drop any sort before rebinding, so the new folder
-                // opens on the first page in default order. The first page is also the path that
-                // loads rows.
+                // opens on the first page in default order.
                 dgv_list.CurrentPageIndex = 0;
                 dgv_list.MasterTableView.SortExpressions.Clear();
                 dgv_list.Rebind();
@@ -224,20 +223,16 @@ namespace TelneRa.UI
                         {
                             // 第一页则重置，从第一条数据开始读取
                             TotalCount = 0;
-                            // Only the first page fetches rows, starting at row 0 and reading one
-                            // page's worth. Later pages only recount the total through
-                            // GetApplicationCountOfProcessing, so dgv_list.DataSource is not set
-                            // on that path.
+                            // The first page reads one page's worth starting at row 0.
                             GetApplicationListByPage(defId, orgUnitId, AdList, dgv_list.MasterTableView.SortExpressions.GetSortString(), 0, GetRadGridPageSize(dgv_list), out TotalCount);
                         }
                         else
                         {
                             // 非第一页，则提供默认的数据集合，并重新统计记录数量
-                            TotalCount = handler.GetApplicationCountOfProcessing(defId, orgUnitId, AdList);
+                            GetApplicationListByPage(defId, orgUnitId, AdList, dgv_list.MasterTableView.SortExpressions.GetSortString(), GetRadGridPageIndex(dgv_list) * GetRadGridPageSize(dgv_list), GetRadGridPageSize(dgv_list), out TotalCount);
                         }
 
-                        // Gives the grid the total count, whether it came from the first-page
-                        // query or from the recount.
+                        // Gives the grid the total count that came with the page's rows.
                         SetRadGridStyle(dgv_list, TotalCount);
                     }
                 }

@@ -45,7 +45,7 @@ namespace TelneRa.UI.communication.sysmail
         /// </summary>
         protected void RadAjaxManager1_AjaxRequest(object sender, AjaxRequestEventArgs e)
         {
-            switch (e.Argument)
+            switch (e.Argument.Split('_')[0])
             {
                 case "star":
                     code_mail(true);

@@ -29,8 +29,8 @@ namespace TelneRa.UI.crm.clients
                     ReLoadTreeData();
                     break;
                 default:
-                    InitClientPermission();
                     InitListData();
+                    InitClientPermission();
                     break;
             }
         }

@@ -51,8 +51,8 @@ namespace TelneRa.UI.communication.sysmail
         {
             List<RadListBoxItem> items = sysmail_base.bll.GetRecipients(ClientUser.EnterpriseID, ClientUser.PartyID);
             this.lbx_reader.Items.AddRange(items);
-            this.lbx_cc.Items.AddRange(items);
-            this.lbx_bcc.Items.AddRange(items);
+            this.lbx_cc.Items.AddRange(items.ConvertAll(i => new RadListBoxItem(i.Text, i.Value)));
+            this.lbx_bcc.Items.AddRange(items.ConvertAll(i => new RadListBoxItem(i.Text, i.Value)));
         }
 
         /// <summary>

@@ -130,6 +130,7 @@ namespace TelneRa.UI.system.membership
                 this.ConfigBag.Entity_Name = this.txt_name.Text;
                 this.ConfigBag.Entity_Tel = this.txt_telphone.Text;
                 this.ConfigBag.Entity_Address = this.txt_address.Text;
+                this.ConfigBag.Entity_Summary = this.txt_summary.Text;
                 // Same first-part rule as the entity, but with no comma the configuration gets an
                 // empty province instead of "100000".
                 this.ConfigBag.Entity_Province = this.hid_region.Value.Contains(",") ? this.hid_region.Value.Split(',')[0] : "";

@@ -114,7 +114,7 @@ namespace TelneRa.UI.communication.webmail
         /// </summary>
         private void LoadList()
         {
-            LoadList("");
+            LoadList(txt_keyword.Text);
         }
 
         /// <summary>
@@ -124,9 +124,8 @@ namespace TelneRa.UI.communication.webmail
         private void LoadList(string keywords)
         {
             DataTable dt = new DataTable();
-            // The branch follows the toolbar text box, not the parameter, so LoadList() still
-            // searches whenever the box holds text, with the parameter supplying the quoted
-            // subject term.
+            // LoadList() passes the toolbar text box, so a keyword still in the box keeps
+            // filtering the list after an action or a rebind.
             if (!string.IsNullOrEmpty(txt_keyword.Text))
             {
                 //开启索引服务
