@@ -24,6 +24,7 @@ namespace TelneRa.Tests
             var list = client.Get("schedule/schedule_entity_list.aspx");
             Assert.Contains("2099-03-01 09:00 – 10:30 " + first, list.Html);
             Assert.Contains(second, list.Html);
+            Assert.Contains(first, client.Get("portal.aspx").Html);
         }
 
         [Fact]
