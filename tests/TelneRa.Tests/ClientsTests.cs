@@ -29,7 +29,7 @@ namespace TelneRa.Tests
             }
             var edit = client.Get("crm/clients/client_entity_edit.aspx?id=" + id);
             Assert.Contains("保存成功", client.Post(edit, new Dictionary<string, string> { { "txt_title", a + "有限公司" }, { "btn_save", "保存" } }).Html);
-            Assert.Equal(a + "有限公司", SiteClient.Scalar("select title from crm_client where id = " + id));
+            Assert.Equal(a + "有限公司", SiteClient.Scalar("select title from crm_client where id = @id", ("id", id)));
         }
 
         [Fact]
@@ -50,8 +50,8 @@ namespace TelneRa.Tests
             }
             var id = SiteClient.Scalar("select id from crm_contacts where name_cn = @n", ("n", a));
             client.Ajax(client.Get("crm/clients/contacts_entity_edit.aspx?id=" + id), "submit", new Dictionary<string, string> { { "txt_name_cn", a + "丰" } });
-            Assert.Equal(a + "丰", SiteClient.Scalar("select name_cn from crm_contacts where id = " + id));
-            Assert.Equal(owner.ToString(), SiteClient.Scalar("select client_id from crm_contacts where id = " + id));
+            Assert.Equal(a + "丰", SiteClient.Scalar("select name_cn from crm_contacts where id = @id", ("id", id)));
+            Assert.Equal(owner.ToString(), SiteClient.Scalar("select client_id from crm_contacts where id = @id", ("id", id)));
         }
 
         [Fact]
@@ -66,7 +66,7 @@ namespace TelneRa.Tests
             Assert.Contains(b, list);
             var id = SiteClient.Scalar("select id from crm_supplier where title = @t", ("t", a));
             client.Ajax(client.Get("crm/clients/supplier_entity_edit.aspx?id=" + id), "submit", new Dictionary<string, string> { { "txt_title", a + "公司" }, { "txt_city", "厦门" } });
-            Assert.Equal("厦门", SiteClient.Scalar("select city from crm_supplier where id = " + id));
+            Assert.Equal("厦门", SiteClient.Scalar("select city from crm_supplier where id = @id", ("id", id)));
         }
 
         [Fact]

@@ -27,9 +27,9 @@ namespace TelneRa.Tests
             var edit = client.Get("erp/meeting/office_entity_edit.aspx?id=" + id);
             Assert.Contains("请填写会议室名称", client.Ajax(edit, "submit", new Dictionary<string, string> { { "txt_title", "" } }).Html);
             Assert.Contains("保存成功", client.Ajax(edit, "submit", new Dictionary<string, string> { { "txt_title", a + "（大）" }, { "txt_limit", "20" } }).Html);
-            Assert.Equal(20, SiteClient.Scalar("select limit_count from office_entity where id = " + id));
+            Assert.Equal(20, SiteClient.Scalar("select limit_count from office_entity where id = @id", ("id", int.Parse(id))));
             client.Ajax(client.Get("erp/meeting/office_entity_list.aspx"), "set_lock_" + id);
-            Assert.Equal(0, SiteClient.Scalar("select state from office_entity where id = " + id));
+            Assert.Equal(0, SiteClient.Scalar("select state from office_entity where id = @id", ("id", int.Parse(id))));
         }
 
         [Fact]
