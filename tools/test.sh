@@ -9,9 +9,8 @@ runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.conso
 out=$(mktemp)
 MONO_IOMAP=all mono "$runner" ".build/$BUILDTAG/TelneRa.Tests/bin/TelneRa.Tests.dll" -noshadow -parallel none "$@" 2>&1 | tee "$out"
 line=$(grep -oE 'Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+, Skipped: [0-9]+' "$out" | tail -1)
-total=$(echo "$line" | sed -E 's/Total: ([0-9]+).*/\1/'); errors=$(echo "$line" | sed -E 's/.*Errors: ([0-9]+).*/\1/')
-failed=$(echo "$line" | sed -E 's/.*Failed: ([0-9]+).*/\1/'); skipped=$(echo "$line" | sed -E 's/.*Skipped: ([0-9]+).*/\1/')
 rm -f "$out"
 [ -z "$line" ] && { echo "0 passed, 1 failed"; exit 1; }
+read -r total errors failed skipped <<< "$(grep -oE '[0-9]+' <<< "$line" | tr '\n' ' ')"
 echo "$((total - failed - skipped)) passed, $((failed + errors)) failed"
 [ "$failed" = 0 ] && [ "$errors" = 0 ] && [ "$total" -gt 0 ]
