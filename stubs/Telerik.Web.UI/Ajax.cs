@@ -77,11 +77,7 @@ namespace Telerik.Web.UI
         protected override void OnPreRender(EventArgs e)
         {
             base.OnPreRender(e);
-            if (Page != null)
-            {
-                Page.ClientScript.GetPostBackEventReference(this, ""); // makes the page register __doPostBack
-                ScriptSupport.RegisterFind(Page);
-            }
+            if (Page != null) ScriptSupport.RegisterFind(Page);   // registers __doPostBack too
         }
 
         protected override void Render(HtmlTextWriter writer)

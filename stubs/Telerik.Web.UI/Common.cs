@@ -67,12 +67,7 @@ namespace Telerik.Web.UI
             return row;
         }
 
-        public static string Field(object row, string field)
-        {
-            if (row == null || string.IsNullOrEmpty(field)) return null;
-            object v = Value(row, field);
-            return v == null || v == DBNull.Value ? null : Convert.ToString(v);
-        }
+        public static string Field(object row, string field) => Text(row, field, null);
 
         public static string Text(object row, string field, string format)
         {
@@ -81,6 +76,9 @@ namespace Telerik.Web.UI
             if (v == null || v == DBNull.Value) return null;
             return string.IsNullOrEmpty(format) ? Convert.ToString(v) : string.Format(format, v);
         }
+
+        /// <summary>A field of a row as a sort key (DBNull as null).</summary>
+        internal static Func<object, object> SortKey(string field) => r => { object v = DataBinder.GetPropertyValue(r, field); return v == DBNull.Value ? null : v; };
 
         /// <summary>Builds an item tree from flat rows with an ID and a parent ID field; rows whose parent is missing become roots.</summary>
         public static void BindTree<T>(IEnumerable rows, string idField, string parentField, Func<object, T> make, IList<T> roots, Func<T, IList<T>> children)
@@ -104,6 +102,28 @@ namespace Telerik.Web.UI
         }
     }
 
+    /// <summary>Orders values of one field: nulls first, then by IComparable (numbers and dates by value), else by text.</summary>
+    internal class ValueComparer : IComparer<object>
+    {
+        public static readonly ValueComparer Instance = new ValueComparer();
+        public int Compare(object a, object b)
+        {
+            if (a == null || b == null) return a == null ? (b == null ? 0 : -1) : 1;
+            if (a.GetType() == b.GetType() && a is IComparable ca) return ca.CompareTo(b);
+            return string.Compare(Convert.ToString(a), Convert.ToString(b), StringComparison.CurrentCulture);
+        }
+    }
+
+    internal static class ListExtensions
+    {
+        internal static IList<T> Filter<T>(this IList<T> list, Predicate<T> match)
+        {
+            var l = new List<T>();
+            foreach (T i in list) if (match(i)) l.Add(i);
+            return l;
+        }
+    }
+
     /// <summary>An item of a list control (combo box, list box, toolbar, menu, tree …).</summary>
     public class ControlItem : WebControl
     {
@@ -117,6 +137,9 @@ namespace Telerik.Web.UI
         public int Index => List == null ? -1 : List.IndexOf(this);
         /// <summary>Writes the controls of the item's template (the item itself is no tag of its own in the lists).</summary>
         internal void RenderTemplate(HtmlTextWriter writer) => RenderChildren(writer);
+
+        /// <summary>The control at the top of the item's hierarchy (the menu, tree view, tab strip …).</summary>
+        internal Control OwnerControl { get { Control c = Owner; while (c is ControlItem i) c = i.Owner; return c; } }
 
         /// <summary>Child items, for hierarchical items (menu items, tree nodes, panel items).</summary>
         internal virtual IList ChildItems => null;
@@ -226,6 +249,8 @@ namespace Telerik.Web.UI
         public T FindItemByValue(string value) => Find(i => i.Value == value);
         public T FindItemByText(string text) => Find(i => i.Text == text);
         public T Find(Predicate<T> match) { foreach (T i in this) if (match(i)) return i; return null; }
+        /// <summary>The first item of GetAll() that matches (this list and, depth first, the lists below it).</summary>
+        internal T FindDeep(Predicate<T> match) { foreach (T i in GetAll()) if (match(i)) return i; return null; }
         public int FindIndexByValue(string value) { var i = FindItemByValue(value); return i == null ? -1 : IndexOf(i); }
         public int FindIndexByText(string text) { var i = FindItemByText(text); return i == null ? -1 : IndexOf(i); }
         public void RemoveAt(int index, bool _) => RemoveAt(index);

@@ -169,14 +169,3 @@ namespace Telerik.Web.UI
 
     public delegate void GridSortCommandEventHandler(object sender, GridSortCommandEventArgs e);
 }
-
-// The pages name these namespaces in `using` lines only.
-namespace Telerik.Web.UI.GridExcelBuilder
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace Telerik.Web.UI.Grid
-{
-    internal static class NamespaceMarker { }
-}

@@ -123,7 +123,7 @@ namespace Telerik.Web.UI
             IOrderedEnumerable<object> q = null;
             foreach (var s in sorts)
             {
-                Func<object, object> key = r => { object v = DataBinder.GetPropertyValue(r, s.FieldName); return v == DBNull.Value ? null : v; };
+                var key = DataHelper.SortKey(s.FieldName);
                 bool desc = s.SortOrder == GridSortOrder.Descending;
                 q = q == null ? (desc ? rows.OrderByDescending(key, ValueComparer.Instance) : rows.OrderBy(key, ValueComparer.Instance))
                               : (desc ? q.ThenByDescending(key, ValueComparer.Instance) : q.ThenBy(key, ValueComparer.Instance));
@@ -267,18 +267,6 @@ namespace Telerik.Web.UI
         {
             public override void InitializeHeaderCell(TableCell cell, GridTableView view) { }
             public override void InitializeDataCell(TableCell cell, GridDataItem item) { cell.Controls.Add(item.Selector(item.OwnerTableView.OwnerGrid.AllowMultiRowSelection)); }
-        }
-
-        /// <summary>Orders values of one field: nulls first, then by IComparable (numbers and dates by value), else by text.</summary>
-        class ValueComparer : IComparer<object>
-        {
-            public static readonly ValueComparer Instance = new ValueComparer();
-            public int Compare(object a, object b)
-            {
-                if (a == null || b == null) return a == null ? (b == null ? 0 : -1) : 1;
-                if (a.GetType() == b.GetType() && a is IComparable ca) return ca.CompareTo(b);
-                return string.Compare(Convert.ToString(a), Convert.ToString(b), StringComparison.CurrentCulture);
-            }
         }
     }
 

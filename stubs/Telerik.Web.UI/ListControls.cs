@@ -60,8 +60,8 @@ namespace Telerik.Web.UI
             set { int i = ItemsBase.FindIndexByValue(value); if (i >= 0 || ItemsBase.Count > 0) SelectedIndex = i; }
         }
 
-        public IList<T> CheckedItems { get { var l = new List<T>(); foreach (T i in ItemsBase) if (i.Checked) l.Add(i); return l; } }
-        public IList<T> SelectedItems { get { var l = new List<T>(); foreach (T i in ItemsBase) if (i.Selected) l.Add(i); return l; } }
+        public IList<T> CheckedItems => ItemsBase.Filter(i => i.Checked);
+        public IList<T> SelectedItems => ItemsBase.Filter(i => i.Selected);
         public T FindItemByValue(string value) => ItemsBase.FindItemByValue(value);
         public T FindItemByText(string text) => ItemsBase.FindItemByText(text);
 
@@ -122,19 +122,17 @@ namespace Telerik.Web.UI
             Page?.RegisterRequiresPostBack(this);
         }
 
-        bool LoadPosted(NameValueCollection post)
+        public bool LoadPostData(string postDataKey, NameValueCollection post)
         {
             if (post[UniqueID + "$s"] == null || !Enabled) return false;   // not rendered in the posted form
             if (CheckBoxes)
             {
                 var keys = new HashSet<string>(post.GetValues(UniqueID + "$c") ?? new string[0]);
-                bool changed = false;
                 for (int n = 0; n < ItemsBase.Count; n++)
                 {
                     bool c = keys.Contains(n.ToString());
-                    if (c != ItemsBase[n].Checked) { ItemsBase[n].Checked = c; changed = true; }
+                    if (c != ItemsBase[n].Checked) { ItemsBase[n].Checked = c; checkedChanged = true; }
                 }
-                if (changed) checkedChanged = true;
             }
             return LoadSelection(post);
         }
@@ -159,8 +157,6 @@ namespace Telerik.Web.UI
             oldItem = old;
             return changed;
         }
-
-        public bool LoadPostData(string postDataKey, NameValueCollection postCollection) => LoadPosted(postCollection);
 
         public void RaisePostDataChangedEvent()
         {

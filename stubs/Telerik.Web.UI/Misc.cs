@@ -54,3 +54,5 @@ namespace Telerik.Web.UI.Widgets { internal static class Marker { } }
 namespace Telerik.Web.UI.HtmlChart { internal static class Marker { } }
 namespace Telerik.Web.Design { internal static class Marker { } }
 namespace Telerik.Charting { internal static class Marker { } }
+namespace Telerik.Web.UI.GridExcelBuilder { internal static class Marker { } }
+namespace Telerik.Web.UI.Grid { internal static class Marker { } }

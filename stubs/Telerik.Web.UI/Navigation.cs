@@ -81,7 +81,7 @@ namespace Telerik.Web.UI
         /// <summary>Postback argument: an item path ("0:2:1") or, for a hand-made post, an item's value.</summary>
         public void RaisePostBackEvent(string eventArgument)
         {
-            T item = ItemList.FindByPath(eventArgument) ?? FindByValue(eventArgument);
+            T item = ItemList.FindByPath(eventArgument) ?? FindItemByValue(eventArgument);
             if (item == null) return;
             if (CausesValidation && Page != null) Page.Validate(ValidationGroup);
             OnItemClick(item, eventArgument);
@@ -89,9 +89,11 @@ namespace Telerik.Web.UI
 
         protected abstract void OnItemClick(T item, string argument);
 
-        protected T FindByValue(string value) => FindFirst(i => i.Value == value);
-        protected T FindByText(string text) => FindFirst(i => i.Text == text);
-        protected T FindFirst(Predicate<T> match) { foreach (T i in ItemList.GetAll()) if (match(i)) return i; return null; }
+        public T FindItemByValue(string value) => FindFirst(i => i.Value == value);
+        public T FindItemByText(string text) => FindFirst(i => i.Text == text);
+        public T FindItemByAttribute(string name, string value) => FindFirst(i => i.Attributes[name] == value);
+        public IList<T> GetAllItems() => ItemList.GetAll();
+        protected T FindFirst(Predicate<T> match) => ItemList.FindDeep(match);
 
         // Every item without a link posts back, PostBack = false ones too: the client script that handled those is gone.
         protected string PostBackScript(T item) => Page == null ? null : Page.ClientScript.GetPostBackEventReference(this, item.ItemPath);
@@ -193,11 +195,6 @@ namespace Telerik.Web.UI
         public event RadToolBarEventHandler ButtonClick;
         public event RadToolBarEventHandler ItemCreated;
 
-        public RadToolBarItem FindItemByValue(string value) => FindByValue(value);
-        public RadToolBarItem FindItemByText(string text) => FindByText(text);
-        public RadToolBarItem FindItemByAttribute(string name, string value) => FindFirst(i => i.Attributes[name] == value);
-        public IList<RadToolBarItem> GetAllItems() => Items.GetAll();
-
         protected override void OnItemClick(RadToolBarItem item, string argument)
         {
             if (item.CheckOnClick)
@@ -227,7 +224,7 @@ namespace Telerik.Web.UI
         public RadMenuItemCollection Items => items ?? (items = new RadMenuItemCollection(this));
         internal override IList ChildItems => Items;
         public RadMenuItem ParentItem => Owner as RadMenuItem;
-        public RadMenu Menu { get { Control c = Owner; while (c is ControlItem i) c = i.Owner; return c as RadMenu; } }
+        public RadMenu Menu => OwnerControl as RadMenu;
         public int Level => ParentItem == null ? 0 : ParentItem.Level + 1;
     }
 
@@ -261,10 +258,6 @@ namespace Telerik.Web.UI
         public event RadMenuEventHandler ItemDataBound;
         public event RadMenuEventHandler ItemCreated;
 
-        public RadMenuItem FindItemByValue(string value) => FindByValue(value);
-        public RadMenuItem FindItemByText(string text) => FindByText(text);
-        public RadMenuItem FindItemByAttribute(string name, string value) => FindFirst(i => i.Attributes[name] == value);
-        public IList<RadMenuItem> GetAllItems() => Items.GetAll();
         public RadMenuItem SelectedItem => FindFirst(i => i.Selected);
         public string SelectedValue => SelectedItem?.Value ?? "";
 
@@ -310,7 +303,7 @@ namespace Telerik.Web.UI
         public RadTreeNodeCollection Nodes => nodes ?? (nodes = new RadTreeNodeCollection(this));
         internal override IList ChildItems => Nodes;
         public RadTreeNode ParentNode => Owner as RadTreeNode;
-        public RadTreeView TreeView { get { Control c = Owner; while (c is ControlItem i) c = i.Owner; return c as RadTreeView; } }
+        public RadTreeView TreeView => OwnerControl as RadTreeView;
         public int Level => ParentNode == null ? 0 : ParentNode.Level + 1;
         public bool Checked { get; set; }
         public bool Checkable { get; set; } = true;
@@ -333,8 +326,7 @@ namespace Telerik.Web.UI
         public void CheckChildNodes() { foreach (var n in GetAllNodes()) n.Checked = true; }
         public void Expand() => Expanded = true;
         public void Remove() => List?.Remove(this);
-        public RadTreeNode FindNodeByValue(string value) => Nodes.Find(n => n.Value == value) ?? FindDeep(n => n.Value == value);
-        RadTreeNode FindDeep(Predicate<RadTreeNode> match) { foreach (var n in GetAllNodes()) if (match(n)) return n; return null; }
+        public RadTreeNode FindNodeByValue(string value) => Nodes.Find(n => n.Value == value) ?? Nodes.FindDeep(n => n.Value == value);
 
         internal override object SaveItem() => new object[] { base.SaveItem(), Checked, Expanded, Category, Checkable };
         internal override void LoadItem(object state)
@@ -349,8 +341,8 @@ namespace Telerik.Web.UI
     {
         public RadTreeNodeCollection(Control owner) : base(owner) { }
         public void Add(string text) => Add(new RadTreeNode(text));
-        public RadTreeNode FindNodeByValue(string value) { foreach (var n in GetAll()) if (n.Value == value) return n; return null; }
-        public RadTreeNode FindNodeByText(string text) { foreach (var n in GetAll()) if (n.Text == text) return n; return null; }
+        public RadTreeNode FindNodeByValue(string value) => FindDeep(n => n.Value == value);
+        public RadTreeNode FindNodeByText(string text) => FindDeep(n => n.Text == text);
     }
 
     public class NavigationItemBinding
@@ -417,8 +409,8 @@ namespace Telerik.Web.UI
         public string SelectedValue => SelectedNode?.Value ?? "";
         public IList<RadTreeNode> CheckedNodes => Nodes.GetAll().Filter(n => n.Checked);
         public IList<RadTreeNode> GetAllNodes() => Nodes.GetAll();
-        public RadTreeNode FindNodeByValue(string value) => FindByValue(value);
-        public RadTreeNode FindNodeByText(string text) => FindByText(text);
+        public RadTreeNode FindNodeByValue(string value) => FindItemByValue(value);
+        public RadTreeNode FindNodeByText(string text) => FindItemByText(text);
         public void UnselectAllNodes() { foreach (var n in GetAllNodes()) n.Selected = false; }
         public void UncheckAllNodes() { foreach (var n in GetAllNodes()) n.Checked = false; }
         public void ExpandAllNodes() { foreach (var n in GetAllNodes()) n.Expanded = true; }
@@ -503,16 +495,6 @@ namespace Telerik.Web.UI
         }
     }
 
-    internal static class ListExtensions
-    {
-        internal static IList<T> Filter<T>(this IList<T> list, Predicate<T> match)
-        {
-            var l = new List<T>();
-            foreach (T i in list) if (match(i)) l.Add(i);
-            return l;
-        }
-    }
-
     // ---- panel bar ----
 
     public enum PanelBarExpandMode { MultipleExpandedItems, SingleExpandedItem, FullExpandedItem }
@@ -529,7 +511,7 @@ namespace Telerik.Web.UI
         public int Level => ParentItem == null ? 0 : ParentItem.Level + 1;
         public bool Expanded { get; set; }
         public ITemplate ContentTemplate { get; set; }
-        public RadPanelItem FindItemByValue(string value) { foreach (var i in Items.GetAll()) if (i.Value == value) return i; return null; }
+        public RadPanelItem FindItemByValue(string value) => Items.FindDeep(i => i.Value == value);
     }
 
     public class RadPanelItemCollection : ControlItemCollection<RadPanelItem>
@@ -553,9 +535,6 @@ namespace Telerik.Web.UI
         public PanelBarExpandMode ExpandMode { get; set; }
         public event RadPanelBarEventHandler ItemClick;
         public event RadPanelBarEventHandler ItemDataBound;
-        public RadPanelItem FindItemByValue(string value) => FindByValue(value);
-        public RadPanelItem FindItemByText(string text) => FindByText(text);
-        public IList<RadPanelItem> GetAllItems() => Items.GetAll();
         public RadPanelItem SelectedItem => FindFirst(i => i.Selected);
 
         protected override void OnItemDataBound(RadPanelItem item) => ItemDataBound?.Invoke(this, new RadPanelBarEventArgs(item));
@@ -592,7 +571,7 @@ namespace Telerik.Web.UI
         public RadTabCollection Tabs => tabs ?? (tabs = new RadTabCollection(this));
         internal override IList ChildItems => Tabs;
         public string PageViewID { get; set; }
-        public RadTabStrip TabStrip { get { Control c = Owner; while (c is ControlItem i) c = i.Owner; return c as RadTabStrip; } }
+        public RadTabStrip TabStrip => OwnerControl as RadTabStrip;
         public override bool Selected { get => TabStrip != null ? TabStrip.SelectedIndex == Index && Owner == TabStrip : base.Selected; set { if (TabStrip != null && value) TabStrip.SelectedIndex = Index; else base.Selected = value; } }
         internal override object SaveItem() => new object[] { base.SaveItem(), PageViewID };
         internal override void LoadItem(object state) { var s = (object[])state; base.LoadItem(s[0]); PageViewID = (string)s[1]; }
@@ -629,8 +608,8 @@ namespace Telerik.Web.UI
             set { ViewState["si"] = value; var mp = MultiPage; if (mp != null && value >= 0 && value < Tabs.Count) mp.Select(Tabs[value], value); }
         }
 
-        public RadTab FindTabByValue(string value) => FindByValue(value);
-        public RadTab FindTabByText(string text) => FindByText(text);
+        public RadTab FindTabByValue(string value) => FindItemByValue(value);
+        public RadTab FindTabByText(string text) => FindItemByText(text);
 
         internal RadMultiPage MultiPage
         {
@@ -641,7 +620,6 @@ namespace Telerik.Web.UI
                 {
                     var mp = c.FindControl(MultiPageID) as RadMultiPage;
                     if (mp != null) return mp;
-                    if (c.NamingContainer == null) break;
                 }
                 return null;
             }

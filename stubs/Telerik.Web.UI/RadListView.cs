@@ -113,7 +113,7 @@ namespace Telerik.Web.UI
             var sort = SortExpressions.FirstOrDefault(s => s.SortOrder != RadListViewSortOrder.None && !string.IsNullOrEmpty(s.FieldName));
             if (sort != null)
             {
-                Func<object, object> key = r => { object v = DataBinder.GetPropertyValue(r, sort.FieldName); return v == DBNull.Value ? null : v; };
+                var key = DataHelper.SortKey(sort.FieldName);
                 rows = (sort.SortOrder == RadListViewSortOrder.Descending ? rows.OrderByDescending(key, Comparer<object>.Default) : rows.OrderBy(key, Comparer<object>.Default)).ToList();
             }
             TotalRowCount = rows.Count;

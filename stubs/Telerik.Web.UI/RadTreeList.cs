@@ -283,10 +283,8 @@ namespace Telerik.Web.UI
         {
             var s = SortExpressions.FirstOrDefault(x => x.SortOrder != TreeListSortOrder.None && !string.IsNullOrEmpty(x.FieldName));
             if (s == null) return rows;
-            Func<object, object> key = r => { object v = DataBinder.GetPropertyValue(r, s.FieldName); return v == DBNull.Value ? null : v; };
-            var cmp = Comparer<object>.Create((a, b) => a == null || b == null ? (a == null ? (b == null ? 0 : -1) : 1)
-                : a.GetType() == b.GetType() && a is IComparable ca ? ca.CompareTo(b) : string.Compare(a.ToString(), b.ToString(), StringComparison.CurrentCulture));
-            return s.SortOrder == TreeListSortOrder.Descending ? rows.OrderByDescending(key, cmp) : rows.OrderBy(key, cmp);
+            var key = DataHelper.SortKey(s.FieldName);
+            return s.SortOrder == TreeListSortOrder.Descending ? rows.OrderByDescending(key, ValueComparer.Instance) : rows.OrderBy(key, ValueComparer.Instance);
         }
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
