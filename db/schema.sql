@@ -13,16 +13,12 @@ create or replace function charindex(text, text, int) returns int as
   'select case when position($1 in substr($2, greatest($3, 1))) = 0 then 0 else position($1 in substr($2, greatest($3, 1))) + greatest($3, 1) - 1 end' language sql immutable;
 create or replace function newid() returns uuid as 'select gen_random_uuid()' language sql volatile;
 create or replace function datediff(text, timestamp, timestamp) returns bigint as $$
-  select case lower($1)
-    when 'year' then extract(year from $3)::bigint - extract(year from $2)::bigint
-    when 'yy' then extract(year from $3)::bigint - extract(year from $2)::bigint
-    when 'month' then (extract(year from $3)::bigint * 12 + extract(month from $3)::bigint) - (extract(year from $2)::bigint * 12 + extract(month from $2)::bigint)
-    when 'mm' then (extract(year from $3)::bigint * 12 + extract(month from $3)::bigint) - (extract(year from $2)::bigint * 12 + extract(month from $2)::bigint)
-    when 'day' then $3::date - $2::date
-    when 'dd' then $3::date - $2::date
-    when 'hour' then floor(extract(epoch from date_trunc('hour', $3) - date_trunc('hour', $2)) / 3600)::bigint
-    when 'minute' then floor(extract(epoch from date_trunc('minute', $3) - date_trunc('minute', $2)) / 60)::bigint
-    when 'mi' then floor(extract(epoch from date_trunc('minute', $3) - date_trunc('minute', $2)) / 60)::bigint
+  select case
+    when lower($1) in ('year', 'yy') then extract(year from $3)::bigint - extract(year from $2)::bigint
+    when lower($1) in ('month', 'mm') then (extract(year from $3)::bigint * 12 + extract(month from $3)::bigint) - (extract(year from $2)::bigint * 12 + extract(month from $2)::bigint)
+    when lower($1) in ('day', 'dd') then $3::date - $2::date
+    when lower($1) = 'hour' then floor(extract(epoch from date_trunc('hour', $3) - date_trunc('hour', $2)) / 3600)::bigint
+    when lower($1) in ('minute', 'mi') then floor(extract(epoch from date_trunc('minute', $3) - date_trunc('minute', $2)) / 60)::bigint
     else floor(extract(epoch from date_trunc('second', $3) - date_trunc('second', $2)))::bigint end $$ language sql immutable;
 create or replace function dateadd(text, int, timestamp) returns timestamp as
   $$ select $3 + ($2 || ' ' || case lower($1) when 'yy' then 'year' when 'mm' then 'month' when 'dd' then 'day' when 'mi' then 'minute' else lower($1) end)::interval $$ language sql immutable;

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Security.Principal;
 using TelneRa.DBUtility;
 
 namespace TelneRa.UI
@@ -71,20 +72,49 @@ namespace TelneRa.UI
             };
         }
 
-        /// <summary>
-        /// 当前用户的身份：角色为用户可以打开的模块的关键字（管理员为全部模块），页面以 User.IsInRole(模块关键字) 检查权限
-        /// </summary>
-        public System.Security.Principal.IPrincipal Principal
+        /// <summary>用户可以打开的模块（sys_module 的行，按 sort_id、id 排序）：用户的角色可用的模块，管理员为全部模块</summary>
+        public DataTable Modules()
         {
-            get
+            return SqlHelper.ExecuteDataTable(CommandType.Text,
+                "select m.* from sys_module m where @admin or exists (select 1 from member_role_module rm where rm.module_id = m.id"
+                + " and (rm.role_id = @role_id or rm.role_id in (select role_id from member_user_role where user_id = @user_id)))"
+                + " order by m.sort_id, m.id",
+                new SqlParameter("@admin", IsAdmin), new SqlParameter("@role_id", RoleId), new SqlParameter("@user_id", Id));
+        }
+
+        /// <summary>
+        /// 当前用户的身份：角色为用户可以打开的模块的关键字，页面以 User.IsInRole(模块关键字) 检查权限；
+        /// 模块在请求第一次检查权限时才读出，不检查的请求不查数据库
+        /// </summary>
+        public IPrincipal Principal
+        {
+            get { return new ModulePrincipal(this); }
+        }
+
+        [Serializable]
+        private sealed class ModulePrincipal : IPrincipal
+        {
+            private readonly ClientUser _user;
+            private GenericPrincipal _roles;
+
+            public ModulePrincipal(ClientUser user)
             {
-                DataTable dt = SqlHelper.ExecuteDataTable(CommandType.Text,
-                    "select m.key from sys_module m where @admin or exists (select 1 from member_role_module rm where rm.module_id = m.id"
-                    + " and (rm.role_id = @role_id or rm.role_id in (select role_id from member_user_role where user_id = @user_id)))",
-                    new SqlParameter("@admin", IsAdmin), new SqlParameter("@role_id", RoleId), new SqlParameter("@user_id", Id));
-                string[] roles = new string[dt.Rows.Count];
-                for (int i = 0; i < roles.Length; i++) roles[i] = Convert.ToString(dt.Rows[i][0]);
-                return new System.Security.Principal.GenericPrincipal(new System.Security.Principal.GenericIdentity(USER_NAME ?? ""), roles);
+                _user = user;
+                Identity = new GenericIdentity(user.USER_NAME ?? "");
+            }
+
+            public IIdentity Identity { get; private set; }
+
+            public bool IsInRole(string role)
+            {
+                if (_roles == null)
+                {
+                    DataTable dt = _user.Modules();
+                    string[] keys = new string[dt.Rows.Count];
+                    for (int i = 0; i < keys.Length; i++) keys[i] = Convert.ToString(dt.Rows[i]["key"]);
+                    _roles = new GenericPrincipal(Identity, keys);
+                }
+                return _roles.IsInRole(role);
             }
         }
 

@@ -56,15 +56,11 @@ namespace TelneRa.UI
         /// <summary>左侧导航：用户的角色可用的模块（管理员为全部），每个模块下是其菜单</summary>
         private void BindNavigation(ClientUser user)
         {
-            DataTable _modules = SqlHelper.ExecuteDataTable(CommandType.Text,
-                "select m.id, m.title, m.icon from sys_module m where m.state = 1 and (@admin or exists (" +
-                " select 1 from member_role_module rm where rm.module_id = m.id and (rm.role_id = @role_id" +
-                " or rm.role_id in (select role_id from member_user_role where user_id = @user_id)))) order by m.sort_id, m.id",
-                new SqlParameter("@admin", user.IsAdmin), new SqlParameter("@role_id", user.RoleId), new SqlParameter("@user_id", user.Id));
+            DataRow[] _modules = user.Modules().Select("state = 1");
             DataTable _menus = SqlHelper.ExecuteDataTable(CommandType.Text,
                 "select id, module_id, title, icon, url, parameter from sys_menu where state = 1 order by sort_id, id");
             par_left.Items.Clear();
-            foreach (DataRow _module in _modules.Rows)
+            foreach (DataRow _module in _modules)
             {
                 RadPanelItem _item = new RadPanelItem(Convert.ToString(_module["title"]));
                 _item.Value = Convert.ToString(_module["id"]);
