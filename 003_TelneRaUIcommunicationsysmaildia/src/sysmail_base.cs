@@ -403,5 +403,23 @@ namespace TelneRa.UI.communication.sysmail
         {
             return grid.SelectedItems.Cast<GridDataItem>().Select(i => i.GetDataKeyValue("UniqueID")).OfType<Guid>().ToList();
         }
+
+        /// <summary>
+        /// 参数中逗号分隔的键; 没有时为列表中勾选的行.
+        /// </summary>
+        public static List<Guid> SelectedKeys(RadGrid grid, string posted)
+        {
+            Guid key;
+            List<Guid> keys = (posted ?? "").Split(',').Where(s => Guid.TryParse(s, out key)).Select(Guid.Parse).ToList();
+            return keys.Count > 0 ? keys : SelectedKeys(grid);
+        }
+
+        /// <summary>
+        /// 列表框中选中项的值(逗号分隔).
+        /// </summary>
+        public static string Selected(RadListBox box)
+        {
+            return string.Join(",", box.Items.Cast<RadListBoxItem>().Where(i => i.Selected).Select(i => i.Value));
+        }
     }
 }

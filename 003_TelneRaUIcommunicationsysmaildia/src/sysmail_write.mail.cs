@@ -170,11 +170,6 @@ namespace TelneRa.UI.communication.sysmail.dialog
                 item.Selected = values.Contains(item.Value);
         }
 
-        private static string Selected(RadListBox box)
-        {
-            return string.Join(",", box.Items.Cast<RadListBoxItem>().Where(i => i.Selected).Select(i => i.Value));
-        }
-
         #endregion
 
         #region 发送/存草稿
@@ -191,7 +186,7 @@ namespace TelneRa.UI.communication.sysmail.dialog
             {
                 UniqueID = MailID,
                 From = new MailUser { ID = MailUserID },
-                To = Selected(lbx_reader), CC = Selected(lbx_cc), BCC = Selected(lbx_bcc),
+                To = sysmail_ui.Selected(lbx_reader), CC = sysmail_ui.Selected(lbx_cc), BCC = sysmail_ui.Selected(lbx_bcc),
                 Subject = txt_title.Text, Body = txt_body.Content,
                 IsImportant = chk_improtant.Checked, IsNotify = chk_send.Checked, NeedReceipt = chk_read.Checked,
                 IsDating = chk_dating.Checked, Dating = chk_dating.Checked ? dte_dating.SelectedDate : null

@@ -32,9 +32,7 @@ namespace TelneRa.Business
         public void Add(string sql, params object[] nv)
         {
             base.Add(sql);
-            SqlParameter[] ps = new SqlParameter[nv.Length / 2];
-            for (int i = 0; i < ps.Length; i++) ps[i] = new SqlParameter((string)nv[2 * i], nv[2 * i + 1] ?? DBNull.Value);
-            Parameters.Add(ps);
+            Parameters.Add(TelneRa.Workflow.WfDb.P(nv));
         }
     }
 }

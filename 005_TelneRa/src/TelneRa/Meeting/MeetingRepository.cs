@@ -89,7 +89,8 @@ namespace TelneRa.Common.Repository.Meeting
             string cond = " from office_apt a left join member_user u on u.id::text = a.creator left join member_department d on d.id = u.dept_id"
                 + " left join member_role r on r.id = u.role_id where a.start_date between @from and @to and " + where;
             office_apt_tb tb = new office_apt_tb { Count = Convert.ToInt32(SqlHelper.ExecuteScalar(CommandType.Text, "select count(*)" + cond, ps.ToArray())) };
-            ps = new List<SqlParameter>(ps.ConvertAll(p => new SqlParameter(p.ParameterName, p.Value))) { new SqlParameter("@start", start), new SqlParameter("@size", size) };
+            ps.Add(new SqlParameter("@start", start));
+            ps.Add(new SqlParameter("@size", size));
             DataTable dt = SqlHelper.ExecuteDataTable(CommandType.Text, "select a.*, u.avatar, d.title as dept, r.title as role" + cond
                 + " order by a.start_date offset @start limit @size", ps.ToArray());
             foreach (DataRow row in dt.Rows)

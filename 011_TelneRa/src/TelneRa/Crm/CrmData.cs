@@ -33,7 +33,8 @@ namespace TelneRa.UI.crm.clients
             "txt_duty:duty", "cbb_author:author", "dte_birthday:birthday", "txt_like:likes", "txt_summary:summary"
         };
 
-        private static string Get(Control c)
+        /// <summary>控件的值（不是表单控件时为 null）</summary>
+        public static string Get(Control c)
         {
             if (c is CheckBox) return ((CheckBox)c).Checked ? "1" : "0";
             if (c is RadComboBox) return ((RadComboBox)c).SelectedValue != "" ? ((RadComboBox)c).SelectedValue : ((RadComboBox)c).Text;

@@ -75,9 +75,7 @@ namespace TelneRa.Framework.Entry
             DataTable dt = SqlHelper.ExecuteDataTable(CommandType.Text,
                 "select a.*, v.brand_type, v.brand_item, v.engine_num, v.health_level, v.seat_num, v.mode, v.vehicle_level, v.photo_url,"
                 + " u.full_name, d.title as dept_title, r.title as role_title, dr.full_name as driver_name"
-                + " from office_vehicle_apt a left join office_vehicle_manage v on v.id = a.car_id left join member_user u on u.account = a.ins_user_name"
-                + " left join member_department d on d.id = u.dept_id left join member_role r on r.id = u.role_id left join member_user dr on dr.account = a.is_driver"
-                + " where a.uuid = @uuid", new SqlParameter("@uuid", uuid ?? ""));
+                + TelneRa.UI.erp.vehicle.vehicle_apt_item.From + " where a.uuid = @uuid", new SqlParameter("@uuid", uuid ?? ""));
             if (dt.Rows.Count == 0) return new Ent_VC_APT_EXAM { UUID = uuid };
             DataRow r = dt.Rows[0];
             Func<string, string> s = c => Convert.ToString(r[c]);

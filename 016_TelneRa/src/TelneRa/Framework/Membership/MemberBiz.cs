@@ -25,10 +25,16 @@ namespace TelneRa.Framework.Membership.Biz
         /// <summary>用户列表，新建的在前（p_dept_id、p_role_id 为 0 时不限，p_name 按姓名或帐号模糊查询）</summary>
         public static IList<UserEntity> GetUsers(int p_dept_id, int p_role_id, string p_name)
         {
-            List<UserEntity> list = new List<UserEntity>();
-            foreach (DataRow row in Query(UserSelect + " where (@dept = 0 or u.dept_id = @dept) and (@role = 0 or u.role_id = @role)" +
+            return QueryUsers("(@dept = 0 or u.dept_id = @dept) and (@role = 0 or u.role_id = @role)" +
                 " and (@name = '' or u.full_name like '%' || @name || '%' or u.account like '%' || @name || '%') order by u.id desc",
-                P("@dept", p_dept_id), P("@role", p_role_id), P("@name", p_name ?? "")).Rows)
+                P("@dept", p_dept_id), P("@role", p_role_id), P("@name", p_name ?? ""));
+        }
+
+        /// <summary>按条件读出用户（条件中可用 u. 用户、d. 部门、r. 角色，可带 order by）</summary>
+        public static List<UserEntity> QueryUsers(string p_where, params IDataParameter[] ps)
+        {
+            List<UserEntity> list = new List<UserEntity>();
+            foreach (DataRow row in Query(UserSelect + " where " + p_where, ps).Rows)
                 list.Add(ToUser(row));
             return list;
         }

@@ -1,8 +1,6 @@
 using System;
-using System.Collections.Generic;
-using System.Data;
 using Telerik.Web.UI;
-using TelneRa.Framework.Membership.Model;
+using TelneRa.Framework.Membership.Biz;
 using TelneRa.Workflow;
 
 namespace TelneRa.UI.common.workflow
@@ -34,24 +32,10 @@ namespace TelneRa.UI.common.workflow
         {
             string[] f = (Filter ?? "").Split(new char[] { ',' }, 2);
             string value = f.Length > 1 ? f[1] : "";
-            DataTable dt = WfDb.Table(@"select u.id, u.full_name, u.account, u.sex, u.avatar, u.is_administator, d.id as dept_id, d.title as dept_title,
-                r.id as role_id, r.title as role_title from member_user u left join member_department d on d.id = u.dept_id
-                left join member_role r on r.id = u.role_id where u.state = 1
+            grid_list.DataSource = MemberBiz.QueryUsers(@"u.state = 1
                 and (@kind <> 'filter_dept' or u.dept_id = @id) and (@kind <> 'filter_role' or u.role_id = @id)
                 and (@kind <> 'filter_name' or u.full_name like '%' || @text || '%' or u.account like '%' || @text || '%') order by u.id",
-                "@kind", f[0], "@id", WfDb.ToInt(value), "@text", value);
-            List<UserEntity> users = new List<UserEntity>();
-            foreach (DataRow row in dt.Rows)
-                users.Add(new UserEntity
-                {
-                    UniqueID = Convert.ToInt32(row["id"]),
-                    Account = Convert.ToString(row["account"]),
-                    IsAdministator = Convert.ToBoolean(row["is_administator"]),
-                    MyContact = new ContactEntity { FullName = Convert.ToString(row["full_name"]), IsMale = Convert.ToString(row["sex"]) != "女", Avatar = Convert.ToString(row["avatar"]) },
-                    Department = row["dept_id"] == DBNull.Value ? null : new DepartmentEntity { UniqueID = Convert.ToInt32(row["dept_id"]), Title = Convert.ToString(row["dept_title"]) },
-                    Role = row["role_id"] == DBNull.Value ? null : new RoleEntity { UniqueID = Convert.ToInt32(row["role_id"]), Title = Convert.ToString(row["role_title"]) }
-                });
-            grid_list.DataSource = users;
+                WfDb.P("@kind", f[0], "@id", WfDb.ToInt(value), "@text", value));
         }
 
         protected new void RadAjaxManager1_AjaxRequest(object sender, AjaxRequestEventArgs e)

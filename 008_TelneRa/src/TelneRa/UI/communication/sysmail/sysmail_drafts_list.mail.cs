@@ -18,10 +18,8 @@ namespace TelneRa.UI.communication.sysmail
         {
             get
             {
-                Guid key;
                 string[] args = (Request.Form["__EVENTARGUMENT"] ?? "").Split(new[] { '_' }, 2);
-                List<Guid> keys = (args.Length > 1 ? args[1] : "").Split(',').Where(s => Guid.TryParse(s, out key)).Select(Guid.Parse).ToList();
-                return keys.Count > 0 ? keys : sysmail_ui.SelectedKeys(dgv_mails);
+                return sysmail_ui.SelectedKeys(dgv_mails, args.Length > 1 ? args[1] : "");
             }
         }
 

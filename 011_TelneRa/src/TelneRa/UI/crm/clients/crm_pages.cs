@@ -39,10 +39,15 @@ namespace TelneRa.UI.crm.clients
 
         protected void dgv_list_NeedDataSource(object sender, GridNeedDataSourceEventArgs e)
         {
-            dgv_list.DataSource = Table == "crm_contacts"
-                ? SqlHelper.ExecuteDataTable(CommandType.Text, "select id as \"UniqueID\", name_cn as \"NameCN\", telphone_office as \"OfficeTelphone\", telphone_home as \"HomeTelphone\", email as \"EMail\", create_date as \"CreationDate\" from crm_contacts"
-                    + " where @client = '' or client_id = @client order by id desc", new SqlParameter("@client", Request["client"] ?? ""))
+            dgv_list.DataSource = Table == "crm_contacts" ? Contacts(Request["client"])
                 : SqlHelper.ExecuteDataTable(CommandType.Text, "select id as \"UniqueID\", title as \"Title\", region as \"Region\", city as \"City\", telphone as \"Telphone\", email as \"EMail\", create_date as \"CreationDate\" from crm_client order by id desc");
+        }
+
+        /// <summary>联系人（client 为客户编号时只列该客户的联系人）</summary>
+        public static DataTable Contacts(string client)
+        {
+            return SqlHelper.ExecuteDataTable(CommandType.Text, "select id as \"UniqueID\", name_cn as \"NameCN\", telphone_office as \"OfficeTelphone\", telphone_home as \"HomeTelphone\", email as \"EMail\", create_date as \"CreationDate\" from crm_contacts"
+                + " where @client = '' or client_id = @client order by id desc", new SqlParameter("@client", client ?? ""));
         }
 
         protected new void RadAjaxManager1_AjaxRequest(object sender, AjaxRequestEventArgs e)
@@ -91,9 +96,7 @@ namespace TelneRa.UI.crm.clients
 
         protected void dgv_list_NeedDataSource(object sender, GridNeedDataSourceEventArgs e)
         {
-            dgv_list.DataSource = SqlHelper.ExecuteDataTable(CommandType.Text,
-                "select id as \"UniqueID\", name_cn as \"NameCN\", telphone_office as \"OfficeTelphone\", telphone_home as \"HomeTelphone\", email as \"EMail\", create_date as \"CreationDate\" from crm_contacts where @client = '' or client_id = @client order by id desc",
-                new SqlParameter("@client", Request["client"] ?? ""));
+            dgv_list.DataSource = crm_list_page.Contacts(Request["client"]);
         }
 
         protected new void RadAjaxManager1_AjaxRequest(object sender, AjaxRequestEventArgs e)
@@ -153,7 +156,7 @@ namespace TelneRa.UI.crm.clients
 
         protected int EntityId
         {
-            get { int id; return int.TryParse(Request["id"], out id) ? id : 0; }
+            get { return GetRequestInt("id", 0); }
         }
 
         protected virtual string Table { get { return "crm_client"; } }
@@ -212,7 +215,7 @@ namespace TelneRa.UI.crm.clients
 
         private int EntityId
         {
-            get { int id; return int.TryParse(Request["id"], out id) ? id : 0; }
+            get { return GetRequestInt("id", 0); }
         }
 
         /// <summary>可选的人员（启用的用户，新建的在前）</summary>
@@ -302,7 +305,7 @@ namespace TelneRa.UI.crm.clients
 
         private int EntityId
         {
-            get { int id; return int.TryParse(Request["id"], out id) ? id : 0; }
+            get { return GetRequestInt("id", 0); }
         }
 
         protected void Page_Load(object sender, EventArgs e)
@@ -355,10 +358,7 @@ namespace TelneRa.UI.crm.clients
             foreach (string m in CrmForm.Contacts)
             {
                 string[] p = m.Split(':');
-                var c = FindControl(p[0]);
-                string value = c is RadComboBox ? (((RadComboBox)c).SelectedValue != "" ? ((RadComboBox)c).SelectedValue : ((RadComboBox)c).Text)
-                    : c is System.Web.UI.ITextControl ? ((System.Web.UI.ITextControl)c).Text.Trim() : "";
-                typeof(ut_crm_contacts).GetField(p[1]).SetValue(model, value);
+                typeof(ut_crm_contacts).GetField(p[1]).SetValue(model, CrmForm.Get(FindControl(p[0])) ?? "");
             }
             return model;
         }

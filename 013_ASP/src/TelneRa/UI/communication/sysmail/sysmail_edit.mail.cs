@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using Telerik.Web.UI;
 
 namespace TelneRa.UI.communication.sysmail
@@ -49,18 +48,13 @@ namespace TelneRa.UI.communication.sysmail
             {
                 UniqueID = key.Value,
                 From = new MailUser { ID = Convert.ToString(ClientUser.PartyID) },
-                To = Selected(lbx_reader), CC = Selected(lbx_cc), BCC = Selected(lbx_bcc),
+                To = sysmail_ui.Selected(lbx_reader), CC = sysmail_ui.Selected(lbx_cc), BCC = sysmail_ui.Selected(lbx_bcc),
                 Subject = txt_title.Text, Body = txt_body.Content,
                 IsImportant = chk_improtant.Checked, IsNotify = chk_send.Checked, NeedReceipt = chk_read.Checked,
                 IsDating = chk_dating.Checked, Dating = chk_dating.Checked ? dte_dating.SelectedDate : null,
                 HasAttach = sysmail_base.bll.GetAttachments(key.Value).Count > 0
             }, false);
             RadAjaxManager1.Alert("草稿已保存");
-        }
-
-        private static string Selected(RadListBox box)
-        {
-            return string.Join(",", box.Items.Cast<RadListBoxItem>().Where(i => i.Selected).Select(i => i.Value));
         }
     }
 }

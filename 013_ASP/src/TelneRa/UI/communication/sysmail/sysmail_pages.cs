@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Web.UI.HtmlControls;
 using Telerik.Web.UI;
 
@@ -109,16 +108,9 @@ namespace TelneRa.UI.communication.sysmail
             }
             else
             {
-                Mark(args[0], GetKeys(args.Length > 1 ? args[1] : null));
+                Mark(args[0], sysmail_ui.SelectedKeys(dgv_mails, args.Length > 1 ? args[1] : null));
             }
             dgv_mails.Rebind();
-        }
-
-        private List<Guid> GetKeys(string posted)
-        {
-            Guid key;
-            List<Guid> keys = (posted ?? "").Split(',').Where(s => Guid.TryParse(s, out key)).Select(Guid.Parse).ToList();
-            return keys.Count > 0 ? keys : sysmail_ui.SelectedKeys(dgv_mails);
         }
 
         #region 格式化

@@ -52,6 +52,10 @@ namespace TelneRa.UI.erp.vehicle
         public Person Driver { get; set; }
         public Person Starter { get; set; }
 
+        /// <summary>预约（a）及其车辆（v）、申请人（u）与其部门（d）、角色（r）、司机（dr）</summary>
+        public const string From = " from office_vehicle_apt a left join office_vehicle_manage v on v.id = a.car_id left join member_user u on u.account = a.ins_user_name"
+            + " left join member_department d on d.id = u.dept_id left join member_role r on r.id = u.role_id left join member_user dr on dr.account = a.is_driver";
+
         /// <summary>按条件读出车辆预约（条件中可用 a. 预约、u. 申请人）</summary>
         public static List<vehicle_apt_item> Query(string where, params SqlParameter[] ps)
         {
@@ -59,9 +63,7 @@ namespace TelneRa.UI.erp.vehicle
             DataTable dt = SqlHelper.ExecuteDataTable(CommandType.Text,
                 "select a.*, v.brand_item, v.brand_type, v.seat_num, v.engine_num, v.mode, v.vehicle_level, v.health_level, v.car_no, v.remark, v.photo_url,"
                 + " u.full_name as starter_name, d.title as dept_title, r.title as role_title, dr.full_name as driver_name"
-                + " from office_vehicle_apt a left join office_vehicle_manage v on v.id = a.car_id left join member_user u on u.account = a.ins_user_name"
-                + " left join member_department d on d.id = u.dept_id left join member_role r on r.id = u.role_id left join member_user dr on dr.account = a.is_driver"
-                + " where " + where + " order by a.use_time_s desc", ps);
+                + From + " where " + where + " order by a.use_time_s desc", ps);
             foreach (DataRow row in dt.Rows)
                 list.Add(new vehicle_apt_item
                 {
@@ -237,7 +239,7 @@ namespace TelneRa.UI.erp.vehicle
 
         private int CarId
         {
-            get { int id; return int.TryParse(Request["id"], out id) ? id : 0; }
+            get { return GetRequestInt("id", 0); }
         }
 
         protected void Page_Load(object sender, EventArgs e)

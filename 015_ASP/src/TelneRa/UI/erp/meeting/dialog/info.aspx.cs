@@ -32,19 +32,6 @@ namespace TelneRa.UI.erp.meeting.dialog
             if (!IsPostBack) LoadInfo();
         }
 
-        /// <summary>
-        /// 预约状态
-        /// </summary>
-        public static string FormatStatus(object status)
-        {
-            switch (Convert.ToString(status))
-            {
-                case "3": return "<span class=\"green\">已通过</span>";
-                case "-1": return "<span class=\"red\">未通过</span>";
-                default: return "<span class=\"blue\">审批中</span>";
-            }
-        }
-
         private void LoadInfo()
         {
             hid_view.Value = Request["id"] ?? "";
@@ -55,7 +42,7 @@ namespace TelneRa.UI.erp.meeting.dialog
             DataRow r = dt.Rows[0];
             lbl_name.Text = Server.HtmlEncode(Convert.ToString(r["creator_name"]));
             lbl_title.Text = Server.HtmlEncode(Convert.ToString(r["title"]));
-            htm_status.Text = FormatStatus(r["status"]);
+            htm_status.Text = new TelneRa.Business.meeting_office_facade().GetAptProcessingStatus(Convert.ToString(r["status"]));
             lbl_room.Text = Server.HtmlEncode(Convert.ToString(r["room_name"]));
             lbl_date.Text = Convert.ToDateTime(r["start_date"]).ToString("yyyy-MM-dd HH:mm") + " 至 " + Convert.ToDateTime(r["end_date"]).ToString("yyyy-MM-dd HH:mm");
             lbl_subject.Text = Server.HtmlEncode(Convert.ToString(r["annotations"]));
