@@ -34,7 +34,6 @@ namespace TelneRa.UI
     public class AbstractAuthenticationPage : PageBase { }
     public class SystemDialogPage : PageBase { }
     public class Page_Base : PageBase { }
-    public class ProjectModel_Milestone : PageBase { }
     /// <summary>控制台页面的基类：查询串 entity_id 指定的实体，只读访问者（viewer=1）看不到工具栏</summary>
     public class AbsConsoleSystemPage : PageBase
     {

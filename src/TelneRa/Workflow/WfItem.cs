@@ -228,6 +228,24 @@ namespace TelneRa.Workflow
             }
         }
 
+        /// <summary>流程分类树：根节点（值 0）为全部，其下为各分类</summary>
+        public static void FillCategories(RadTreeView tree, string allText)
+        {
+            RadTreeNode all = new RadTreeNode(allText, "0");
+            all.Selected = all.Expanded = true;
+            foreach (DataRow row in WfDb.Table("select uniqueid, title from wf_category order by orderid, uniqueid").Rows)
+                all.Nodes.Add(new RadTreeNode(Convert.ToString(row["title"]), Convert.ToString(row["uniqueid"])));
+            tree.Nodes.Add(all);
+        }
+
+        /// <summary>表单内容中的字段（控件名称），不重复</summary>
+        public static void FillFields(RadListBox list, string formBody)
+        {
+            list.Items.Clear();
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(formBody, "name=\"([^\"]+)\""))
+                if (list.FindItemByValue(m.Groups[1].Value) == null) list.Items.Add(new RadListBoxItem(m.Groups[1].Value, m.Groups[1].Value));
+        }
+
         public const string RoleSql = "select uniqueid, title from wf_role order by uniqueid";
         public const string UserSql = "select userid, name from wf_user order by userid";
 

@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using Telerik.Web.UI;
 using TelneRa.Workflow;
 
@@ -27,12 +26,7 @@ namespace TelneRa.UI.workflow
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (IsPostBack) return;
-            RadTreeNode all = new RadTreeNode("全部流程", "0");
-            all.Selected = all.Expanded = true;
-            foreach (DataRow row in WfDb.Table("select uniqueid, title from wf_category order by orderid, uniqueid").Rows)
-                all.Nodes.Add(new RadTreeNode(Convert.ToString(row["title"]), Convert.ToString(row["uniqueid"])));
-            tree_folder.Nodes.Add(all);
+            if (!IsPostBack) WfUi.FillCategories(tree_folder, "全部流程");
         }
 
         protected void dgv_list_NeedDataSource(object sender, GridNeedDataSourceEventArgs e)

@@ -32,12 +32,7 @@ namespace TelneRa.UI.workflow
         {
             dgv_list.MasterTableView.DataKeyNames = new string[] { "UniqueID" };
             RadContextMenu1.ItemClick += (s, a) => Execute(a.Item.Value, SelectedIds());
-            if (IsPostBack) return;
-            RadTreeNode all = new RadTreeNode("全部分类", "0");
-            all.Selected = all.Expanded = true;
-            foreach (System.Data.DataRow row in WfDb.Table("select uniqueid, title from wf_category order by orderid, uniqueid").Rows)
-                all.Nodes.Add(new RadTreeNode(Convert.ToString(row["title"]), Convert.ToString(row["uniqueid"])));
-            tree_folder.Nodes.Add(all);
+            if (!IsPostBack) WfUi.FillCategories(tree_folder, "全部分类");
         }
 
         /// <summary>显示的流程状态：ALL、Published、Drafts、Recycled（工具栏“仅显示…”）</summary>

@@ -38,14 +38,20 @@ namespace TelneRa.UI.workflow
             get { return WfDb.ToInt(Request.QueryString["id"]); }
         }
 
+        private DataTable _steps;
+        /// <summary>流程的步骤（编号、名称、后续步骤），启动脚本与步骤列表共用</summary>
+        private DataTable Steps
+        {
+            get { return _steps ?? (_steps = WfDb.Table("select uniqueid, title, nextsteps from wf_step where definitionid = @d order by orderid, uniqueid", "@d", DefinitionId)); }
+        }
+
         /// <summary>页面启动脚本：流程步骤（编号、名称、后续步骤）的数组</summary>
         protected string InitScript
         {
             get
             {
-                DataTable steps = WfDb.Table("select uniqueid, title, nextsteps from wf_step where definitionid = @d order by orderid, uniqueid", "@d", DefinitionId);
                 StringBuilder sb = new StringBuilder("var steps = [");
-                foreach (DataRow row in steps.Rows)
+                foreach (DataRow row in Steps.Rows)
                     sb.AppendFormat("{{id:{0},title:{1},next:{2}}},", row["uniqueid"], JsString(Convert.ToString(row["title"])), JsString(Convert.ToString(row["nextsteps"])));
                 return sb.Append("];").ToString();
             }
@@ -56,7 +62,7 @@ namespace TelneRa.UI.workflow
             base.OnPreRender(e);
             hid_form.Value = Convert.ToString(DefinitionId);
             object title = WfDb.Scalar("select title from wf_definition where uniqueid = @d", "@d", DefinitionId);
-            DataTable steps = WfDb.Table("select uniqueid, title from wf_step where definitionid = @d order by orderid, uniqueid", "@d", DefinitionId);
+            DataTable steps = Steps;
             StringBuilder sb = new StringBuilder("<ol class=\"steps\">");
             foreach (DataRow row in steps.Rows)
             {

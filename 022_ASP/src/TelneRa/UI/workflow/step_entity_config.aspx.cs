@@ -68,8 +68,7 @@ namespace TelneRa.UI.workflow
             WfUi.FillList(lbx_role, WfUi.RoleSql, s == null ? "" : Convert.ToString(s["roles"]));
             WfUi.FillList(lbx_admin, WfUi.UserSql, "");
             string body = Convert.ToString(WfDb.Scalar("select f.body from wf_definition d join wf_form f on f.uniqueid = d.formid where d.uniqueid = @d", "@d", DefinitionId));
-            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(body, "name=\"([^\"]+)\""))
-                if (lbx_writes.FindItemByValue(m.Groups[1].Value) == null) lbx_writes.Items.Add(new RadListBoxItem(m.Groups[1].Value, m.Groups[1].Value));
+            WfUi.FillFields(lbx_writes, body);
             if (s == null) return;
             txt_title.Text = Convert.ToString(s["title"]);
             cbb_author.SelectedValue = Convert.ToString(s["author"]);

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Text.RegularExpressions;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Telerik.Web.UI;
@@ -89,9 +88,7 @@ namespace TelneRa.UI.workflow
         private void BindFields()
         {
             string body = Convert.ToString(WfDb.Scalar("select body from wf_form where uniqueid = @f", "@f", WfDb.ToInt(lbx_form.SelectedValue)));
-            lbx_fields.Items.Clear();
-            foreach (Match m in Regex.Matches(body, "name=\"([^\"]+)\""))
-                if (lbx_fields.FindItemByValue(m.Groups[1].Value) == null) lbx_fields.Items.Add(new RadListBoxItem(m.Groups[1].Value, m.Groups[1].Value));
+            WfUi.FillFields(lbx_fields, body);
         }
 
         protected void lbx_form_ItemDataBound(object sender, RadListBoxItemEventArgs e)

@@ -58,11 +58,7 @@ namespace TelneRa.UI.project
         /// <summary>请求参数 projid 所指的项目</summary>
         protected Project CurrentProject
         {
-            get
-            {
-                Guid uid;
-                return Guid.TryParse(Request["projid"], out uid) ? new EntityManager().Project_Get(uid) : null;
-            }
+            get { return project_page.ProjectOf(Request); }
         }
 
         protected void Page_Load(object sender, EventArgs e)
@@ -129,11 +125,7 @@ namespace TelneRa.UI.project
 
         private Project CurrentProject
         {
-            get
-            {
-                Guid uid;
-                return Guid.TryParse(Request["projid"], out uid) ? new EntityManager().Project_Get(uid) : null;
-            }
+            get { return project_page.ProjectOf(Request); }
         }
 
         protected void Page_Load(object sender, EventArgs e)

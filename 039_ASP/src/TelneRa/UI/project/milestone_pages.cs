@@ -19,10 +19,15 @@ namespace TelneRa.UI.project
         {
             get
             {
-                Guid uid;
-                if (_project == null && Guid.TryParse(Request["projid"], out uid)) _project = new EntityManager().Project_Get(uid);
-                return _project;
+                return _project ?? (_project = ProjectOf(Request));
             }
+        }
+
+        /// <summary>请求参数 projid 所指的项目，没有时为 null</summary>
+        internal static Project ProjectOf(HttpRequest request)
+        {
+            Guid uid;
+            return Guid.TryParse(request["projid"], out uid) ? new EntityManager().Project_Get(uid) : null;
         }
 
         protected string ProjectKey
@@ -65,7 +70,7 @@ namespace TelneRa.UI.project
     }
 
     /// <summary>里程碑表单（创建与编辑共用）</summary>
-    public class milestone_form_page : project_page
+    public class ProjectModel_Milestone : project_page
     {
         protected RadStyleSheetManager RadStyleSheetManager1;
         protected RadScriptManager RadScriptManager1;
@@ -86,22 +91,16 @@ namespace TelneRa.UI.project
         /// <summary>保存里程碑；名称为空时提示</summary>
         protected bool SaveMilestone(Guid uid, bool isNew, Guid projectID)
         {
-            return Save(this, RadAjaxManager1, uid, isNew, projectID, txt_title, txt_body, dte_startDate, dte_endDate, cbb_admin);
-        }
-
-        internal static bool Save(PageBase page, RadAjaxManager manager, Guid uid, bool isNew, Guid projectID, RadTextBox title, RadTextBox body,
-            RadDatePicker start, RadDatePicker end, RadComboBox admin)
-        {
-            if (title.Text.Trim() == "")
+            if (txt_title.Text.Trim() == "")
             {
-                manager.Alert("请填写里程碑的名称");
+                RadAjaxManager1.Alert("请填写里程碑的名称");
                 return false;
             }
             Guid leader;
-            new EntityManager().Milestone_Save(uid, isNew, projectID, title.Text.Trim(), body.Text, start.SelectedDate, end.SelectedDate,
-                Guid.TryParse(admin.SelectedValue, out leader) ? leader : (Guid?)null);
-            manager.Alert("里程碑已保存");
-            page.AjaxCloseWindow("Rebind");
+            new EntityManager().Milestone_Save(uid, isNew, projectID, txt_title.Text.Trim(), txt_body.Text, dte_startDate.SelectedDate, dte_endDate.SelectedDate,
+                Guid.TryParse(cbb_admin.SelectedValue, out leader) ? leader : (Guid?)null);
+            RadAjaxManager1.Alert("里程碑已保存");
+            AjaxCloseWindow("Rebind");
             return true;
         }
     }
@@ -116,31 +115,6 @@ namespace TelneRa.UI.project
     /// <summary>创建里程碑（~/project/milestone_entity_add.aspx?projid=项目编号），Ajax 参数 submit 保存</summary>
     public partial class milestone_entity_add
     {
-        protected RadStyleSheetManager RadStyleSheetManager1;
-        protected RadScriptManager RadScriptManager1;
-        protected RadCodeBlock RadCodeBlock1;
-        protected RadAjaxManager RadAjaxManager1;
-        protected RadSkinManager RadSkinManager1;
-        protected RadFormDecorator RadFormDecorator1;
-        protected RadWindowManager RadWindowManager1;
-        protected RadAjaxLoadingPanel RadAjaxLoadingPanel1;
-        protected HtmlGenericControl pnl_content;
-        protected RadTextBox txt_title;
-        protected RadDatePicker dte_startDate;
-        protected RadDatePicker dte_endDate;
-        protected RadComboBox cbb_admin;
-        protected RadTextBox txt_body;
-        protected HtmlForm form1;
-
-        protected Project CurrentProject
-        {
-            get
-            {
-                Guid uid;
-                return Guid.TryParse(Request["projid"], out uid) ? new EntityManager().Project_Get(uid) : null;
-            }
-        }
-
         protected void Page_Load(object sender, EventArgs e)
         {
             set_validation();
@@ -152,7 +126,7 @@ namespace TelneRa.UI.project
                 ShowMsg("项目不存在");
                 return;
             }
-            project_page.FillLeaders(cbb_admin, project);
+            FillLeaders(cbb_admin, project);
             dte_startDate.SelectedDate = DateTime.Today;
         }
 
@@ -160,12 +134,12 @@ namespace TelneRa.UI.project
         {
             Project project = CurrentProject;
             if (e.Argument == "submit" && project != null)
-                milestone_form_page.Save(this, RadAjaxManager1, Guid.NewGuid(), true, project.UniqueID, txt_title, txt_body, dte_startDate, dte_endDate, cbb_admin);
+                SaveMilestone(Guid.NewGuid(), true, project.UniqueID);
         }
     }
 
     /// <summary>编辑里程碑（~/project/milestone_entity_edit.aspx?mileid=里程碑编号），确定按钮保存</summary>
-    public class milestone_entity_edit : milestone_form_page
+    public class milestone_entity_edit : ProjectModel_Milestone
     {
         protected HtmlButton btn_save;
 

@@ -113,7 +113,7 @@ namespace TelneRa.UI.project
     }
 
     /// <summary>编辑项目（~/project/project_entity_edit.aspx?projid=项目编号）</summary>
-    public class project_entity_edit : PageBase
+    public class project_entity_edit : project_page
     {
         protected RadStyleSheetManager RadStyleSheetManager1;
         protected RadScriptManager RadScriptManager1;
@@ -136,19 +136,10 @@ namespace TelneRa.UI.project
         protected RadTextBox txt_body;
         protected HtmlForm form1;
 
-        protected Project Project
-        {
-            get
-            {
-                Guid uid;
-                return Guid.TryParse(Request["projid"], out uid) ? new EntityManager().Project_Get(uid) : null;
-            }
-        }
-
         protected void Page_Load(object sender, EventArgs e)
         {
             if (IsPostBack) return;
-            Project project = Project;
+            Project project = CurrentProject;
             if (project == null)
             {
                 pnl_content.Visible = false;
@@ -164,7 +155,7 @@ namespace TelneRa.UI.project
 
         protected new void RadAjaxManager1_AjaxRequest(object sender, AjaxRequestEventArgs e)
         {
-            Project project = Project;
+            Project project = CurrentProject;
             if (project != null && project_form.Save(this, RadAjaxManager1, project.UniqueID, false, txt_title, txt_body, cbb_author, lbx_admin, lbx_member, lbx_reader))
             {
                 RadAjaxManager1.Alert("项目信息已保存");

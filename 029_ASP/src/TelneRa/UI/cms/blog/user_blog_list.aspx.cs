@@ -36,10 +36,10 @@ namespace TelneRa.UI.cms.blog
             }
         }
 
-        /// <summary>栏目树：根节点为全部栏目</summary>
-        internal static void BindChannels(RadTreeView tree)
+        /// <summary>栏目树：根节点（rootText，缺省为“全部栏目”）为全部</summary>
+        internal static void BindChannels(RadTreeView tree, string rootText = "全部栏目")
         {
-            RadTreeNode root = new RadTreeNode("全部栏目", "");
+            RadTreeNode root = new RadTreeNode(rootText, "");
             foreach (DataRow r in BlogData.GetChannels().Rows)
             {
                 root.Nodes.Add(new RadTreeNode(Convert.ToString(r["title"]), Convert.ToString(r["uniqueid"])));

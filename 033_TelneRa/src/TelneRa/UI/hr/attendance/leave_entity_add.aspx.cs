@@ -1,6 +1,3 @@
-using System;
-using System.Web.UI.HtmlControls;
-using System.Web.UI.WebControls;
 using Telerik.Web.UI;
 
 namespace TelneRa.UI.hr.attendance
@@ -8,63 +5,14 @@ namespace TelneRa.UI.hr.attendance
     /// <summary>
     /// 请假申请：休假类型、起止时间、事由和审核人，提交后待审核人审核
     /// </summary>
-    public class leave_entity_add : PageBase
+    public class leave_entity_add : AttendanceForm
     {
-        protected RadStyleSheetManager RadStyleSheetManager1;
-        protected RadScriptManager RadScriptManager1;
-        protected RadCodeBlock RadCodeBlock1;
-        protected RadAjaxManager RadAjaxManager1;
-        protected RadSkinManager RadSkinManager1;
-        protected RadFormDecorator RadFormDecorator1;
-        protected RadAjaxLoadingPanel RadAjaxLoadingPanel1;
-        protected RadWindowManager RadWindowManager1;
-        protected HtmlForm form1;
-        protected HtmlInputHidden hid_step;
-        protected HtmlGenericControl pnl_content;
         protected RadComboBox cbb_leave;
-        protected RadDatePicker dte_start, dte_end;
-        protected RadTimePicker tme_start, tme_end;
-        protected CheckBox chk_allDay;
-        protected RadTextBox txt_body;
-        protected RadListBox lbx_admin;
-        protected Literal lbl_process;
-        protected RadButton btn_save, btn_cancel;
 
-        protected override void OnInit(EventArgs e)
-        {
-            base.OnInit(e);
-            // 提交的客户端脚本已不在：提交按钮直接回发
-            btn_save.AutoPostBack = true;
-            btn_save.OnClientClicking = null;
-            btn_save.Click += btn_save_Click;
-        }
-
-        protected void Page_Load(object sender, EventArgs e)
-        {
-            if (!IsPostBack)
-            {
-                hid_step.Value = "1";
-                lbl_process.Text = AttendanceForm.ProcessText;
-                AttendanceForm.BindAdmins(lbx_admin, ClientUser);
-            }
-        }
-
-        /// <summary>Ajax 请求：提交申请</summary>
-        protected new void RadAjaxManager1_AjaxRequest(object sender, AjaxRequestEventArgs e)
-        {
-            Save();
-        }
-
-        protected void btn_save_Click(object sender, EventArgs e)
-        {
-            Save();
-        }
-
-        private void Save()
+        protected override void Save()
         {
             string _reason = txt_body.Text.Trim();
-            string _error = AttendanceForm.Submit("Leave", ClientUser, cbb_leave.SelectedValue, _reason, _reason, "",
-                dte_start, tme_start, dte_end, tme_end, chk_allDay, lbx_admin);
+            string _error = Submit("Leave", cbb_leave.SelectedValue, _reason, _reason, "");
             if (_error != null)
             {
                 ShowMsg(_error);

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Web;
 using System.Web.UI.HtmlControls;
 using Telerik.Web.UI;
@@ -46,13 +45,7 @@ namespace TelneRa.UI.cms.blog
         {
             if (!IsPostBack)
             {
-                RadTreeNode root = new RadTreeNode("全部博客", "");
-                foreach (DataRow r in BlogData.GetChannels().Rows)
-                {
-                    root.Nodes.Add(new RadTreeNode(Convert.ToString(r["title"]), Convert.ToString(r["uniqueid"])));
-                }
-                tree_channel.Nodes.Add(root);
-                root.Expanded = true;
+                user_blog_list.BindChannels(tree_channel, "全部博客");
             }
         }
 
