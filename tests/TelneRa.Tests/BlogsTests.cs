@@ -44,25 +44,19 @@ namespace TelneRa.Tests
         }
 
         [Fact]
-        public void UserBlogListShowsOwnBlogsAndDeletesOne()
+        public void UserBlogListShowsOwnBlogsWithReadCountAndDeletesOne()
         {
             string mine = SiteClient.Unique("我的"), others = SiteClient.Unique("别人");
             var id = AddBlog(mine, "Draft");
+            SiteClient.Scalar("update blog_entity set count_clicked = 4321, count_discuss = 12 where uniqueid = @id", ("id", id));
             AddBlog(others, "Published", "999");
             var client = SiteClient.SignedIn();
             var page = client.Get("cms/blog/user_blog_list.aspx");
             Assert.Contains(mine, page.Html);
             Assert.DoesNotContain(others, page.Html);
+            Assert.Contains("阅读(4321)", page.Html);
             client.Ajax(page, "Delete_" + id);
             Assert.Equal(0L, SiteClient.Scalar("select count(*) from blog_entity where uniqueid = @id", ("id", id)));
-        }
-
-        [Fact]
-        public void UserBlogListShowsReadCount()
-        {
-            var id = AddBlog(SiteClient.Unique("阅读"), "Published");
-            SiteClient.Scalar("update blog_entity set count_clicked = 4321, count_discuss = 12 where uniqueid = @id", ("id", id));
-            Assert.Contains("阅读(4321)", SiteClient.SignedIn().Get("cms/blog/user_blog_list.aspx").Html);
         }
 
         [Fact]

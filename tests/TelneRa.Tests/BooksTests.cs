@@ -13,15 +13,15 @@ namespace TelneRa.Tests
             foreach (var title in new[] { a, b })
             {
                 var add = client.Get("erp/book/book_entity_add.aspx");
-                var page = client.Post(add, new Dictionary<string, string> { { "txt_title", title }, { "txt_author", "王五" }, { "txt_pages", "300" },
-                    { "txt_publish", "2020-05-01" }, { "cbb_channel$text", "计算机" } }, "RadAjaxManager1", "save");
+                var page = client.Ajax(add, "save", new Dictionary<string, string> { { "txt_title", title }, { "txt_author", "王五" }, { "txt_pages", "300" },
+                    { "txt_publish", "2020-05-01" }, { "cbb_channel$text", "计算机" } });
                 Assert.Contains("保存成功", page.Html);
             }
             Assert.Contains(a, client.Get("erp/book/book_entity_list.aspx?book_catalog_id=0").Html);
             var console = client.Get("erp/book/book_console_list.aspx");
             Assert.Contains(b, console.Html);
             var uuid = SiteClient.Scalar("select uuid from book_entity where title = @t", ("t", a));
-            console = client.Post(console, null, "RadAjaxManager1", "set_delete$" + uuid);
+            console = client.Ajax(console, "set_delete$" + uuid);
             Assert.DoesNotContain(a, console.Html);
         }
 
@@ -29,7 +29,7 @@ namespace TelneRa.Tests
         public void BookWithoutTitleIsRefused()
         {
             var client = SiteClient.SignedIn();
-            var page = client.Post(client.Get("erp/book/book_entity_add.aspx"), null, "RadAjaxManager1", "save");
+            var page = client.Ajax(client.Get("erp/book/book_entity_add.aspx"), "save");
             Assert.Contains("请填写书籍的名称", page.Html);
         }
     }

@@ -14,7 +14,7 @@ namespace TelneRa.Tests
         }
 
         [Fact]
-        public void ClientsAreAddedListedEditedAndShownOnTheLandmarks()
+        public void ClientsAreAddedListedEditedWithRoleAccessAndShownOnTheLandmarks()
         {
             var client = SiteClient.SignedIn();
             string a = SiteClient.Unique("华为"), b = SiteClient.Unique("中兴");
@@ -28,8 +28,9 @@ namespace TelneRa.Tests
                 Assert.Contains(b, html);
             }
             var edit = client.Get("crm/clients/client_entity_edit.aspx?id=" + id);
-            Assert.Contains("保存成功", client.Post(edit, new Dictionary<string, string> { { "txt_title", a + "有限公司" }, { "btn_save", "保存" } }).Html);
+            Assert.Contains("保存成功", client.Post(edit, new Dictionary<string, string> { { "txt_title", a + "有限公司" }, { "cbb_author", "1" }, { "lbx_role$c", "0" }, { "btn_save", "保存" } }).Html);
             Assert.Equal(a + "有限公司", SiteClient.Scalar("select title from crm_client where id = @id", ("id", id)));
+            Assert.Matches("name=\"lbx_role[$]c\" value=\"0\"[^>]*checked", client.Get("crm/clients/client_entity_edit.aspx?id=" + id).Html);
         }
 
         [Fact]
@@ -67,16 +68,6 @@ namespace TelneRa.Tests
             var id = SiteClient.Scalar("select id from crm_supplier where title = @t", ("t", a));
             client.Ajax(client.Get("crm/clients/supplier_entity_edit.aspx?id=" + id), "submit", new Dictionary<string, string> { { "txt_title", a + "公司" }, { "txt_city", "厦门" } });
             Assert.Equal("厦门", SiteClient.Scalar("select city from crm_supplier where id = @id", ("id", id)));
-        }
-
-        [Fact]
-        public void SavedRoleAccessIsShownCheckedOnTheEditPage()
-        {
-            var client = SiteClient.SignedIn();
-            var id = Client(client, SiteClient.Unique("腾讯"));
-            var edit = client.Get("crm/clients/client_entity_edit.aspx?id=" + id);
-            client.Post(edit, new Dictionary<string, string> { { "cbb_author", "1" }, { "lbx_role$c", "0" }, { "btn_save", "保存" } });
-            Assert.Matches("name=\"lbx_role[$]c\" value=\"0\"[^>]*checked", client.Get("crm/clients/client_entity_edit.aspx?id=" + id).Html);
         }
     }
 }

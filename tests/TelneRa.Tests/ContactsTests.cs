@@ -13,7 +13,7 @@ namespace TelneRa.Tests
             foreach (var name in new[] { a, b })
             {
                 var edit = client.Get("contacts/contacts_entity_edit.aspx");
-                var saved = client.Post(edit, new Dictionary<string, string> { { "txt_name", name }, { "txt_telphone", "13800000001" } }, "RadAjaxManager1", "save");
+                var saved = client.Ajax(edit, "save", new Dictionary<string, string> { { "txt_name", name }, { "txt_telphone", "13800000001" } });
                 Assert.Contains("保存成功", saved.Html);
             }
             var list = client.Get("contacts/contacts_entity_list.aspx");
@@ -22,7 +22,7 @@ namespace TelneRa.Tests
             var uuid = SiteClient.Scalar("select uuid from contacts_entity where full_name = @n", ("n", a));
             Assert.Contains(a, client.Get("contacts/contacts_entity_card.aspx?id=" + uuid).Html);
             var edited = client.Get("contacts/contacts_entity_edit.aspx?id=" + uuid);
-            client.Post(edited, new Dictionary<string, string> { { "txt_company", "新公司" } }, "RadAjaxManager1", "save");
+            client.Ajax(edited, "save", new Dictionary<string, string> { { "txt_company", "新公司" } });
             Assert.Equal("新公司", SiteClient.Scalar("select company from contacts_entity where uuid = @u", ("u", uuid)));
         }
 
@@ -31,7 +31,7 @@ namespace TelneRa.Tests
         {
             var client = SiteClient.SignedIn();
             var edit = client.Get("contacts/contacts_entity_edit.aspx");
-            var page = client.Post(edit, new Dictionary<string, string> { { "txt_name", "" } }, "RadAjaxManager1", "save");
+            var page = client.Ajax(edit, "save", new Dictionary<string, string> { { "txt_name", "" } });
             Assert.Contains("请填写联系人姓名", page.Html);
         }
     }

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Text;
 using Xunit;
 
@@ -8,7 +7,10 @@ namespace TelneRa.Tests
     {
         const string Folders = "document/folder_entity_list.aspx";
 
-        static Dictionary<string, string> Field(string name, string value) => new Dictionary<string, string> { { name, value } };
+        /// <summary>Uploads a text file into the folder with the title through file_upload.aspx.</summary>
+        static void Upload(SiteClient client, string folder, string name, string text) =>
+            client.PostFile(client.Get("document/file_upload.aspx?id=" + SiteClient.Scalar("select id from sys_attachment where title = @t", ("t", folder))),
+                "syn_load", name, Encoding.UTF8.GetBytes(text), "btn_save");
 
         [Fact]
         public void FoldersAreAddedRenamedAndOnlyEmptyOnesDeleted()
@@ -21,8 +23,7 @@ namespace TelneRa.Tests
             Assert.Contains("请输入文件夹名称", client.Ajax(page, "edit_folder:").Html);
             page = client.Ajax(page, "edit_folder:" + b + "改");
             Assert.Equal(b + "改", SiteClient.Scalar("select title from sys_attachment where title like @t", ("t", b + "%")));
-            client.PostFile(client.Get("document/file_upload.aspx?id=" + SiteClient.Scalar("select id from sys_attachment where title = @t", ("t", b + "改"))),
-                "syn_load", "a.txt", Encoding.UTF8.GetBytes("x"), "btn_save");
+            Upload(client, b + "改", "a.txt", "x");
             Assert.Contains("只能删除空文件夹", client.Ajax(page, "dele_folder").Html);
             page = client.Ajax(client.Ajax(client.Get(Folders), "new_folder:" + a + "空"), "dele_folder");
             Assert.Equal("DELETED", SiteClient.Scalar("select status from sys_attachment where title = @t", ("t", a + "空")));
@@ -59,7 +60,7 @@ namespace TelneRa.Tests
         }
 
         [Fact]
-        public void AttachmentIsUploadedAndLinked()
+        public void AttachmentIsUploadedAndLinkedButNotEditedOnline()
         {
             var client = SiteClient.SignedIn();
             string name = SiteClient.Unique("contract") + ".pdf";
@@ -69,6 +70,7 @@ namespace TelneRa.Tests
             object uid = SiteClient.Scalar("select uniqueid from sys_attachment where title = @t and isentityfile = 1", ("t", name));
             Assert.Contains("file_response.aspx?id=" + uid, done.Html);
             Assert.Equal("%PDF-1.4", client.Get("document/file_response.aspx?id=" + uid).Html);
+            Assert.Contains("只能在线编辑文本文件", client.Get("document/file_editor.aspx?id=" + uid).Html);
         }
 
         [Fact]
@@ -77,22 +79,12 @@ namespace TelneRa.Tests
             var client = SiteClient.SignedIn();
             string folder = SiteClient.Unique("文本"), name = SiteClient.Unique("notes") + ".txt";
             client.Ajax(client.Get(Folders), "new_folder:" + folder);
-            client.PostFile(client.Get("document/file_upload.aspx?id=" + SiteClient.Scalar("select id from sys_attachment where title = @t", ("t", folder))),
-                "syn_load", name, Encoding.UTF8.GetBytes("旧内容"), "btn_save");
+            Upload(client, folder, name, "旧内容");
             object uid = SiteClient.Scalar("select uniqueid from sys_attachment where title = @t", ("t", name));
             var editor = client.Get("document/file_editor.aspx?id=" + uid);
             Assert.Contains("旧内容", editor.Html);
-            Assert.Contains("保存成功", client.Ajax(editor, "btn_save", Field("txt_content", "新内容")).Html);
+            Assert.Contains("保存成功", client.Ajax(editor, "btn_save", SiteClient.Fields("txt_content", "新内容")).Html);
             Assert.Equal("新内容", client.Get("document/file_response.aspx?id=" + uid).Html);
-        }
-
-        [Fact]
-        public void NonTextFileIsNotEditedOnline()
-        {
-            var client = SiteClient.SignedIn();
-            var done = client.PostFile(client.Get("document/attach_upload.aspx"), "syn_load", SiteClient.Unique("pic") + ".png", new byte[] { 137, 80 }, "btn_save");
-            object uid = SiteClient.Scalar("select uniqueid from sys_attachment where isentityfile = 1 and extension = 'png' order by id desc limit 1");
-            Assert.Contains("只能在线编辑文本文件", client.Get("document/file_editor.aspx?id=" + uid).Html);
         }
 
         [Fact]
@@ -108,8 +100,7 @@ namespace TelneRa.Tests
             var client = SiteClient.SignedIn();
             string folder = SiteClient.Unique("共享"), name = SiteClient.Unique("shared") + ".txt";
             client.Ajax(client.Get("document/public_entity_list.aspx"), "new_folder:" + folder);
-            client.PostFile(client.Get("document/file_upload.aspx?id=" + SiteClient.Scalar("select id from sys_attachment where title = @t", ("t", folder))),
-                "syn_load", name, Encoding.UTF8.GetBytes("共享"), "btn_save");
+            Upload(client, folder, name, "共享");
             Assert.Contains(name, client.Get("document/shared_entity_list.aspx").Html);
             Assert.Contains("占用", client.Get("document/disk_entity_list.aspx").Html);
             object uid = SiteClient.Scalar("select uniqueid from sys_attachment where title = @t", ("t", name));

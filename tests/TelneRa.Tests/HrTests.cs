@@ -8,14 +8,6 @@ namespace TelneRa.Tests
     /// <summary>Attendance (leave, business trips, my work) and employee profiles; each test signs in as a user of its own.</summary>
     public class HrTests
     {
-        static SiteClient NewUser(out int id, int role = 1)
-        {
-            string account = SiteClient.Unique("hr");
-            id = Convert.ToInt32(SiteClient.Scalar("insert into member_user (account, password, full_name, company_id, dept_id, role_id) values (@a, 'pw', @a, 1, 1, @r) returning id",
-                ("a", account), ("r", role)));
-            return SiteClient.SignedIn(account, "pw");
-        }
-
         static void AddApt(int author, string category, string subject, string flow, int auditor)
         {
             SiteClient.Scalar("insert into hr_attendance_apt (category, author, author_dept, company, leave_ids, subject, summary, address, start_date, end_date, next_auditor, sattus_flow, is_finish, is_success)"
@@ -32,7 +24,7 @@ namespace TelneRa.Tests
         [Fact]
         public void LeaveApplicationIsSavedAndListedAsPendingAndAWrongRangeIsRefused()
         {
-            var client = NewUser(out int me);
+            var client = SiteClient.NewUser(out int me);
             string reason = SiteClient.Unique("腰痛");
             var page = client.Get("hr/attendance/leave_entity_add.aspx");
             var form = new Dictionary<string, string> { { "cbb_leave", "Sick" }, { "dte_start", "2099-03-02" }, { "dte_end", "2099-03-01" }, { "txt_body", reason }, { "btn_save", "提交" } };
@@ -48,7 +40,7 @@ namespace TelneRa.Tests
         [Fact]
         public void BusinessTripNeedsASubjectAndReachesTheApproversList()
         {
-            var client = NewUser(out int me);
+            var client = SiteClient.NewUser(out int me);
             string subject = SiteClient.Unique("出差");
             var page = client.Get("hr/attendance/btrip_entity_add.aspx");
             var form = new Dictionary<string, string> { { "txt_subject", "" }, { "txt_address", "深圳" }, { "dte_start", "2099-04-01" }, { "dte_end", "2099-04-02" }, { "btn_save", "保存" } };
@@ -63,7 +55,7 @@ namespace TelneRa.Tests
         [Fact]
         public void MyLeaveListDeletesTheSelectedApplicationAndShowsTripsInTheirFolder()
         {
-            var client = NewUser(out int me);
+            var client = SiteClient.NewUser(out int me);
             string leave = SiteClient.Unique("事假"), trip = SiteClient.Unique("差旅");
             AddApt(me, "Leave", leave, "Draft", 1);
             AddApt(me, "Btrip", trip, "Draft", 1);
@@ -78,7 +70,7 @@ namespace TelneRa.Tests
         [Fact]
         public void LeaveApprovalListShowsPendingThenApprovedFolder()
         {
-            var client = NewUser(out int me);
+            var client = SiteClient.NewUser(out int me);
             string pending = SiteClient.Unique("待批"), done = SiteClient.Unique("已批");
             AddApt(1, "Leave", pending, "Draft", me);
             AddApt(1, "Leave", done, "Published", me);
@@ -94,7 +86,7 @@ namespace TelneRa.Tests
         public void TripApprovalListIsClosedToARoleWithoutTheHrModule()
         {
             int role = Convert.ToInt32(SiteClient.Scalar("insert into member_role (title) values (@t) returning id", ("t", SiteClient.Unique("访客"))));
-            var page = NewUser(out _, role).Get("hr/attendance/btrip_apt_list.aspx");
+            var page = SiteClient.NewUser(out _, role).Get("hr/attendance/btrip_apt_list.aspx");
             Assert.Contains("对不起，您无权浏览此模块", page.Html);
             Assert.DoesNotContain("dgv_list", page.Html);
         }
@@ -102,7 +94,7 @@ namespace TelneRa.Tests
         [Fact]
         public void TripListShowsApprovedTripsOnly()
         {
-            NewUser(out int me);
+            SiteClient.NewUser(out int me);
             string done = SiteClient.Unique("已批出差"), pending = SiteClient.Unique("待批出差");
             AddApt(me, "Btrip", done, "Published", 1);
             AddApt(me, "Btrip", pending, "Draft", 1);
@@ -114,7 +106,7 @@ namespace TelneRa.Tests
         [Fact]
         public void MyWorkShowsApprovedLeaveAndTheMonthView()
         {
-            var client = NewUser(out int me);
+            var client = SiteClient.NewUser(out int me);
             AddApt(me, "Leave", "休息", "Published", 1);
             var page = client.Get("hr/attendance/my_work.aspx");
             Assert.Contains(DateTime.Today.ToString("MM-dd"), page.Html);

@@ -54,11 +54,7 @@ namespace TelneRa.Tests
             int room = AddRoom(admin, SiteClient.Unique("room"));
             string text = SiteClient.Unique("hello");
             admin.PostForm("LiveChatService.asmx/SendMsg", new Dictionary<string, string> { { "room", room.ToString() }, { "body", text } });
-
-            string account = SiteClient.Unique("u");
-            SiteClient.Scalar("insert into member_user (account, password, full_name, company_id, dept_id, role_id) values (@a, 'pw', @a, 1, 1, 1)", ("a", account));
-            var other = SiteClient.SignedIn(account, "pw");
-            Assert.Contains(text, other.Get("livemeeting/chatroom/message_board.aspx?id=" + room).Html);
+            Assert.Contains(text, SiteClient.NewUser(out _).Get("livemeeting/chatroom/message_board.aspx?id=" + room).Html);
         }
 
         [Fact]

@@ -8,7 +8,7 @@ namespace TelneRa.Tests
     {
         static object UserField(string column) => SiteClient.Scalar("select " + column + " from member_user where account = 'admin'");
 
-        static WebPage Ajax(SiteClient client, string argument) => client.Post(client.Get("index.aspx"), null, "RadAjaxManager1", argument);
+        static WebPage Ajax(SiteClient client, string argument) => client.Ajax(client.Get("index.aspx"), argument);
 
         [Fact]
         public void MainFrameShowsTheModulesAndMenusOfTheUser()

@@ -18,8 +18,10 @@ namespace TelneRa.Tests
         {
             var client = SiteClient.SignedIn();
             string a = SiteClient.Unique("一号会议室"), b = SiteClient.Unique("二号会议室");
-            Room(client, a);
+            string owner = Room(client, a);
             Room(client, b);
+            Assert.Equal(SiteClient.Scalar("select id::text from member_user where account = 'admin'"),
+                SiteClient.Scalar("select id from office_entity_reader where owner_id = @o and flag = 'C'", ("o", owner)));
             var list = client.Get("erp/meeting/office_entity_list.aspx");
             Assert.Contains(a, list.Html);
             Assert.Contains(b, list.Html);
@@ -64,15 +66,6 @@ namespace TelneRa.Tests
             var preview = client.Get("erp/meeting/office_apt_preview.aspx?id=" + uuid).Html;
             Assert.Contains("已通过", preview);
             Assert.Contains(title, preview);
-        }
-
-        [Fact]
-        public void TheCreatorIsSavedAsTheNewRoomsReader()
-        {
-            var client = SiteClient.SignedIn();
-            string name = SiteClient.Unique("会议室"), owner = Room(client, name);
-            Assert.Equal(SiteClient.Scalar("select id::text from member_user where account = 'admin'"),
-                SiteClient.Scalar("select id from office_entity_reader where owner_id = @o and flag = 'C'", ("o", owner)));
         }
     }
 }

@@ -120,25 +120,17 @@ namespace TelneRa.Tests
         }
 
         [Fact]
-        public void CompanySettingsAreSaved()
+        public void CompanySettingsAreSavedAndShown()
         {
             var client = SiteClient.SignedIn();
             const string url = "system/membership/company_entity_setting.aspx";
-            string tel = SiteClient.Unique("010-");
-            var page = client.Ajax(client.Get(url), "save", new Dictionary<string, string> { { "txt_name", "总公司" }, { "txt_telphone", tel }, { "hid_region", "110000,110100" } });
+            string tel = SiteClient.Unique("010-"), summary = SiteClient.Unique("简介");
+            var page = client.Ajax(client.Get(url), "save", new Dictionary<string, string> { { "txt_name", "总公司" }, { "txt_telphone", tel }, { "txt_summary", summary }, { "hid_region", "110000,110100" } });
             Assert.Contains("修改成功", page.Html);
             Assert.Equal(tel, SiteClient.Scalar("select telphone from member_company where id = 1"));
-            Assert.Contains(tel, client.Get(url).Html);
-        }
-
-        [Fact]
-        public void CompanySummaryIsShownAfterSaving()
-        {
-            var client = SiteClient.SignedIn();
-            const string url = "system/membership/company_entity_setting.aspx";
-            string summary = SiteClient.Unique("简介");
-            client.Ajax(client.Get(url), "save", new Dictionary<string, string> { { "txt_name", "总公司" }, { "txt_summary", summary }, { "hid_region", "110000,110100" } });
-            Assert.Contains(summary, client.Get(url).Html);
+            page = client.Get(url);
+            Assert.Contains(tel, page.Html);
+            Assert.Contains(summary, page.Html);
         }
 
         [Fact]

@@ -19,7 +19,7 @@ namespace TelneRa.Tests
             Assert.Contains(a, list.Html);
             Assert.Contains(b, list.Html);
             object id = SiteClient.Scalar("select id from crm_product where product_name = @n", ("n", a));
-            list = client.Post(list, null, "RadAjaxManager1", "delete_" + id);
+            list = client.Ajax(list, "delete_" + id);
             Assert.DoesNotContain(a, list.Html);
             Assert.Contains(b, list.Html);
         }

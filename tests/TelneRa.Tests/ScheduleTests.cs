@@ -30,11 +30,10 @@ namespace TelneRa.Tests
         [Fact]
         public void SharedAppointmentShowsInTheReadersOtherSchedules()
         {
-            string account = SiteClient.Unique("u");
-            var reader = SiteClient.Scalar("insert into member_user (account, password, full_name, company_id, dept_id, role_id) select @a, 'pw', '同事', company_id, dept_id, role_id from member_user where account = 'admin' returning id", ("a", account));
+            var reader = SiteClient.NewUser(out int id);
             string title = SiteClient.Unique("共享");
-            AddApt(SiteClient.SignedIn(), title, reader.ToString());
-            Assert.Contains("系统管理员：" + title, SiteClient.SignedIn(account, "pw").Get("schedule/schedule_other_list.aspx").Html);
+            AddApt(SiteClient.SignedIn(), title, id.ToString());
+            Assert.Contains("系统管理员：" + title, reader.Get("schedule/schedule_other_list.aspx").Html);
             Assert.DoesNotContain(title, SiteClient.SignedIn().Get("schedule/schedule_other_list.aspx").Html);
         }
 

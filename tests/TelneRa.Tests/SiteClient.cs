@@ -157,6 +157,23 @@ namespace TelneRa.Tests
             }
         }
 
+        /// <summary>A client signed in as a new user (password "pw", company and department 1) of the role; id is the user's id.</summary>
+        public static SiteClient NewUser(out int id, int role = 1)
+        {
+            string account = Unique("u");
+            id = Convert.ToInt32(Scalar("insert into member_user (account, password, full_name, company_id, dept_id, role_id) values (@a, 'pw', @a, 1, 1, @r) returning id",
+                ("a", account), ("r", role)));
+            return SignedIn(account, "pw");
+        }
+
+        /// <summary>Form fields from name, value, name, value …</summary>
+        public static Dictionary<string, string> Fields(params string[] kv)
+        {
+            var d = new Dictionary<string, string>();
+            for (int i = 0; i < kv.Length; i += 2) d[kv[i]] = kv[i + 1];
+            return d;
+        }
+
         /// <summary>A name no earlier run has used, so tests don't depend on each other's rows.</summary>
         public static string Unique(string prefix) => prefix + DateTime.Now.ToString("HHmmssfff") + new Random().Next(100, 999);
     }

@@ -23,10 +23,10 @@ namespace TelneRa.Tests
         public void NotifySavesAReminderAndRefusesOneWithoutTitle()
         {
             var client = SiteClient.SignedIn();
-            var page = client.Post(client.Get("erp/vehicle/dialog/notify_dialog.aspx?aid=7"), null, "RadAjaxManager1", "Save");
+            var page = client.Ajax(client.Get("erp/vehicle/dialog/notify_dialog.aspx?aid=7"), "Save");
             Assert.Contains("请填写催办标题", page.Html);
             string title = SiteClient.Unique("催办");
-            page = client.Post(client.Get("erp/vehicle/dialog/notify_dialog.aspx?aid=7"), new Dictionary<string, string> { { "RadTextBox1", title }, { "txt_body", "请尽快审批" } }, "RadAjaxManager1", "Save");
+            page = client.Ajax(client.Get("erp/vehicle/dialog/notify_dialog.aspx?aid=7"), "Save", new Dictionary<string, string> { { "RadTextBox1", title }, { "txt_body", "请尽快审批" } });
             Assert.Contains("保存成功", page.Html);
             Assert.Equal(7, SiteClient.Scalar("select apt_id from office_vehicle_notify where title = @t", ("t", title)));
         }

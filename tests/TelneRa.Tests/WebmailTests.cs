@@ -26,11 +26,10 @@ namespace TelneRa.Tests
         {
             var client = SiteClient.SignedIn(user, user);
             if (AccountKey(address) == null)
-                client.Post(client.Get(Dir + "webmail_account_add.aspx"), new Dictionary<string, string> { { "txt_name", name }, { "txt_address", address },
-                    { "txt_pwd", user }, { "txt_pwda", user } }, "RadAjaxManager1", "select_account_filter");
-            client.Post(client.Get(Dir + "webmail_account_setting.aspx?key=" + AccountKey(address)), new Dictionary<string, string> { { "txt_pop", "127.0.0.1" },
-                { "txt_pop_port", PopPort }, { "txt_smtp", "127.0.0.1" }, { "txt_smtp_port", SmtpPort.ToString() }, { "chk_stmp", "on" }, { "chk_default", "on" } },
-                "RadAjaxManager1", "Edit_0");
+                client.Ajax(client.Get(Dir + "webmail_account_add.aspx"), "select_account_filter", new Dictionary<string, string> { { "txt_name", name }, { "txt_address", address },
+                    { "txt_pwd", user }, { "txt_pwda", user } });
+            client.Ajax(client.Get(Dir + "webmail_account_setting.aspx?key=" + AccountKey(address)), "Edit_0", new Dictionary<string, string> { { "txt_pop", "127.0.0.1" },
+                { "txt_pop_port", PopPort }, { "txt_smtp", "127.0.0.1" }, { "txt_smtp_port", SmtpPort.ToString() }, { "chk_stmp", "on" }, { "chk_default", "on" } });
             return client;
         }
 
@@ -52,7 +51,7 @@ namespace TelneRa.Tests
         static WebPage Act(SiteClient client, WebPage inbox, string subject, string action)
         {
             var row = Regex.Match(inbox.Html, "name=\"dgv_mails\\$sel\" value=\"(\\d+)\"(?:(?!dgv_mails\\$sel).)*?" + subject, RegexOptions.Singleline);
-            return client.Post(inbox, new Dictionary<string, string> { { "dgv_mails$sel", row.Groups[1].Value } }, "RadAjaxManager1", action);
+            return client.Ajax(inbox, action, new Dictionary<string, string> { { "dgv_mails$sel", row.Groups[1].Value } });
         }
 
         [Fact]
@@ -61,14 +60,14 @@ namespace TelneRa.Tests
             var client = SiteClient.SignedIn();
             string address = SiteClient.Unique("a") + "@telnera.local";
             var add = client.Get(Dir + "webmail_account_add.aspx");
-            Assert.Contains("邮件账户已保存", client.Post(add, new Dictionary<string, string> { { "txt_name", "管理员" }, { "txt_address", address }, { "txt_pwd", "pw" },
-                { "txt_pwda", "pw" }, { "chk_stmp", "on" } }, "RadAjaxManager1", "select_account_filter").Html);
+            Assert.Contains("邮件账户已保存", client.Ajax(add, "select_account_filter", new Dictionary<string, string> { { "txt_name", "管理员" }, { "txt_address", address }, { "txt_pwd", "pw" },
+                { "txt_pwda", "pw" }, { "chk_stmp", "on" } }).Html);
             Assert.Contains(address, client.Get(Dir + "webmail_account_list.aspx").Html);
 
             string key = Convert.ToString(SiteClient.Scalar("select uniqueid from webmail_account where mail_address = @a", ("a", address)));
             var setting = client.Get(Dir + "webmail_account_setting.aspx?key=" + key);
             Assert.Contains("value=\"pop.telnera.local\"", setting.Html);
-            Assert.Contains("设置已保存", client.Post(setting, new Dictionary<string, string> { { "txt_pop", "127.0.0.1" }, { "txt_pop_port", "1110" } }, "RadAjaxManager1", "Edit_0").Html);
+            Assert.Contains("设置已保存", client.Ajax(setting, "Edit_0", new Dictionary<string, string> { { "txt_pop", "127.0.0.1" }, { "txt_pop_port", "1110" } }).Html);
             Assert.Equal(1110, SiteClient.Scalar("select pop_port from webmail_account where uniqueid = @k", ("k", int.Parse(key))));
         }
 
@@ -78,10 +77,8 @@ namespace TelneRa.Tests
             var client = SiteClient.SignedIn();
             string address = SiteClient.Unique("b") + "@telnera.local";
             var add = client.Get(Dir + "webmail_account_add.aspx");
-            Assert.Contains("两次输入的密码不一致", client.Post(add, new Dictionary<string, string> { { "txt_address", address }, { "txt_pwd", "a" }, { "txt_pwda", "b" } },
-                "RadAjaxManager1", "select_account_filter").Html);
-            Assert.Contains("请填写正确的邮件地址", client.Post(add, new Dictionary<string, string> { { "txt_address", "not an address" }, { "txt_pwd", "a" }, { "txt_pwda", "a" } },
-                "RadAjaxManager1", "select_account_filter").Html);
+            Assert.Contains("两次输入的密码不一致", client.Ajax(add, "select_account_filter", new Dictionary<string, string> { { "txt_address", address }, { "txt_pwd", "a" }, { "txt_pwda", "b" } }).Html);
+            Assert.Contains("请填写正确的邮件地址", client.Ajax(add, "select_account_filter", new Dictionary<string, string> { { "txt_address", "not an address" }, { "txt_pwd", "a" }, { "txt_pwda", "a" } }).Html);
             Assert.Null(SiteClient.Scalar("select uniqueid from webmail_account where mail_address = @a", ("a", address)));
         }
 
@@ -136,25 +133,15 @@ namespace TelneRa.Tests
         }
 
         [Fact]
-        public void InboxSearchesBySubject()
-        {
-            var client = WangWu();
-            string wanted = Deliver(), other = Deliver();
-            var inbox = client.Get(Dir + "webmail_inbox_list.aspx");
-            var found = client.Post(inbox, new Dictionary<string, string> { { inbox.FieldName("txt_keyword"), wanted } }, "RadAjaxManager1", "search");
-            Assert.Contains(wanted, found.Html);
-            Assert.DoesNotContain(other, found.Html);
-        }
-
-        [Fact]
-        public void InboxKeepsTheSearchAfterAnAction()
+        public void InboxSearchesBySubjectAndKeepsTheSearchAfterAnAction()
         {
             var client = SiteClient.SignedIn();
             string wanted = SiteClient.Unique("检索"), other = SiteClient.Unique("其他");
             foreach (var subject in new[] { wanted, other })
                 SiteClient.Scalar("insert into webmail_mail(user_name, subject) values('admin', @s)", ("s", subject));
             var inbox = client.Get(Dir + "webmail_inbox_list.aspx");
-            var found = client.Post(inbox, new Dictionary<string, string> { { inbox.FieldName("txt_keyword"), wanted } }, "RadAjaxManager1", "search");
+            var found = client.Ajax(inbox, "search", new Dictionary<string, string> { { inbox.FieldName("txt_keyword"), wanted } });
+            Assert.Contains(wanted, found.Html);
             Assert.DoesNotContain(other, found.Html);
             Assert.DoesNotContain(other, Act(client, found, wanted, "star").Html);
         }
@@ -168,23 +155,15 @@ namespace TelneRa.Tests
             return false;
         }
 
-        /// <summary>A dialog posted with the fields and its Ajax request (Create_0_ sends, Edit_0_ keeps a draft).</summary>
-        static WebPage Dialog(SiteClient client, WebPage page, string action, params (string field, string value)[] fields)
-        {
-            var form = new Dictionary<string, string>();
-            foreach (var f in fields) form[f.field] = f.value;
-            return client.Ajax(page, action, form);
-        }
-
         [Fact]
         public void WriteSendsMailIntoRecipientsInboxAndNeedsARecipient()
         {
             var admin = Admin();
             string subject = SiteClient.Unique("write");
             var write = admin.Get(Dir + "dialog/webmail_write.aspx");
-            Assert.Contains("请填写收件人", Dialog(admin, write, "Create_0_", ("cbx_to", ""), ("txt_title", subject)).Html);
-            Assert.Contains("邮件已发送", Dialog(admin, write, "Create_0_", ("cbx_to", Address), ("txt_title", subject), ("txt_body", "body of " + subject),
-                ("cbb_address", AccountKey(AdminAddress))).Html);
+            Assert.Contains("请填写收件人", admin.Ajax(write, "Create_0_", SiteClient.Fields("cbx_to", "", "txt_title", subject)).Html);
+            Assert.Contains("邮件已发送", admin.Ajax(write, "Create_0_", SiteClient.Fields("cbx_to", Address, "txt_title", subject, "txt_body", "body of " + subject,
+                "cbb_address", AccountKey(AdminAddress))).Html);
             Assert.True(Arrived(subject));
             Assert.Equal("outbox", SiteClient.Scalar("select folder from webmail_mail where subject = @s and user_name = 'admin'", ("s", subject)));
         }
@@ -195,7 +174,7 @@ namespace TelneRa.Tests
             var admin = Admin();
             string subject = SiteClient.Unique("draft");
             var edit = admin.Get(Dir + "dialog/webmail_edit.aspx");
-            Assert.Contains("草稿已保存", Dialog(admin, edit, "Edit_0_", ("txt_title", subject), ("txt_body", "draft body")).Html);
+            Assert.Contains("草稿已保存", admin.Ajax(edit, "Edit_0_", SiteClient.Fields("txt_title", subject, "txt_body", "draft body")).Html);
             object key = SiteClient.Scalar("select uniqueid from webmail_mail where subject = @s and folder = 'drafts'", ("s", subject));
             Assert.NotNull(key);
             Assert.Contains("value=\"" + subject + "\"", admin.Get(Dir + "dialog/webmail_edit.aspx?type=Edit&key=" + key).Html);
@@ -207,10 +186,10 @@ namespace TelneRa.Tests
             var admin = Admin();
             string subject = Deliver(Address, AdminAddress);
             admin.Get(Dir + "webmail_inbox_list.aspx");
-            var reply = admin.Get(Dir + "dialog/webmail_reply.aspx?key=" + SiteClient.Scalar("select uniqueid from webmail_mail where subject = @s", ("s", subject)));
+            var reply = admin.Get(Dir + "dialog/webmail_reply.aspx?key=" + Key(subject));
             string to = System.Net.WebUtility.HtmlDecode(reply.FormFields()["cbx_to"]);
             Assert.Contains(Address, to);
-            Assert.Contains("邮件已发送", Dialog(admin, reply, "Create_0_", ("cbx_to", to)).Html);
+            Assert.Contains("邮件已发送", admin.Ajax(reply, "Create_0_", SiteClient.Fields("cbx_to", to)).Html);
             Assert.True(Arrived("回复: " + subject));
         }
 
@@ -220,8 +199,8 @@ namespace TelneRa.Tests
             var admin = Admin();
             string subject = Deliver(Address, AdminAddress);
             admin.Get(Dir + "webmail_inbox_list.aspx");
-            var forward = admin.Get(Dir + "dialog/webmail_forward.aspx?key=" + SiteClient.Scalar("select uniqueid from webmail_mail where subject = @s", ("s", subject)));
-            Assert.Contains("邮件已发送", Dialog(admin, forward, "Create_0_", ("cbx_to", Address)).Html);
+            var forward = admin.Get(Dir + "dialog/webmail_forward.aspx?key=" + Key(subject));
+            Assert.Contains("邮件已发送", admin.Ajax(forward, "Create_0_", SiteClient.Fields("cbx_to", Address)).Html);
             Assert.True(Arrived("转发: " + subject));
             Assert.Contains("body of " + subject, (string)SiteClient.Scalar("select body from webmail_mail where subject = @s and folder = 'inbox'", ("s", "转发: " + subject)));
         }

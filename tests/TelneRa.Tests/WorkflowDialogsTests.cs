@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -8,20 +7,13 @@ namespace TelneRa.Tests
     /// <summary>审批流程（common/workflow）、工作流对话框与会签意见（issue 9）</summary>
     public class WorkflowDialogsTests
     {
-        static Dictionary<string, string> F(params string[] kv)
-        {
-            var d = new Dictionary<string, string>();
-            for (int i = 0; i < kv.Length; i += 2) d[kv[i]] = kv[i + 1];
-            return d;
-        }
-
         [Fact]
         public void ApprovalFlowsAreAddedEditedAndGetSteps()
         {
             var client = SiteClient.SignedIn();
             string a = SiteClient.Unique("采购"), b = SiteClient.Unique("付款");
             foreach (var title in new[] { a, b })
-                client.Ajax(client.Get("common/workflow/app_flow_add.aspx"), "save", F("txt_title", title));
+                client.Ajax(client.Get("common/workflow/app_flow_add.aspx"), "save", SiteClient.Fields("txt_title", title));
             var list = client.Get("common/workflow/app_flow_list.aspx");
             Assert.Contains(a, list.Html);
             Assert.Contains(b, list.Html);
@@ -29,15 +21,15 @@ namespace TelneRa.Tests
             Assert.Equal(2L, SiteClient.Scalar("select count(*) from flow_step_config where flow_code = @c", ("c", code)));
 
             var edit = client.Get("common/workflow/app_flow_edit.aspx?id=" + code);
-            Assert.Contains("请输入流程名称", client.Ajax(edit, "save", F("txt_title", "")).Html);
-            client.Ajax(edit, "save", F("txt_title", a + "改"));
+            Assert.Contains("请输入流程名称", client.Ajax(edit, "save", SiteClient.Fields("txt_title", "")).Html);
+            client.Ajax(edit, "save", SiteClient.Fields("txt_title", a + "改"));
             Assert.Contains(a + "改", client.Get("common/workflow/app_flow_list.aspx").Html);
 
             var step = client.Get("common/workflow/app_step_add.aspx?id=" + code);
-            Assert.Contains("请输入步骤名称", client.Ajax(step, "save", F("txt_title", "")).Html);
-            client.Ajax(step, "save", F("txt_title", "财务复核", "txt_body", "核对金额"));
+            Assert.Contains("请输入步骤名称", client.Ajax(step, "save", SiteClient.Fields("txt_title", "")).Html);
+            client.Ajax(step, "save", SiteClient.Fields("txt_title", "财务复核", "txt_body", "核对金额"));
             string stepCode = (string)SiteClient.Scalar("select step_code from flow_step_config where flow_code = @c and step_name = '财务复核'", ("c", code));
-            client.Ajax(client.Get("common/workflow/app_step_edit.aspx?id=" + stepCode), "save", F("txt_title", "财务审核"));
+            client.Ajax(client.Get("common/workflow/app_step_edit.aspx?id=" + stepCode), "save", SiteClient.Fields("txt_title", "财务审核"));
             Assert.Equal("财务审核", SiteClient.Scalar("select step_name from flow_step_config where step_code = @s", ("s", stepCode)));
             client.Ajax(client.Get("common/workflow/app_flow_list.aspx"), "Delete_1_" + stepCode);
             Assert.Equal(2L, SiteClient.Scalar("select count(*) from flow_step_config where flow_code = @c", ("c", code)));
@@ -58,9 +50,9 @@ namespace TelneRa.Tests
             var client = SiteClient.SignedIn();
             long def = WorkflowTests.PublishedFlow(client, SiteClient.Unique("出差"));
             Assert.Contains("部门审批", client.Get("workflow/dialog/process_privew.aspx?definition=" + def).Html);
-            object step = SiteClient.Scalar("select uniqueid from wf_step where definitionid = @d and title = '部门审批'", ("d", def));
+            long step = WorkflowTests.Step(def, "部门审批");
             var config = client.Get("workflow/step_entity_config.aspx?id=" + step + "&definition=" + def);
-            client.Ajax(config, "set_save", F("RadPageView1$txt_title", "部门审批", "RadPageView3$txt_rollIn", "天数小于5", "RadPageView3$txt_rollOut", "超过5天需领导审批"));
+            client.Ajax(config, "set_save", SiteClient.Fields("RadPageView1$txt_title", "部门审批", "RadPageView3$txt_rollIn", "天数小于5", "RadPageView3$txt_rollOut", "超过5天需领导审批"));
             Assert.Contains("超过5天需领导审批", client.Get("workflow/dialog/set_conditions.aspx?id=" + step).Html);
             Assert.Equal(System.Net.HttpStatusCode.OK, client.Get("workflow/dialog/get_condition.aspx").Status);
             Assert.Contains("lbx_list", client.Get("workflow/dialog/common_select.aspx").Html);
@@ -73,25 +65,24 @@ namespace TelneRa.Tests
             return m.Success ? Regex.Unescape(m.Groups[1].Value) : null;
         }
 
-        static object NewStep(SiteClient client) =>
-            SiteClient.Scalar("select uniqueid from wf_step where definitionid = @d and title = '部门审批'", ("d", WorkflowTests.PublishedFlow(client, SiteClient.Unique("条件"))));
+        static long NewStep(SiteClient client) => WorkflowTests.Step(WorkflowTests.PublishedFlow(client, SiteClient.Unique("条件")), "部门审批");
 
         [Fact]
         public void ProcessPreviewReturnsStartOrCancel()
         {
             var client = SiteClient.SignedIn();
             var page = client.Get("workflow/dialog/process_privew.aspx");
-            Assert.Equal("set_new", Returned(client.Post(page, F("btn_submit", "发起"))));
-            Assert.Equal("", Returned(client.Post(page, F("btn_cancel", "取消"))));
+            Assert.Equal("set_new", Returned(client.Post(page, SiteClient.Fields("btn_submit", "发起"))));
+            Assert.Equal("", Returned(client.Post(page, SiteClient.Fields("btn_cancel", "取消"))));
         }
 
         [Fact]
         public void SetConditionsSavesAndReturnsTheConditions()
         {
             var client = SiteClient.SignedIn();
-            object step = NewStep(client);
+            long step = NewStep(client);
             var page = client.Get("workflow/dialog/set_conditions.aspx?id=" + step);
-            Assert.Equal("天数小于5", Returned(client.Post(page, F("htm_rules", "天数小于5", "txt_error", "超过5天需领导审批"))));
+            Assert.Equal("天数小于5", Returned(client.Post(page, SiteClient.Fields("htm_rules", "天数小于5", "txt_error", "超过5天需领导审批"))));
             Assert.Equal("超过5天需领导审批", SiteClient.Scalar("select conditionerror from wf_step where uniqueid = @s", ("s", step)));
         }
 
@@ -99,10 +90,10 @@ namespace TelneRa.Tests
         public void GetConditionReturnsTheChosenRule()
         {
             var client = SiteClient.SignedIn();
-            object step = NewStep(client);
-            client.Post(client.Get("workflow/dialog/set_conditions.aspx?id=" + step), F("htm_rules", Uri.EscapeDataString("<p>天数小于5</p><p>金额大于1000</p>")));
+            long step = NewStep(client);
+            client.Post(client.Get("workflow/dialog/set_conditions.aspx?id=" + step), SiteClient.Fields("htm_rules", Uri.EscapeDataString("<p>天数小于5</p><p>金额大于1000</p>")));
             var dialog = client.Get("workflow/dialog/get_condition.aspx?id=" + step);
-            Assert.Equal("金额大于1000", Returned(client.Post(dialog, F("lbx_rules", "金额大于1000"), "toolbar", "set_ok")));
+            Assert.Equal("金额大于1000", Returned(client.Post(dialog, SiteClient.Fields("lbx_rules", "金额大于1000"), "toolbar", "set_ok")));
         }
 
         [Fact]
@@ -111,11 +102,11 @@ namespace TelneRa.Tests
             var client = SiteClient.SignedIn();
             var page = client.Get("workflow/dialog/common_select.aspx");
             foreach (var option in new[] { "事假|1", "病|2", "年假|3" })
-                page = client.Post(page, F("txt_text", option.Split('|')[0], "txt_value", option.Split('|')[1]), "toolbar", "set_add");
-            page = client.Post(page, F("lbx_list", "2", "txt_text", "病假", "txt_value", "2"), "toolbar", "set_edit");
-            page = client.Post(page, F("lbx_list", "3"), "toolbar", "set_delete");
+                page = client.Post(page, SiteClient.Fields("txt_text", option.Split('|')[0], "txt_value", option.Split('|')[1]), "toolbar", "set_add");
+            page = client.Post(page, SiteClient.Fields("lbx_list", "2", "txt_text", "病假", "txt_value", "2"), "toolbar", "set_edit");
+            page = client.Post(page, SiteClient.Fields("lbx_list", "3"), "toolbar", "set_delete");
             Assert.Equal("<select name=\"假别\" title=\"假别\" style=\"text-align:left;\" required=\"required\"><option value=\"1\">事假</option>"
-                + "<option value=\"2\">病假</option></select>", Returned(client.Post(page, F("txt_title", "假别", "chk_required", "on"), "toolbar", "set_ok")));
+                + "<option value=\"2\">病假</option></select>", Returned(client.Post(page, SiteClient.Fields("txt_title", "假别", "chk_required", "on"), "toolbar", "set_ok")));
         }
 
         [Fact]
@@ -124,7 +115,7 @@ namespace TelneRa.Tests
             var client = SiteClient.SignedIn();
             long def = WorkflowTests.PublishedFlow(client, SiteClient.Unique("会签"));
             long app = WorkflowTests.StartApp(client, def, SiteClient.Unique("会签申请"));
-            object cid = SiteClient.Scalar("select uniqueid from wf_app_step where applicationid = @a and processstatus = 'Processing'", ("a", app));
+            long cid = WorkflowTests.Pending(app);
             string comment = SiteClient.Unique("同意");
             var dialog = client.Get("cms/dialog/comment_dialog.aspx?instance=" + app + "&cid=" + cid);
             client.Ajax(dialog, "save${\"Content\":\"" + comment + "\"}$x$部门意见$draft");
@@ -132,7 +123,7 @@ namespace TelneRa.Tests
             Assert.Contains(comment, client.Get("workflow/app_step_approve.aspx?id=" + cid).Html);
 
             client.Ajax(client.Get("workflow/app_step_approve.aspx?id=" + cid), "set_save",
-                F("lbx_next", SiteClient.Scalar("select uniqueid from wf_step where definitionid = @d and title = '领导审批'", ("d", def)).ToString()));
+                SiteClient.Fields("lbx_next", WorkflowTests.Step(def, "领导审批").ToString()));
             Assert.Contains("不能在重复处理", client.Ajax(dialog, "save${\"Content\":\"再次\"}$x$y$draft").Html);
         }
     }

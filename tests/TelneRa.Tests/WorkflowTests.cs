@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using Xunit;
 
 namespace TelneRa.Tests
@@ -7,39 +6,32 @@ namespace TelneRa.Tests
     /// <summary>工作流：定义、步骤、发起、办理、流转记录与监控（issue 8）</summary>
     public class WorkflowTests
     {
-        static Dictionary<string, string> F(params string[] kv)
-        {
-            var d = new Dictionary<string, string>();
-            for (int i = 0; i < kv.Length; i += 2) d[kv[i]] = kv[i + 1];
-            return d;
-        }
-
         static long Id(string sql, params (string, object)[] args) => Convert.ToInt64(SiteClient.Scalar(sql, args));
 
         /// <summary>建一个已发布的三步流程（起草 → 部门审批 → 领导审批），返回流程编号。</summary>
         internal static long PublishedFlow(SiteClient client, string title)
         {
             var edit = client.Get("workflow/workflow_entity_edit.aspx");
-            client.Ajax(edit, "save", F("txt_title", title, "cbb_category$text", "行政办公"));
+            client.Ajax(edit, "save", SiteClient.Fields("txt_title", title, "cbb_category$text", "行政办公"));
             long def = Id("select uniqueid from wf_definition where title = @t", ("t", title));
             foreach (var step in new[] { "起草", "部门审批", "领导审批" })
-                client.Ajax(client.Get("workflow/step_entity_config.aspx?definition=" + def), "set_save", F("RadPageView1$txt_title", step));
+                client.Ajax(client.Get("workflow/step_entity_config.aspx?definition=" + def), "set_save", SiteClient.Fields("RadPageView1$txt_title", step));
             client.Ajax(client.Get("workflow/workflow_entity_list.aspx"), "publish_box," + def);
             return def;
         }
 
-        static long Step(long def, string title) => Id("select uniqueid from wf_step where definitionid = @d and title = @t", ("d", def), ("t", title));
+        internal static long Step(long def, string title) => Id("select uniqueid from wf_step where definitionid = @d and title = @t", ("d", def), ("t", title));
 
         /// <summary>发起申请并转交到“部门审批”，返回申请编号。</summary>
         internal static long StartApp(SiteClient client, long def, string title)
         {
             var add = client.Get("workflow/app_step_add.aspx?definition=" + def);
-            var page = client.Ajax(add, "set_new", F("hid_title", title, "hid_customize", "days=3", "lbx_next", Step(def, "部门审批").ToString(), "lbx_admin", "1"));
+            var page = client.Ajax(add, "set_new", SiteClient.Fields("hid_title", title, "hid_customize", "days=3", "lbx_next", Step(def, "部门审批").ToString(), "lbx_admin", "1"));
             Assert.EndsWith("my_workflow.aspx", page.Url.AbsolutePath);
             return Id("select uniqueid from wf_app where title = @t", ("t", title));
         }
 
-        static long Pending(long app) => Id("select uniqueid from wf_app_step where applicationid = @a and processstatus = 'Processing'", ("a", app));
+        internal static long Pending(long app) => Id("select uniqueid from wf_app_step where applicationid = @a and processstatus = 'Processing'", ("a", app));
 
         [Fact]
         public void WorkflowsAreDefinedInCategoriesAndListed()
@@ -49,7 +41,7 @@ namespace TelneRa.Tests
             var categories = client.Ajax(client.Get("workflow/workflow_category_list.aspx"), "set_new,0," + category);
             Assert.Contains(category, categories.Html);
             foreach (var title in new[] { a, b })
-                client.Ajax(client.Get("workflow/workflow_entity_edit.aspx"), "save", F("txt_title", title, "cbb_category$text", category));
+                client.Ajax(client.Get("workflow/workflow_entity_edit.aspx"), "save", SiteClient.Fields("txt_title", title, "cbb_category$text", category));
             var list = client.Get("workflow/workflow_entity_list.aspx");
             Assert.Contains(a, list.Html);
             Assert.Contains(b, list.Html);
@@ -61,9 +53,9 @@ namespace TelneRa.Tests
         {
             var client = SiteClient.SignedIn();
             var edit = client.Get("workflow/workflow_entity_edit.aspx");
-            Assert.Contains("请输入流程名称", client.Ajax(edit, "save", F("txt_title", "", "cbb_category$text", "行政办公")).Html);
+            Assert.Contains("请输入流程名称", client.Ajax(edit, "save", SiteClient.Fields("txt_title", "", "cbb_category$text", "行政办公")).Html);
             string title = SiteClient.Unique("无分类");
-            Assert.Contains("请选择流程种类", client.Ajax(edit, "save", F("txt_title", title, "cbb_category$text", "")).Html);
+            Assert.Contains("请选择流程种类", client.Ajax(edit, "save", SiteClient.Fields("txt_title", title, "cbb_category$text", "")).Html);
             Assert.Equal(0L, Id("select count(*) from wf_definition where title = @t", ("t", title)));
         }
 
@@ -73,15 +65,15 @@ namespace TelneRa.Tests
             var client = SiteClient.SignedIn();
             long def = PublishedFlow(client, SiteClient.Unique("请假"));
             var design = client.Get("workflow/workflow_form_design.aspx?definition=" + def);
-            Assert.Contains("请输入表单名称", client.Ajax(design, "btn_save", F("hid_title", "")).Html);
-            client.Ajax(design, "btn_save", F("hid_title", "请假单", "htm_design", Uri.EscapeDataString("<p>请假天数</p>")));
+            Assert.Contains("请输入表单名称", client.Ajax(design, "btn_save", SiteClient.Fields("hid_title", "")).Html);
+            client.Ajax(design, "btn_save", SiteClient.Fields("hid_title", "请假单", "htm_design", Uri.EscapeDataString("<p>请假天数</p>")));
             Assert.Contains("请假天数", client.Get("workflow/dialog/form_preview.aspx?definition=" + def).Html);
             var steps = client.Get("workflow/step_entity_list.aspx?id=" + def);
             Assert.Contains("部门审批", steps.Html);
             Assert.Contains("[结束]", steps.Html);
             Assert.Contains("领导审批", client.Get("workflow/workflow_process_design.aspx?id=" + def).Html);
             Assert.Contains("请输入步骤名称", client.Ajax(client.Get("workflow/step_entity_config.aspx?definition=" + def), "set_save",
-                F("RadPageView1$txt_title", "")).Html);
+                SiteClient.Fields("RadPageView1$txt_title", "")).Html);
             Assert.Contains("领导审批", client.Get("workflow/app_step_config.aspx?id=" + Step(def, "部门审批")).Html);
         }
 
@@ -91,14 +83,14 @@ namespace TelneRa.Tests
             var client = SiteClient.SignedIn();
             long def = PublishedFlow(client, SiteClient.Unique("报销"));
             Assert.Contains("请选择转交的后续步骤", client.Ajax(client.Get("workflow/app_step_add.aspx?definition=" + def), "set_new",
-                F("hid_title", "无步骤", "hid_customize", "x", "lbx_next", "")).Html);
+                SiteClient.Fields("hid_title", "无步骤", "hid_customize", "x", "lbx_next", "")).Html);
             string title = SiteClient.Unique("报销申请");
             long app = StartApp(client, def, title);
             Assert.Contains(title, client.Get("workflow/my_workflow.aspx").Html);
             Assert.Contains(title, client.Get("workflow/review_workflow.aspx").Html);
 
             var approve = client.Get("workflow/app_step_approve.aspx?id=" + Pending(app));
-            client.Ajax(approve, "set_save", F("lbx_next", Step(def, "领导审批").ToString(), "lbx_admin", "1"));
+            client.Ajax(approve, "set_save", SiteClient.Fields("lbx_next", Step(def, "领导审批").ToString(), "lbx_admin", "1"));
             Assert.Contains("不能重复处理", client.Ajax(approve, "set_save").Html);
             Assert.Equal(Step(def, "领导审批"), Id("select stepid from wf_app_step where uniqueid = @s", ("s", Pending(app))));
 
