@@ -175,6 +175,7 @@ namespace TelneRa.Tests
         }
 
         /// <summary>A name no earlier run has used, so tests don't depend on each other's rows.</summary>
-        public static string Unique(string prefix) => prefix + DateTime.Now.ToString("HHmmssfff") + new Random().Next(100, 999);
+        public static string Unique(string prefix) => prefix + DateTime.Now.ToString("HHmmssfff") + random.Next(100, 999);
+        static readonly Random random = new Random();
     }
 }
