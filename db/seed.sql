@@ -93,10 +93,6 @@ insert into news_channel (uniqueid, parentid, title, body, displayindex, creator
   ('11111111-0000-0000-0000-000000000001', null, '公司新闻', '公司内部新闻', 1, 1),
   ('11111111-0000-0000-0000-000000000002', null, '行业动态', '行业资讯', 2, 1),
   ('11111111-0000-0000-0000-000000000003', '11111111-0000-0000-0000-000000000001', '部门动态', '各部门动态', 3, 1);
-insert into t_core_news (channelid, channel, title, summary, newsbody, source, newsdate, applystatus, createperson, priority) values
-  ('11111111-0000-0000-0000-000000000001', '公司新闻', '公司年度总结大会召开', '年度总结大会于上周五召开。', '<p>年度总结大会于上周五召开，全体员工参加。</p>', '行政部', now() - interval '3 day', '已审核', '系统管理员', true),
-  ('11111111-0000-0000-0000-000000000003', '部门动态', '研发部完成新版本发布', '新版本已上线。', '<p>研发部完成新版本的发布工作。</p>', '研发部', now() - interval '1 day', '已审核', '系统管理员', false),
-  ('11111111-0000-0000-0000-000000000002', '行业动态', '行业协会年会通知（草稿）', '年会定于下月举行。', '<p>年会定于下月举行。</p>', '市场部', now(), '暂存', '系统管理员', false);
 
 -- ==== part 011_TelneRa ====
 insert into sys_module (key, title, icon, sort_id) values ('crm', '客户关系', 'skin/img/icons/16x16/group.png', 40);
@@ -178,10 +174,6 @@ insert into wf_category (parentid, title, orderid) values (null, '行政办公',
 insert into notice_channel (id, parentid, name, structure, status) values
   (1, 0, '公告', '公告', 2), (2, 1, '通知', '公告/通知', 0), (3, 1, '规章制度', '公告/规章制度', 0);
 select setval('notice_channel_id_seq', 3);
-insert into notice_entity (channelid, title, body, state, istop, startdate, authorid, authorname) values
-  (2, '关于国庆节放假安排的通知', '国庆节放假七天。', 'Published', true, now() - interval '2 day', 1, '系统管理员'),
-  (2, '办公区消防演练通知', '本周五下午进行消防演练。', 'Published', false, now() - interval '1 day', 1, '系统管理员'),
-  (3, '考勤管理制度（草稿）', '考勤制度修订稿。', 'Drafts', false, now(), 1, '系统管理员');
 
 -- ==== part 024_TelneRa ====
 
@@ -205,9 +197,6 @@ insert into sys_menu (module_id, key, title, icon, url, sort_id)
     ('profile_console', '员工档案管理', 'skin/img/icons/16x16/page_white_edit.png', 'hr/profile/profile_console_list.aspx', 3))
     as v(key, title, icon, url, sort_id) where m.key = 'hr';
 insert into content_enum (enum_type, enum_text, sort_id) values ('Position', '总经理', 1), ('Position', '部门经理', 2), ('Position', '职员', 3);
-insert into hr_profile (name_cn, name_en, sex, dept_id, position_id, serial_number, join_date, telphone, email, state) values
-  ('张三', 'Zhang San', 'Male', 1, 2, 'E001', '2020-03-01', '010-12345678', 'zhangsan@localhost', 1),
-  ('李四', '', 'Female', 1, 3, 'E002', '2021-07-15', '', 'lisi@localhost', 0);
 
 -- ==== part 027_ASP ====
 insert into sys_menu (module_id, key, title, icon, url, sort_id)
@@ -238,12 +227,6 @@ insert into sys_menu (module_id, key, title, icon, url, sort_id)
     ('forum_list', '版块管理', 'skin/img/icons/16x16/sitemap_color.png', 'forums/forum_entity_list.aspx', 2))
     as v(key, title, icon, url, sort_id) where m.key = 'forums';
 insert into member_role_module (role_id, module_id) select 1, id from sys_module where key = 'forums';
-insert into forum_entity (uniqueid, parentid, title, body, admin_id, sort_id) values
-  (1, 0, '综合讨论', '<p>工作、生活的综合讨论区</p>', 1, 1), (2, 0, '技术交流', '<p>技术问题交流</p>', 1, 2);
-select setval('forum_entity_uniqueid_seq', 2);
-insert into forum_post (uuid, forum_id, title, summary, body, author_id, creation_date) values
-  ('22222222-0000-0000-0000-000000000001', 1, '欢迎来到论坛', '论坛使用说明', '<p>欢迎大家在论坛交流。</p>', 1, now() - interval '2 day'),
-  ('22222222-0000-0000-0000-000000000002', 2, '新系统上线的问题汇总', '请把遇到的问题回复在这里', '<p>请把遇到的问题回复在这里。</p>', 1, now() - interval '1 day');
 
 -- ==== part 031_TelneRa ====
 -- 门户页（日程与小部件）：导航最前面的“个人桌面”
@@ -265,29 +248,10 @@ insert into sys_menu (module_id, key, title, icon, url, sort_id)
     as v(key, title, icon, url, sort_id) where m.key = 'hr';
 insert into hr_leave_type (id, name, sort_id) values ('Personal', '事假', 1), ('Sick', '病假', 2), ('Annual', '年假', 3),
   ('Long', '长假', 4), ('Wedding', '婚假', 5), ('Maternity', '产假', 6), ('Funeral', '丧假', 7);
-insert into hr_attendance_apt (category, author, author_dept, company, leave_ids, subject, summary, address, start_date, end_date,
-    next_auditor, sattus_flow, is_finish, is_success, creation_date)
-  select v.category, u.id, u.dept_id, u.company_id, v.leave_ids, v.subject, v.subject, v.address, v.start_date, v.end_date,
-    1, v.flow, v.flow = 'Published', v.flow = 'Published', v.start_date - interval '2 day'
-  from member_user u, (values
-    ('Leave', 'Personal', '家中有事', '', current_date + 1 + time '09:00', current_date + 1 + time '18:00', 'Draft'),
-    ('Leave', 'Annual', '休年假', '', current_date - 10 + time '09:00', current_date - 8 + time '18:00', 'Published'),
-    ('Btrip', '', '拜访上海客户', '上海', current_date + 3 + time '09:00', current_date + 5 + time '18:00', 'Draft'),
-    ('Btrip', '', '参加北京展会', '北京', current_date - 20 + time '09:00', current_date - 18 + time '18:00', 'Published'))
-    as v(category, leave_ids, subject, address, start_date, end_date, flow)
-  where u.account = 'wangwu';
-insert into hr_attendance_check (user_id, check_day, start_time, end_time, check_count)
-  select 1, d::date, d + time '08:55', d + time '18:05', 2 from generate_series(current_date - 6, current_date - 1, interval '1 day') d
-  where extract(isodow from d) < 6;
 
 -- ==== part 034_TelneRa ====
 insert into blog_channel (uniqueid, title, hyperlink, admingroup_uniqueid, displayindex) values
   ('b0000000-0000-0000-0000-000000000001', '工作心得', '', '1', 1), ('b0000000-0000-0000-0000-000000000002', '技术分享', '', '1', 2);
-insert into blog_entity (uniqueid, title, body, channel_uniqueid, admingroup_uniqueid, createby_uniqueid, updateby_uniqueid,
-  excutedatetime, blog_entitystate, count_clicked, count_discuss, webinfo_authorizetype, webinfo_commenttype) values
-  ('b1000000-0000-0000-0000-000000000001', '第一季度工作总结', '<p>本季度完成了三个项目。</p>', 'b0000000-0000-0000-0000-000000000001', '1', '1', '1', now() - interval '2 day', 'Published', 12, 2, 'Public', 'Allow'),
-  ('b1000000-0000-0000-0000-000000000002', 'PostgreSQL 使用技巧', '<p>索引与查询计划。</p>', 'b0000000-0000-0000-0000-000000000002', '1', '1', '1', now() - interval '1 day', 'Published', 30, 5, 'Public', 'Allow'),
-  ('b1000000-0000-0000-0000-000000000003', '读书笔记（草稿）', '<p>未完成。</p>', 'b0000000-0000-0000-0000-000000000001', '1', '1', '1', now(), 'Draft', 0, 0, 'Private', 'Allow');
 
 -- ==== part 035_TelneRa ====
 

@@ -1,5 +1,5 @@
 #!/bin/bash
-# Local mail server for webmail (#11), from Debian's packages opensmtpd (SMTP on 127.0.0.1:$SMTPPORT) and dovecot-pop3d
+# Local mail server for webmail, from Debian's packages opensmtpd (SMTP on 127.0.0.1:$SMTPPORT) and dovecot-pop3d
 # (POP3 on 127.0.0.1:$POPPORT). Mail for @telnera.local is kept as maildirs under $MAILDIR; dovecot signs in the accounts of
 # tools/mailusers (address:password). Usage: tools/mailserver.sh start|stop  (env: RUN, SMTPPORT (2525), POPPORT (1110)).
 cd "$(dirname "$0")/.."

@@ -100,7 +100,7 @@ nohup fastcgi-mono-server4 /applications=/:"$SITE"/ /socket=tcp:127.0.0.1:$FCGIP
   > "$RUN/mono.log" 2>&1 &
 echo $! > "$RUN/fastcgi.pid"
 nginx -c "$RUN/nginx.conf"
-# --- mail server for webmail (#11, helper "mail"): opensmtpd on 127.0.0.1:$SMTPPORT, dovecot POP3 on 127.0.0.1:$POPPORT
+# --- mail server for webmail: opensmtpd on 127.0.0.1:$SMTPPORT, dovecot POP3 on 127.0.0.1:$POPPORT
 # (Debian packages opensmtpd dovecot-pop3d; accounts in tools/mailusers). Env: SMTPPORT (2525), POPPORT (1110).
 if command -v /usr/sbin/smtpd >/dev/null && command -v /usr/sbin/dovecot >/dev/null; then
   RUN="$RUN" SMTPPORT=${SMTPPORT:-2525} POPPORT=${POPPORT:-1110} bash tools/mailserver.sh start || echo "mail server not started (see $RUN)"

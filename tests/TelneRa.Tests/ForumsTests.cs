@@ -44,26 +44,37 @@ namespace TelneRa.Tests
             Assert.DoesNotContain(title, client.Get("forums/forum_portal.aspx").Html);
         }
 
+        /// <summary>A board made through its page, with a post in it (no page makes posts); returns the post's key.</summary>
+        static string NewPost(SiteClient client, string board, string title)
+        {
+            client.Ajax(client.Get(Add), "Edit_0", Board(board));
+            return (string)SiteClient.Scalar("insert into forum_post(forum_id, title, body, author_id) select uniqueid, @p, '<p>正文</p>', 1 from forum_entity where title = @b returning uuid::text",
+                ("p", title), ("b", board));
+        }
+
         [Fact]
         public void PortalListsPostsOfTheChosenBoardAndSearches()
         {
             var client = SiteClient.SignedIn();
+            string a = SiteClient.Unique("版块"), b = SiteClient.Unique("版块"), pa = SiteClient.Unique("帖子"), pb = SiteClient.Unique("帖子");
+            NewPost(client, a, pa);
+            NewPost(client, b, pb);
             var portal = client.Get("forums/forum_portal.aspx");
-            Assert.Contains("欢迎来到论坛", portal.Html);
-            var board = client.Post(portal, null, "tree_channel", FirstPathOf(portal, "技术交流"));
-            Assert.Contains("新系统上线的问题汇总", board.Html);
-            Assert.DoesNotContain("欢迎来到论坛", board.Html);
-            Assert.DoesNotContain("新系统上线的问题汇总", client.Post(board, new Dictionary<string, string> { { board.FieldName("txt_keywords"), "没有这样的帖子" } }, "toolbar", "search").Html);
+            var board = client.Post(portal, null, "tree_channel", FirstPathOf(portal, a));
+            Assert.Contains(pa, board.Html);
+            board = client.Post(board, null, "tree_channel", FirstPathOf(board, b));
+            Assert.Contains(pb, board.Html);
+            Assert.DoesNotContain(pa, board.Html);
+            Assert.DoesNotContain(pb, client.Post(board, new Dictionary<string, string> { { board.FieldName("txt_keywords"), "没有这样的帖子" } }, "toolbar", "search").Html);
         }
 
         [Fact]
         public void PostIsReadAndCommented()
         {
             var client = SiteClient.SignedIn();
-            const string post = "forums/post_entity_preview.aspx?id=22222222-0000-0000-0000-000000000001";
-            int views = (int)SiteClient.Scalar("select view_count from forum_post where uuid = '22222222-0000-0000-0000-000000000001'");
+            string id = NewPost(client, SiteClient.Unique("版块"), SiteClient.Unique("帖子")), post = "forums/post_entity_preview.aspx?id=" + id;
             var page = client.Get(post);
-            Assert.Equal(views + 1, (int)SiteClient.Scalar("select view_count from forum_post where uuid = '22222222-0000-0000-0000-000000000001'"));
+            Assert.Equal(1, (int)SiteClient.Scalar("select view_count from forum_post where uuid = @id::uuid", ("id", id)));
             string comment = SiteClient.Unique("评论");
             Assert.Contains("请填写评论内容", client.Post(page, new Dictionary<string, string> { { "txt_body", "" } }, "btn_comment").Html);
             Assert.Contains(comment, client.Post(page, new Dictionary<string, string> { { "txt_body", Uri.EscapeDataString("<p>" + comment + "</p>") } }, "btn_comment").Html);

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace TelneRa.Tests
 {
-    /// <summary>Internal mail (#10): write/send, inbox, outbox, drafts, read, edit draft, forward, delete.</summary>
+    /// <summary>Internal mail: write/send, inbox, outbox, drafts, read, edit draft, forward, delete.</summary>
     public class SysMailTests
     {
         const string Dir = "communication/sysmail/";

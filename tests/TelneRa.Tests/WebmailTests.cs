@@ -6,7 +6,7 @@ using Xunit;
 
 namespace TelneRa.Tests
 {
-    /// <summary>Webmail (#11): mail accounts list/add/settings; inbox fetched over POP3 with star, read, remove, delete, search;
+    /// <summary>Webmail: mail accounts list/add/settings; inbox fetched over POP3 with star, read, remove, delete, search;
     /// write, edit (drafts), reply and forward sent over SMTP into the recipient's inbox.</summary>
     public class WebmailTests
     {

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace TelneRa.Tests
 {
-    /// <summary>审批流程（common/workflow）、工作流对话框与会签意见（issue 9）</summary>
+    /// <summary>审批流程（common/workflow）、工作流对话框与会签意见</summary>
     public class WorkflowDialogsTests
     {
         [Fact]

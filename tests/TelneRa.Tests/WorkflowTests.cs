@@ -3,7 +3,7 @@ using Xunit;
 
 namespace TelneRa.Tests
 {
-    /// <summary>工作流：定义、步骤、发起、办理、流转记录与监控（issue 8）</summary>
+    /// <summary>工作流：定义、步骤、发起、办理、流转记录与监控</summary>
     public class WorkflowTests
     {
         static long Id(string sql, params (string, object)[] args) => Convert.ToInt64(SiteClient.Scalar(sql, args));
