@@ -419,7 +419,8 @@ namespace Telerik.Web.UI
     {
         protected override ControlItemCollection<RadListBoxItem> CreateItems() => new RadListBoxItemCollection(this);
         public RadListBoxItemCollection Items => (RadListBoxItemCollection)ItemsBase;
-        public ListBoxSelectionMode SelectionMode { get; set; }
+        /// <summary>Kept in view state: the posted selection is read before the page's Page_Load sets it again.</summary>
+        public ListBoxSelectionMode SelectionMode { get => ViewState["m"] as ListBoxSelectionMode? ?? ListBoxSelectionMode.Single; set => ViewState["m"] = value; }
         public bool AllowDelete { get; set; }
         public bool EnableDragAndDrop { get; set; }
         public string EmptyMessage { get; set; }

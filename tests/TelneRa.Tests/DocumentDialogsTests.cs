@@ -18,7 +18,8 @@ namespace TelneRa.Tests
             page = client.Post(page, null, "toolbar", "new_folder");
             Assert.Equal(before + 1, System.Convert.ToInt32(SiteClient.Scalar("select count(*) from sys_attachment where title = '新建文件夹'")));
             page = client.Post(page, new Dictionary<string, string> { { page.FieldName("hid_edit"), name } }, "toolbar", "edit_folder");
-            Assert.Contains(name, page.Html);
+            object id = SiteClient.Scalar("select id from sys_attachment where title = @t", ("t", name));
+            Assert.Matches("&#39;\\d+(:\\d+)+&#39;\\)\" data-value=\"" + id + "\"", page.Html);   // nested: its node path has a parent
         }
 
         [Fact]

@@ -81,8 +81,8 @@ namespace TelneRa.Tests
             client.Ajax(client.Get(Folders), "new_folder:" + folder);
             Upload(client, folder, name, "旧内容");
             object uid = SiteClient.Scalar("select uniqueid from sys_attachment where title = @t", ("t", name));
-            var editor = client.Get("document/file_editor.aspx?id=" + uid);
-            Assert.Contains("旧内容", editor.Html);
+            var editor = client.Ajax(client.Get("document/file_editor.aspx?id=" + uid), "btn_save");
+            Assert.Equal("旧内容", client.Get("document/file_response.aspx?id=" + uid).Html);
             Assert.Contains("保存成功", client.Ajax(editor, "btn_save", SiteClient.Fields("txt_content", "新内容")).Html);
             Assert.Equal("新内容", client.Get("document/file_response.aspx?id=" + uid).Html);
         }

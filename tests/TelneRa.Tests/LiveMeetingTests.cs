@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace TelneRa.Tests
@@ -37,14 +38,23 @@ namespace TelneRa.Tests
         }
 
         [Fact]
-        public void EditingAChatroomChangesItsTitle()
+        public void EditingAChatroomChangesItsTitleAndPeople()
         {
             var client = SiteClient.SignedIn();
-            int id = AddRoom(client, SiteClient.Unique("room"));
-            string renamed = SiteClient.Unique("renamed");
-            var form = client.Get("livemeeting/chatroom/chatroom_entity_edit.aspx?id=" + id);
-            client.Ajax(form, "save", new Dictionary<string, string> { { form.FieldName("txt_title"), renamed } });
+            int role = Convert.ToInt32(SiteClient.Scalar("insert into member_role (title) values (@t) returning id", ("t", SiteClient.Unique("role"))));
+            string title = SiteClient.Unique("room");
+            var add = client.Get("livemeeting/chatroom/chatroom_entity_add.aspx");
+            string box = Regex.Match(add.Html, "value=\"(\\d+)\" data-value=\"" + role + "\"").Groups[1].Value;
+            client.Ajax(add, "save", SiteClient.Fields("txt_title", title, "lbx_role$c", "0", "lbx_role$c", box));
+            int id = Convert.ToInt32(SiteClient.Scalar("select id from lm_chatroom where title = @t", ("t", title)));
+            string edit = "livemeeting/chatroom/chatroom_entity_edit.aspx?id=" + id, renamed = SiteClient.Unique("renamed");
+            var form = client.Get(edit);
+            Assert.Equal("1," + role, form.SelectedValues("lbx_role"));
+            client.Ajax(form, "save", SiteClient.Fields("txt_title", renamed, "lbx_reader", "1", "lbx_reader", "2", "lbx_admin", "1", "lbx_admin", "2"));
             Assert.Equal(renamed, SiteClient.Scalar("select title from lm_chatroom where id = @id", ("id", id)));
+            form = client.Get(edit);
+            Assert.Equal("1,2", form.SelectedValues("lbx_reader"));
+            Assert.Equal("1,2", form.SelectedValues("lbx_admin"));
         }
 
         [Fact]
@@ -63,9 +73,11 @@ namespace TelneRa.Tests
             var client = SiteClient.SignedIn();
             string title = SiteClient.Unique("conf");
             var form = client.Get("livemeeting/conference/conference_entity_edit.aspx");
-            client.Ajax(form, "save", new Dictionary<string, string> { { form.FieldName("txt_title"), title } });
+            client.Ajax(form, "save", SiteClient.Fields("txt_title", title, "lbx_reader", "1", "lbx_reader", "2"));
             int id = Convert.ToInt32(SiteClient.Scalar("select id from lm_conference where title = @t", ("t", title)));
-            client.Ajax(client.Get("livemeeting/conference/conference_entity_edit.aspx?id=" + id), "join");
+            form = client.Get("livemeeting/conference/conference_entity_edit.aspx?id=" + id);
+            Assert.Equal("1,2", form.SelectedValues("lbx_reader"));
+            client.Ajax(form, "join");
             Assert.Equal(1L, SiteClient.Scalar("select count(*) from lm_conference_member where conference_id = @id", ("id", id)));
         }
 

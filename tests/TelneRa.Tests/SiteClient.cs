@@ -29,7 +29,7 @@ namespace TelneRa.Tests
             foreach (Match m in Regex.Matches(Html, @"<textarea\b([^>]*)>(.*?)</textarea>", RegexOptions.IgnoreCase | RegexOptions.Singleline))
             {
                 string name = Attr(m.Groups[1].Value, "name");
-                if (name != null) fields[name] = HttpUtility.HtmlDecode(m.Groups[2].Value);
+                if (name != null) fields[name] = HttpUtility.HtmlDecode(Regex.Replace(m.Groups[2].Value, @"^\r?\n", ""));   // a browser drops the newline after <textarea>
             }
             foreach (Match m in Regex.Matches(Html, @"<select\b([^>]*)>(.*?)</select>", RegexOptions.IgnoreCase | RegexOptions.Singleline))
             {
@@ -54,6 +54,13 @@ namespace TelneRa.Tests
         }
 
         public bool Contains(string text) => Html.Contains(text);
+
+        /// <summary>The values of the selected options of the select with the name, joined with ','.</summary>
+        public string SelectedValues(string name)
+        {
+            var select = Regex.Match(Html, @"<select\b[^>]*\bname=""" + Regex.Escape(name) + @"""[^>]*>(.*?)</select>", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            return string.Join(",", Regex.Matches(select.Groups[1].Value, @"<option\b[^>]*\bselected\b[^>]*>", RegexOptions.IgnoreCase).Cast<Match>().Select(o => Attr(o.Value, "value")));
+        }
 
         static string Attr(string tag, string name)
         {
@@ -97,16 +104,17 @@ namespace TelneRa.Tests
 
         public WebPage Get(string path) => Send(new HttpRequestMessage(HttpMethod.Get, path.TrimStart('/')));
 
-        /// <summary>Posts the page back with its hidden and filled fields, the given fields and the postback event.</summary>
-        public WebPage Post(WebPage page, IDictionary<string, string> fields = null, string eventTarget = null, string eventArgument = null)
+        /// <summary>Posts the page back with its hidden and filled fields, the given fields (in place of the page's) and the postback event.</summary>
+        public WebPage Post(WebPage page, IEnumerable<KeyValuePair<string, string>> fields = null, string eventTarget = null, string eventArgument = null)
         {
+            var given = fields?.ToList() ?? new List<KeyValuePair<string, string>>();
             var form = page.FormFields();
-            if (fields != null) foreach (var f in fields) form[f.Key] = f.Value;
+            foreach (var f in given) form.Remove(f.Key);
             form["__EVENTTARGET"] = eventTarget ?? "";
             form["__EVENTARGUMENT"] = eventArgument ?? "";
             var action = Regex.Match(page.Html, @"<form\b[^>]*\baction=""([^""]*)""", RegexOptions.IgnoreCase);
             var url = new Uri(page.Url, action.Success ? HttpUtility.HtmlDecode(action.Groups[1].Value) : page.Url.PathAndQuery);
-            return Send(new HttpRequestMessage(HttpMethod.Post, url) { Content = new FormUrlEncodedContent(form) });
+            return Send(new HttpRequestMessage(HttpMethod.Post, url) { Content = new FormUrlEncodedContent(form.Concat(given)) });
         }
 
         /// <summary>Posts plain form fields to a path (a web service method, an upload handler).</summary>
@@ -116,7 +124,7 @@ namespace TelneRa.Tests
         }
 
         /// <summary>Raises the page's RadAjaxManager AjaxRequest with the argument, as $find(id).ajaxRequest(arg) does.</summary>
-        public WebPage Ajax(WebPage page, string argument, IDictionary<string, string> fields = null, string manager = "RadAjaxManager1")
+        public WebPage Ajax(WebPage page, string argument, IEnumerable<KeyValuePair<string, string>> fields = null, string manager = "RadAjaxManager1")
         {
             return Post(page, fields, manager, argument);
         }
@@ -166,11 +174,11 @@ namespace TelneRa.Tests
             return SignedIn(account, "pw");
         }
 
-        /// <summary>Form fields from name, value, name, value …</summary>
-        public static Dictionary<string, string> Fields(params string[] kv)
+        /// <summary>Form fields from name, value, name, value … (a name given twice posts both values, as a multiple select does)</summary>
+        public static List<KeyValuePair<string, string>> Fields(params string[] kv)
         {
-            var d = new Dictionary<string, string>();
-            for (int i = 0; i < kv.Length; i += 2) d[kv[i]] = kv[i + 1];
+            var d = new List<KeyValuePair<string, string>>();
+            for (int i = 0; i < kv.Length; i += 2) d.Add(new KeyValuePair<string, string>(kv[i], kv[i + 1]));
             return d;
         }
 

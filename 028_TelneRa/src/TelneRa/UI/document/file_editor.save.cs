@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Web.UI;
 using System.Web.UI.WebControls;
 using Telerik.Web.UI;
 using TelneRa.Document.Model;
@@ -47,7 +48,7 @@ namespace TelneRa.UI.document
 
         protected override void OnInit(EventArgs e)
         {
-            txt_content = new TextBox { ID = "txt_content", TextMode = TextBoxMode.MultiLine, Rows = 30, Width = Unit.Percentage(100) };
+            txt_content = new TextArea { ID = "txt_content", TextMode = TextBoxMode.MultiLine, Rows = 30, Width = Unit.Percentage(100) };
             pnl_main.Controls.Add(txt_content);
             par_left.ItemClick += (s, a) => RadAjaxManager1_AjaxRequest(s, new AjaxRequestEventArgs(a.Item.Value));
             base.OnInit(e);
@@ -84,6 +85,18 @@ namespace TelneRa.UI.document
             bll.Update(file);
             bll.Save();
             RadWindowManager1.RadAlert("保存成功！", 330, 180, "在线编辑器", "");
+        }
+
+        /// <summary>编辑区：不带外层容器的缩进输出，否则缩进成了文本的开头</summary>
+        private class TextArea : TextBox
+        {
+            protected override void Render(HtmlTextWriter writer)
+            {
+                int indent = writer.Indent;
+                writer.Indent = 0;
+                base.Render(writer);
+                writer.Indent = indent;
+            }
         }
     }
 }

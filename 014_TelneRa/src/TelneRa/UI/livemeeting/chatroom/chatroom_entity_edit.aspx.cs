@@ -91,7 +91,7 @@ namespace TelneRa.UI.livemeeting.chatroom
 
         static string Selected(RadListBox list)
         {
-            return string.Join(",", list.SelectedItems.Select(x => x.Value));
+            return string.Join(",", (list.CheckBoxes ? list.CheckedItems : list.SelectedItems).Select(x => x.Value));
         }
 
         static void Select(RadListBox list, string values)

@@ -142,6 +142,7 @@ namespace TelneRa.UI.document.dialog
 
             this.tree_folder.DataTextField = "Title";
             this.tree_folder.DataValueField = "ID";
+            this.tree_folder.DataFieldID = "ID";
             this.tree_folder.DataFieldParentID = "ParentID";
 
             this.tree_folder.DataSource = datas;
@@ -163,6 +164,7 @@ namespace TelneRa.UI.document.dialog
 
             this.tree_folder.DataTextField = "Title";
             this.tree_folder.DataValueField = "ID";
+            this.tree_folder.DataFieldID = "ID";
             this.tree_folder.DataFieldParentID = "ParentID";
 
             this.tree_folder.DataSource = datas;
