@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -31,6 +32,10 @@ namespace TelneRa.Tests
             string stepCode = (string)SiteClient.Scalar("select step_code from flow_step_config where flow_code = @c and step_name = '财务复核'", ("c", code));
             client.Ajax(client.Get("common/workflow/app_step_edit.aspx?id=" + stepCode), "save", SiteClient.Fields("txt_title", "财务审核"));
             Assert.Equal("财务审核", SiteClient.Scalar("select step_name from flow_step_config where step_code = @s", ("s", stepCode)));
+            long row = (long)SiteClient.Scalar("select count(*) from flow_info where (sort_id, create_time) < (select sort_id, create_time from flow_info where flow_code = @c)", ("c", code));
+            string steps = Regex.Match(client.Post(client.Get("common/workflow/app_flow_list.aspx"), null, "dgv_workday", "ExpandCollapse$" + row).Html,
+                "审批步骤名称.*?</table>", RegexOptions.Singleline).Value;
+            Assert.Equal(new[] { "起草", "审批", "财务审核" }, Regex.Matches(steps, "<td>([^<]+)</td>").Cast<Match>().Select(m => m.Groups[1].Value));
             client.Ajax(client.Get("common/workflow/app_flow_list.aspx"), "Delete_1_" + stepCode);
             Assert.Equal(2L, SiteClient.Scalar("select count(*) from flow_step_config where flow_code = @c", ("c", code)));
         }

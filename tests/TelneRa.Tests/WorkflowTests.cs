@@ -26,7 +26,7 @@ namespace TelneRa.Tests
         internal static long StartApp(SiteClient client, long def, string title)
         {
             var add = client.Get("workflow/app_step_add.aspx?definition=" + def);
-            var page = client.Ajax(add, "set_new", SiteClient.Fields("hid_title", title, "hid_customize", "days=3", "lbx_next", Step(def, "部门审批").ToString(), "lbx_admin", "1"));
+            var page = client.Ajax(add, "set_new", SiteClient.Fields("hid_title", title, "amount", "321", "reason", "出差", "lbx_next", Step(def, "部门审批").ToString(), "lbx_admin", "1"));
             Assert.EndsWith("my_workflow.aspx", page.Url.AbsolutePath);
             return Id("select uniqueid from wf_app where title = @t", ("t", title));
         }
@@ -84,12 +84,16 @@ namespace TelneRa.Tests
             long def = PublishedFlow(client, SiteClient.Unique("报销"));
             Assert.Contains("请选择转交的后续步骤", client.Ajax(client.Get("workflow/app_step_add.aspx?definition=" + def), "set_new",
                 SiteClient.Fields("hid_title", "无步骤", "hid_customize", "x", "lbx_next", "")).Html);
+            client.Ajax(client.Get("workflow/workflow_form_design.aspx?definition=" + def), "btn_save", SiteClient.Fields("hid_title", "报销单",
+                "htm_design", Uri.EscapeDataString("<p>金额<input type=\"text\" name=\"amount\" value=\"\" /></p><textarea name=\"reason\"></textarea>")));
             string title = SiteClient.Unique("报销申请");
             long app = StartApp(client, def, title);
             Assert.Contains(title, client.Get("workflow/my_workflow.aspx").Html);
             Assert.Contains(title, client.Get("workflow/review_workflow.aspx").Html);
 
             var approve = client.Get("workflow/app_step_approve.aspx?id=" + Pending(app));
+            Assert.Equal("321", approve.FormFields()["amount"]);
+            Assert.Equal("出差", approve.FormFields()["reason"]);
             client.Ajax(approve, "set_save", SiteClient.Fields("lbx_next", Step(def, "领导审批").ToString(), "lbx_admin", "1"));
             Assert.Contains("不能重复处理", client.Ajax(approve, "set_save").Html);
             Assert.Equal(Step(def, "领导审批"), Id("select stepid from wf_app_step where uniqueid = @s", ("s", Pending(app))));
@@ -126,7 +130,11 @@ namespace TelneRa.Tests
             Assert.Contains(title, review.Html);
             var monitor = client.Get("workflow/app_entity_monitoring.aspx");
             long node = Id("select count(*) from wf_definition where state = 'Published' and uniqueid < @d", ("d", def));
-            Assert.Contains(title, client.Post(monitor, null, "tree_folder", node.ToString()).Html);
+            monitor = client.Post(monitor, null, "tree_folder", node.ToString());
+            Assert.Contains(title, monitor.Html);
+            var transfers = client.Post(monitor, null, "dgv_list", "ExpandCollapse$0").Html;
+            Assert.Contains("起草", transfers);
+            Assert.Contains("已办结", transfers);
 
             var mine = client.Get("workflow/my_workflow.aspx");
             client.Ajax(mine, "Remove_" + app);

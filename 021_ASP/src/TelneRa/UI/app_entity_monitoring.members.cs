@@ -11,8 +11,8 @@ namespace TelneRa.UI.workflow
         /// <summary>流程树：每个已发布的流程一个节点，值为当前用户所在部门（机构），tag 为流程编号。</summary>
         protected void Page_Init(object sender, EventArgs e)
         {
-            if (IsPostBack) return;
             dgv_list.MasterTableView.DataKeyNames = new string[] { "ApplicationID" };
+            if (IsPostBack) return;
             int dept = WfDb.ToInt(WfDb.Scalar("select deptid from wf_user where userid = @me", "@me", ClientUser.UserId));
             foreach (DataRow row in WfDb.Table("select uniqueid, title from wf_definition where state = 'Published' order by uniqueid").Rows)
             {

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Text.RegularExpressions;
 using System.Web;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
@@ -9,7 +10,7 @@ using TelneRa.Workflow;
 namespace TelneRa.UI.workflow
 {
     /// <summary>
-    /// 发起申请（?definition=流程编号）：填写表单（hid_title 标题，hid_customize 表单内容），选择转交的后续步骤与主办人后提交。
+    /// 发起申请（?definition=流程编号）：填写表单（hid_title 标题，表单字段随页面提交），选择转交的后续步骤与主办人后提交。
     /// RadAjaxManager1 参数：“set_new”（提交）、“set_cancel”。
     /// </summary>
     public class app_step_add : BasePage
@@ -80,10 +81,51 @@ namespace TelneRa.UI.workflow
                 RadWindowManager1.RadAlert("请选择转交的后续步骤！", 330, 180, "提示", null);
                 return;
             }
-            string body = hid_customize.Value != "" ? hid_customize.Value : Convert.ToString(WfDb.Scalar(
-                "select f.body from wf_definition d join wf_form f on f.uniqueid = d.formid where d.uniqueid = @d", "@d", definition));
+            string body = FilledForm(Convert.ToString(WfDb.Scalar(
+                "select f.body from wf_definition d join wf_form f on f.uniqueid = d.formid where d.uniqueid = @d", "@d", definition)));
             WfDb.StartApp(definition, hid_title.Value.Trim(), body, ClientUser.UserId, next, WfUi.Picked(lbx_admin));
             Response.Redirect("my_workflow.aspx");
+        }
+
+        /// <summary>表单模板的字段（按 name）填入申请人提交的值：输入框的 value、多行文本框的内容、下拉框与单选/复选框的选中项</summary>
+        private string FilledForm(string template)
+        {
+            return Regex.Replace(template, @"<input\b[^>]*>|<(textarea|select)\b[^>]*>.*?</\1>", m =>
+            {
+                string tag = Regex.Match(m.Value, "^<[^>]*>").Value, name = Attr(tag, "name"), type = (Attr(tag, "type") ?? "").ToLower();
+                string[] values = name == null ? null : Request.Form.GetValues(HttpUtility.HtmlDecode(name));
+                bool check = type == "checkbox" || type == "radio";
+                if (name == null || (values == null && !check)) return m.Value;
+                values = values ?? new string[0];
+                switch (m.Groups[1].Value.ToLower())
+                {
+                    case "textarea": return tag + HttpUtility.HtmlEncode(string.Join(",", values)) + "</textarea>";
+                    case "select": return Regex.Replace(m.Value, @"<option\b[^>]*>", o => Picked(Without(o.Value, "selected"), values, "selected"), RegexOptions.IgnoreCase);
+                    default: return check ? Picked(Without(tag, "checked"), values, "checked") : With(Without(tag, "value"), "value", string.Join(",", values));
+                }
+            }, RegexOptions.IgnoreCase | RegexOptions.Singleline);
+        }
+
+        private static string Attr(string tag, string name)
+        {
+            Match m = Regex.Match(tag, @"\s" + name + @"\s*=\s*""([^""]*)""", RegexOptions.IgnoreCase);
+            return m.Success ? m.Groups[1].Value : null;
+        }
+
+        private static string Without(string tag, string attr)
+        {
+            return Regex.Replace(tag, @"\s" + attr + @"(\s*=\s*""[^""]*"")?(?=[\s/>])", "", RegexOptions.IgnoreCase);
+        }
+
+        private static string With(string tag, string attr, string value)
+        {
+            return tag.Insert(tag.IndexOfAny(new[] { ' ', '>', '/' }), " " + attr + "=\"" + HttpUtility.HtmlAttributeEncode(value) + "\"");
+        }
+
+        /// <summary>选项或单选/复选框的值（默认 on）在提交的值中时加上 selected/checked</summary>
+        private static string Picked(string tag, string[] values, string attr)
+        {
+            return Array.IndexOf(values, HttpUtility.HtmlDecode(Attr(tag, "value") ?? "on")) < 0 ? tag : With(tag, attr, attr);
         }
     }
 }

@@ -39,7 +39,7 @@ namespace TelneRa.UI.common.workflow
         {
             if (e.DetailTableView.Name != "dgv_steps") return;
             string flow = Convert.ToString(e.DetailTableView.ParentItem.GetDataKeyValue("UUID"));
-            e.DetailTableView.DataSource = WfDb.Table("select step_code as uuid, step_name as title from flow_step_config where flow_code = @f order by sort_id",
+            e.DetailTableView.DataSource = WfDb.Table("select step_code as uuid, step_name as title, sort_id as index from flow_step_config where flow_code = @f order by sort_id",
                 "@f", flow);
         }
 
