@@ -9,7 +9,7 @@ select setval('member_department_id_seq', 1);
 insert into member_role (id, title, summary) values (1, '系统管理员', '管理系统的全部模块');
 select setval('member_role_id_seq', 1);
 insert into member_user (id, account, password, full_name, company_id, dept_id, role_id, is_administator, sex, email) values
-  (1, 'admin', 'admin', '系统管理员', 1, 1, 1, true, '男', 'admin@localhost');
+  (1, 'admin', 'admin', '系统管理员', 1, 1, 1, true, '男', 'admin@telnera.local');
 select setval('member_user_id_seq', 1);
 insert into member_user_role (user_id, role_id) values (1, 1);
 insert into sys_module (id, key, title, icon, sort_id) values (1, 'system', '系统管理', 'skin/img/icons/16x16/cog.png', 99);
@@ -32,7 +32,7 @@ insert into sys_theme (theme, title, sort_id) values
 -- ==== part 003_TelneRaUIcommunicationsysmaildia ====
 -- A second user to exchange internal mail with; the communication module with the mail boxes.
 insert into member_user (account, password, full_name, company_id, dept_id, role_id, sex, email) values
-  ('wangwu', 'wangwu', '王五', 1, 1, 1, '男', 'wangwu@localhost') on conflict (account) do nothing;
+  ('wangwu', 'wangwu', '王五', 1, 1, 1, '男', 'wangwu@telnera.local') on conflict (account) do nothing;
 insert into member_user_role (user_id, role_id) select id, 1 from member_user where account = 'wangwu' on conflict do nothing;
 insert into sys_module (key, title, icon, sort_id) values ('communication', '商务通讯', 'skin/img/icons/16x16/email.png', 10)
   on conflict (key) do nothing;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Web.UI;
@@ -9,7 +10,7 @@ using Telerik.Web.UI;
 namespace TelneRa.UI.communication.sysmail.dialog
 {
     /// <summary>
-    /// 写邮件: 新建(action 空), 草稿(action=Edit&amp;key=), 转发(action=Forward&amp;key=), 阅读(action=Read&amp;key=).
+    /// 写邮件: 新建(action 空), 草稿(action=Edit&amp;key=), 回复(action=Reply&amp;key=), 转发(action=Forward&amp;key=), 阅读(action=Read&amp;key=).
     /// ~/communication/sysmail/sysmail_write.aspx 与 sysmail_forward.aspx 都用这一份代码.
     /// </summary>
     public partial class sysmail_write
@@ -92,7 +93,7 @@ namespace TelneRa.UI.communication.sysmail.dialog
         }
 
         /// <summary>
-        /// 收件人初始化(新建/转发/阅读).
+        /// 收件人初始化(新建/回复/转发/阅读): 回复给原发件人.
         /// </summary>
         protected void OnAcceptorInit(string resource)
         {
@@ -104,6 +105,11 @@ namespace TelneRa.UI.communication.sysmail.dialog
                 OnAcceptor2Init(resource);
                 // 收件人阅读即标记为已读
                 sysmail_base.bll.MarkInbox(MailUserID, "readed", new[] { Guid.Parse(Request["key"]) });
+            }
+            else if (Action.Equals("Reply", StringComparison.OrdinalIgnoreCase))
+            {
+                Select(lbx_reader, Source.From.ID);
+                txt_title.Text = "回复: " + Source.Subject;
             }
             else
             {
@@ -175,11 +181,12 @@ namespace TelneRa.UI.communication.sysmail.dialog
         #region 发送/存草稿
 
         /// <summary>
-        /// Create_{key}_{附件}: 发送; Edit_{key}_{附件}: 存草稿.
+        /// Create_{key}_{附件}: 发送; Edit_{key}_{附件}: 存草稿. 附件为所保留的原邮件附件的编号(以 ; 或 , 分隔).
         /// </summary>
         protected void RadAjaxManager1_AjaxRequest(object sender, AjaxRequestEventArgs e)
         {
-            string action = e.Argument.Split('_')[0];
+            string[] args = e.Argument.Split('_');
+            string action = args[0];
             if (action != "Create" && action != "Edit") return;
             bool send = action == "Create";
             SysMail mail = new SysMail
@@ -208,6 +215,13 @@ namespace TelneRa.UI.communication.sysmail.dialog
                 file.SaveAs(Path.Combine(folder, file.GetName()));
                 sysmail_base.bll.AddAttachment(mail.UniqueID, file.GetName(), "~/upload/sysmail/" + mail.UniqueID + "/" + file.GetName());
             }
+            // 转发等带上所保留的原邮件附件(已在本邮件中的不再添加)
+            string[] kept = args.Length > 2 ? args[2].Split(';', ',') : new string[0];
+            List<string> paths = sysmail_base.bll.GetAttachments(mail.UniqueID).Select(a => a.Document.Path).ToList();
+            if (Source != null)
+                foreach (MailAttach attach in sysmail_base.bll.GetAttachments(Source.UniqueID))
+                    if (kept.Contains(attach.Document.UniqueID.ToString()) && !paths.Contains(attach.Document.Path))
+                        sysmail_base.bll.AddAttachment(mail.UniqueID, attach.Document.Title, attach.Document.Path);
             mail.HasAttach = sysmail_base.bll.GetAttachments(mail.UniqueID).Count > 0;
             sysmail_base.bll.Save(mail, send);
             RadAjaxManager1.Alert(send ? "邮件已发送" : "草稿已保存");

@@ -5,11 +5,12 @@ using Xunit;
 
 namespace TelneRa.Tests
 {
-    /// <summary>Internal mail (#10): write/send, inbox, outbox, drafts, read, edit draft, forward, delete.</summary>
+    /// <summary>Internal mail (#10): write/send, inbox, outbox, drafts, read, send draft, reply, forward, delete.</summary>
     public class SysMailTests
     {
         const string Dir = "communication/sysmail/";
         static readonly string WangWu = Convert.ToString(SiteClient.Scalar("select id from member_user where account = 'wangwu'"));
+        static readonly string Admin = Convert.ToString(SiteClient.Scalar("select id from member_user where account = 'admin'"));
 
         static WebPage Write(SiteClient client, string subject, string to, string action)
         {
@@ -41,21 +42,22 @@ namespace TelneRa.Tests
         }
 
         [Fact]
-        public void DraftIsListedAndEditedThroughSysmailEdit()
+        public void DraftIsListedOpenedAndSent()
         {
             string subject = SiteClient.Unique("draft");
             var admin = SiteClient.SignedIn();
             Assert.Contains("草稿已保存", Write(admin, subject, WangWu, "Edit").Html);
             string id = MailId(subject);
-            Assert.Contains("sysmail_edit.aspx?key=" + id, admin.Get(Dir + "sysmail_drafts_list.aspx").Html);
+            Assert.Contains("sysmail_write.aspx?action=Edit&amp;key=" + id, admin.Get(Dir + "sysmail_drafts_list.aspx").Html);
             Assert.DoesNotContain(subject, admin.Get(Dir + "sysmail_outbox_list.aspx").Html);
 
-            var edit = admin.Get(Dir + "sysmail_edit.aspx?key=" + id);
+            var edit = admin.Get(Dir + "sysmail_write.aspx?action=Edit&key=" + id);
             Assert.Contains("value=\"" + subject + "\"", edit.Html);
             Assert.Matches("<select name=\"lbx_reader\"(?:(?!</select>).)*value=\"" + WangWu + "\" selected", edit.Html.Replace("\n", ""));
             Assert.DoesNotMatch("<select name=\"lbx_b?cc\"(?:(?!</select>).)*selected", edit.Html.Replace("\n", ""));
-            admin.Ajax(edit, "Edit_" + id + "_", new Dictionary<string, string> { { "txt_title", subject + "v2" } });
-            Assert.Equal(subject + "v2", SiteClient.Scalar("select subject from sys_mail where uniqueid = @id::uuid and is_draft", ("id", id)));
+            Assert.Contains("邮件已发送", admin.Ajax(edit, "Create_0_", new Dictionary<string, string> { { "txt_title", subject + "v2" } }).Html);
+            Assert.Contains(subject + "v2", SiteClient.SignedIn("wangwu", "wangwu").Get(Dir + "sysmail_inbox_list.aspx").Html);
+            Assert.DoesNotContain(subject, admin.Get(Dir + "sysmail_drafts_list.aspx").Html);
         }
 
         [Fact]
@@ -64,10 +66,12 @@ namespace TelneRa.Tests
             string subject = SiteClient.Unique("fwd");
             var admin = SiteClient.SignedIn();
             Write(admin, subject, WangWu, "Create");
+            string attach = Convert.ToString(SiteClient.Scalar("insert into sys_mail_attach (uniqueid, mail_id, title, path) values (gen_random_uuid(), @m::uuid, 'a.txt', '~/upload/a.txt') returning uniqueid",
+                ("m", MailId(subject))));
             var page = admin.Get(Dir + "sysmail_forward.aspx?key=" + MailId(subject));
             Assert.Contains("value=\"转发: " + subject + "\"", page.Html);
-            Assert.Contains("邮件已发送", admin.Ajax(page, "Create_0_", new Dictionary<string, string> { { "lbx_reader", WangWu }, { "lbx_cc", "" }, { "lbx_bcc", "" } }).Html);
-            Assert.NotEqual("", MailId("转发: " + subject));
+            Assert.Contains("邮件已发送", admin.Ajax(page, "Create_0_" + attach + ";", new Dictionary<string, string> { { "lbx_reader", WangWu }, { "lbx_cc", "" }, { "lbx_bcc", "" } }).Html);
+            Assert.Equal("a.txt", SiteClient.Scalar("select a.title from sys_mail_attach a join sys_mail m on m.uniqueid = a.mail_id where m.subject = @s", ("s", "转发: " + subject)));
         }
 
         [Fact]
@@ -80,6 +84,22 @@ namespace TelneRa.Tests
             var read = wangwu.Get(Dir + System.Web.HttpUtility.HtmlDecode(link));
             Assert.Contains("value=\"" + subject + "\" readonly", read.Html);
             Assert.Equal(true, SiteClient.Scalar("select is_readed from sys_mail_inbox i join sys_mail m on m.uniqueid = i.mail_id where m.subject = @s", ("s", subject)));
+        }
+
+        [Fact]
+        public void InboxReplyAnswersTheSender()
+        {
+            string subject = SiteClient.Unique("reply");
+            var admin = SiteClient.SignedIn();
+            Write(admin, subject, WangWu, "Create");
+            var wangwu = SiteClient.SignedIn("wangwu", "wangwu");
+            var inbox = wangwu.Get(Dir + "sysmail_inbox_list.aspx");
+            string row = Regex.Match(inbox.Html, "name=\"dgv_mails\\$sel\" value=\"(\\d+)\"(?:(?!dgv_mails\\$sel).)*?" + subject, RegexOptions.Singleline).Groups[1].Value;
+            var reply = wangwu.Post(inbox, new Dictionary<string, string> { { "dgv_mails$sel", row } }, "toolbar", "reply");
+            Assert.Contains("value=\"回复: " + subject + "\"", reply.Html);
+            Assert.Matches("<select name=\"lbx_reader\"(?:(?!</select>).)*value=\"" + Admin + "\" selected", reply.Html.Replace("\n", ""));
+            Assert.Contains("邮件已发送", wangwu.Ajax(reply, "Create_0_").Html);
+            Assert.Contains("回复: " + subject, admin.Get(Dir + "sysmail_inbox_list.aspx").Html);
         }
 
         [Fact]

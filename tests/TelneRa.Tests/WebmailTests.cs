@@ -6,8 +6,8 @@ using Xunit;
 
 namespace TelneRa.Tests
 {
-    /// <summary>Webmail (#11): mail accounts list/add/settings; inbox fetched over POP3 with star, read, remove, delete, search;
-    /// write, edit (drafts), reply and forward sent over SMTP into the recipient's inbox.</summary>
+    /// <summary>Webmail (#11): mail accounts list/add/settings/default/delete; inbox fetched over POP3 with star, read, remove, delete, search;
+    /// write (to the address book), edit (drafts, sent), reply and forward sent over SMTP into the recipient's inbox.</summary>
     public class WebmailTests
     {
         const string Dir = "communication/webmail/";
@@ -29,7 +29,7 @@ namespace TelneRa.Tests
                 client.Ajax(client.Get(Dir + "webmail_account_add.aspx"), "select_account_filter", new Dictionary<string, string> { { "txt_name", name }, { "txt_address", address },
                     { "txt_pwd", user }, { "txt_pwda", user } });
             client.Ajax(client.Get(Dir + "webmail_account_setting.aspx?key=" + AccountKey(address)), "Edit_0", new Dictionary<string, string> { { "txt_pop", "127.0.0.1" },
-                { "txt_pop_port", PopPort }, { "txt_smtp", "127.0.0.1" }, { "txt_smtp_port", SmtpPort.ToString() }, { "chk_stmp", "on" }, { "chk_default", "on" } });
+                { "txt_pop_port", PopPort }, { "txt_smtp", "127.0.0.1" }, { "txt_smtp_port", SmtpPort.ToString() }, { "chk_default", "on" } });
             return client;
         }
 
@@ -65,10 +65,29 @@ namespace TelneRa.Tests
             Assert.Contains(address, client.Get(Dir + "webmail_account_list.aspx").Html);
 
             string key = Convert.ToString(SiteClient.Scalar("select uniqueid from webmail_account where mail_address = @a", ("a", address)));
+            Assert.Equal(true, SiteClient.Scalar("select enable_smtp and not enable_receive from webmail_account where uniqueid = @k", ("k", int.Parse(key))));
             var setting = client.Get(Dir + "webmail_account_setting.aspx?key=" + key);
             Assert.Contains("value=\"pop.telnera.local\"", setting.Html);
+            Assert.Matches("<input[^>]*name=\"chk_stmp\"[^>]*checked", setting.Html);
             Assert.Contains("设置已保存", client.Ajax(setting, "Edit_0", new Dictionary<string, string> { { "txt_pop", "127.0.0.1" }, { "txt_pop_port", "1110" } }).Html);
             Assert.Equal(1110, SiteClient.Scalar("select pop_port from webmail_account where uniqueid = @k", ("k", int.Parse(key))));
+        }
+
+        [Fact]
+        public void AccountListCreatesSetsMakesDefaultAndDeletes()
+        {
+            var client = SiteClient.SignedIn();
+            string address = SiteClient.Unique("c") + "@telnera.local";
+            int key = (int)SiteClient.Scalar("insert into webmail_account (user_name, mail_address) values ('admin', @a) returning uniqueid", ("a", address));
+            var list = client.Get(Dir + "webmail_account_list.aspx");
+            Assert.EndsWith("webmail_account_add.aspx", client.Post(list, null, "toolbar", "create_account").Url.AbsolutePath);
+            Func<WebPage, Dictionary<string, string>> row = page => SiteClient.Fields("dgv_accounts$sel",
+                Regex.Match(page.Html, "name=\"dgv_accounts\\$sel\" value=\"(\\d+)\"(?:(?!dgv_accounts\\$sel).)*?" + address, RegexOptions.Singleline).Groups[1].Value);
+            Assert.EndsWith("webmail_account_setting.aspx?key=" + key, client.Post(list, row(list), "RadContextMenu1", "set_edit").Url.PathAndQuery);
+            list = client.Post(list, row(list), "RadContextMenu1", "set_default");
+            Assert.Equal(true, SiteClient.Scalar("select is_default from webmail_account where uniqueid = @k", ("k", key)));
+            Assert.DoesNotContain(address, client.Post(list, row(list), "toolbar", "delete_account").Html);
+            Assert.Null(SiteClient.Scalar("select uniqueid from webmail_account where uniqueid = @k", ("k", key)));
         }
 
         [Fact]
@@ -161,15 +180,16 @@ namespace TelneRa.Tests
             var admin = Admin();
             string subject = SiteClient.Unique("write");
             var write = admin.Get(Dir + "dialog/webmail_write.aspx");
+            string picked = Regex.Match(write.Html, "<option value=\"(wangwu@[^\"]*)\"").Groups[1].Value;
             Assert.Contains("请填写收件人", admin.Ajax(write, "Create_0_", SiteClient.Fields("cbx_to", "", "txt_title", subject)).Html);
-            Assert.Contains("邮件已发送", admin.Ajax(write, "Create_0_", SiteClient.Fields("cbx_to", Address, "txt_title", subject, "txt_body", "body of " + subject,
+            Assert.Contains("邮件已发送", admin.Ajax(write, "Create_0_", SiteClient.Fields("cbx_to", picked, "txt_title", subject, "txt_body", "body of " + subject,
                 "cbb_address", AccountKey(AdminAddress))).Html);
             Assert.True(Arrived(subject));
             Assert.Equal("outbox", SiteClient.Scalar("select folder from webmail_mail where subject = @s and user_name = 'admin'", ("s", subject)));
         }
 
         [Fact]
-        public void EditKeepsADraftAndOpensIt()
+        public void EditKeepsADraftOpensAndSendsIt()
         {
             var admin = Admin();
             string subject = SiteClient.Unique("draft");
@@ -177,7 +197,12 @@ namespace TelneRa.Tests
             Assert.Contains("草稿已保存", admin.Ajax(edit, "Edit_0_", SiteClient.Fields("txt_title", subject, "txt_body", "draft body")).Html);
             object key = SiteClient.Scalar("select uniqueid from webmail_mail where subject = @s and folder = 'drafts'", ("s", subject));
             Assert.NotNull(key);
-            Assert.Contains("value=\"" + subject + "\"", admin.Get(Dir + "dialog/webmail_edit.aspx?type=Edit&key=" + key).Html);
+            var draft = admin.Get(Dir + "dialog/webmail_edit.aspx?type=Edit&key=" + key);
+            Assert.Contains("value=\"" + subject + "\"", draft.Html);
+            string wangwu = Convert.ToString(SiteClient.Scalar("select id from member_user where account = 'wangwu'"));
+            Assert.Contains("邮件已发送", admin.Ajax(draft, "Create_0_", SiteClient.Fields("ids", wangwu)).Html);
+            Assert.True(Arrived(subject));
+            Assert.Null(SiteClient.Scalar("select uniqueid from webmail_mail where subject = @s and folder = 'drafts'", ("s", subject)));
         }
 
         [Fact]

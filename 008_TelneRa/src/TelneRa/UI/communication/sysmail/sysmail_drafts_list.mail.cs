@@ -26,7 +26,7 @@ namespace TelneRa.UI.communication.sysmail
         protected override void OnInit(EventArgs e)
         {
             dgv_mails.MasterTableView.DataKeyNames = new[] { "UniqueID" };
-            dgv_mails.ItemDataBound += (s, a) => sysmail_ui.LinkTitle(a, "sysmail_edit.aspx?key={0}");
+            dgv_mails.ItemDataBound += (s, a) => sysmail_ui.LinkTitle(a, "sysmail_write.aspx?action=Edit&key={0}");
             toolbar.ButtonClick += toolbar_ButtonClick;
             base.OnInit(e);
         }

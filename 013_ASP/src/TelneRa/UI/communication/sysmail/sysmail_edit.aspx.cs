@@ -18,14 +18,14 @@ namespace TelneRa.UI.communication.sysmail
         private string strAttachment;
 
         /// <summary>
-        /// On the first request the draft named by ?key= (or a new document) is opened and its id kept
-        /// in ViewState, so later postbacks keep working on the same draft.
+        /// On the first request a new document is created and its id kept in ViewState, so later
+        /// postbacks keep working on the same draft.
         /// </summary>
         protected override void OnInit(EventArgs e)
         {
             if (!IsPostBack)
             {
-                Document doc = OpenDocument();
+                Document doc = sysmail_base.bll.CreateDocument(ClientUser.PartyID);
                 ViewState["DocID"] = doc.DocID;
             }
             base.OnInit(e);

@@ -4,7 +4,7 @@ using Telerik.Web.UI;
 namespace TelneRa.UI.communication.sysmail
 {
     /// <summary>
-    /// 编辑草稿(~/communication/sysmail/sysmail_edit.aspx?key=草稿编号).
+    /// 编辑草稿(~/communication/sysmail/sysmail_edit.aspx).
     /// </summary>
     public partial class sysmail_edit
     {
@@ -26,17 +26,6 @@ namespace TelneRa.UI.communication.sysmail
             foreach (RadListBox box in new[] { lbx_reader, lbx_cc, lbx_bcc })
                 box.SelectionMode = ListBoxSelectionMode.Multiple;
             base.OnPreInit(e);
-        }
-
-        /// <summary>
-        /// 打开 key 所指的本人草稿; 没有时新建稿件.
-        /// </summary>
-        private Document OpenDocument()
-        {
-            Guid key;
-            SysMail draft = Guid.TryParse(Request["key"], out key) ? sysmail_base.bll.GetMail(key, Convert.ToString(ClientUser.PartyID)) : null;
-            return draft != null && draft.IsDraft && draft.From.ID == Convert.ToString(ClientUser.PartyID)
-                ? new Document { DocID = draft.UniqueID } : sysmail_base.bll.CreateDocument(ClientUser.PartyID);
         }
 
         /// <summary>

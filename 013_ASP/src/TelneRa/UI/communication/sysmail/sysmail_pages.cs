@@ -69,12 +69,13 @@ namespace TelneRa.UI.communication.sysmail
         }
 
         /// <summary>
-        /// 工具栏: 写邮件、转发(选中的第一封), 其余同 Ajax 请求.
+        /// 工具栏: 写邮件、回复与转发(选中的第一封), 其余同 Ajax 请求.
         /// </summary>
         private void toolbar_ButtonClick(object sender, RadToolBarEventArgs e)
         {
             List<Guid> keys = sysmail_ui.SelectedKeys(dgv_mails);
             if (e.Item.Value == "new") Response.Redirect("sysmail_write.aspx");
+            else if (e.Item.Value == "reply" && keys.Count > 0) Response.Redirect("sysmail_write.aspx?action=Reply&key=" + keys[0]);
             else if (e.Item.Value == "forward" && keys.Count > 0) Response.Redirect("sysmail_forward.aspx?key=" + keys[0]);
             else RadAjaxManager1_AjaxRequest(sender, new AjaxRequestEventArgs(e.Item.Value));
         }

@@ -18,16 +18,16 @@ namespace TelneRa.UI.communication.webmail
         public static readonly WebMailForward Forward = new WebMailForward();
 
         /// <summary>
-        /// 发送(send)或存草稿, 返回提示.
+        /// 发送(send)或存草稿, 返回提示; draft 为所编辑的草稿编号(保存后原草稿不再留在草稿箱).
         /// </summary>
-        public static string Save(string userName, string account, bool send, string to, string cc, string bcc, string title, string body, bool important, IList<Attachment> attachments)
+        public static string Save(string userName, string account, bool send, string to, string cc, string bcc, string title, string body, bool important, IList<Attachment> attachments, int draft = 0)
         {
             int id;
             if (!int.TryParse(account, out id) || new MailAccountDAO().GetMailAccount(userName, id) == null) return "请先添加发件信箱";
             if (send && string.IsNullOrEmpty(to)) return "请填写收件人";
             try
             {
-                new webmail_store(userName).Save(id, send ? "outbox" : "drafts", to, cc, bcc, title, body, important, attachments);
+                new webmail_store(userName).Save(id, send ? "outbox" : "drafts", to, cc, bcc, title, body, important, attachments, draft);
             }
             catch (SmtpException ex) { return "发送失败: " + ex.Message; }
             catch (FormatException ex) { return "邮件地址有误: " + ex.Message; }

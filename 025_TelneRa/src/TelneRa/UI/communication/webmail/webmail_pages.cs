@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Net.Mail;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
@@ -16,6 +18,30 @@ namespace TelneRa.UI.communication.webmail
         protected string CurrentUserName
         {
             get { return ClientUser.USER_NAME; }
+        }
+
+        protected override void OnInit(EventArgs e)
+        {
+            dgv_accounts.MasterTableView.DataKeyNames = new[] { "UniqueID" };
+            toolbar.ButtonClick += (s, a) => Execute(a.Item.Value);
+            RadContextMenu1.ItemClick += (s, a) => Execute(a.Item.Value);
+            base.OnInit(e);
+        }
+
+        /// <summary>
+        /// 工具栏(创建、删除)与"管理"菜单: 重新设定、设为默认、彻底删除作用于勾选的账户, 立即收信转到收件箱.
+        /// </summary>
+        private void Execute(string command)
+        {
+            List<int> keys = dgv_accounts.SelectedItems.Cast<GridDataItem>().Select(i => Convert.ToInt32(i.GetDataKeyValue("UniqueID"))).ToList();
+            if (command == "create_account") Response.Redirect("webmail_account_add.aspx");
+            else if (command == "set_receive") Response.Redirect("webmail_inbox_list.aspx");
+            else if (command == "set_edit" && keys.Count > 0) Response.Redirect("webmail_account_setting.aspx?key=" + keys[0]);
+            using (MailAccountDAO dao = new MailAccountDAO())
+                foreach (int key in keys)
+                    if (command == "delete_account" || command == "set_delete") dao.Delete(CurrentUserName, key);
+                    else if (command == "set_default") dao.SetDefault(CurrentUserName, key);
+            dgv_accounts.Rebind();
         }
     }
 
@@ -93,7 +119,7 @@ namespace TelneRa.UI.communication.webmail
             string domain = address.Substring(address.IndexOf('@') + 1);
             using (MailAccountDAO dao = new MailAccountDAO())
                 dao.Save(ClientUser.USER_NAME, 0, txt_name.Text, address, txt_pwd.Text, "pop." + domain, chk_ssl.Checked ? 995 : 110, chk_ssl.Checked,
-                    "smtp." + domain, chk_ssl.Checked ? 465 : 25, chk_ssl.Checked, chk_stmp.Checked, chk_default.Checked);
+                    "smtp." + domain, chk_ssl.Checked ? 465 : 25, chk_ssl.Checked, !chk_stmp.Checked, chk_default.Checked);
             RadAjaxManager1.Alert("邮件账户已保存");
         }
     }
@@ -144,7 +170,7 @@ namespace TelneRa.UI.communication.webmail
             txt_pop.Text = Convert.ToString(row["PopHost"]);
             txt_pop_port.Value = Convert.ToInt32(row["PopPort"]);
             chk_pop_ssl.Checked = (bool)row["PopSsl"];
-            chk_stmp.Checked = (bool)row["EnableSMTP"];
+            chk_stmp.Checked = !(bool)row["EnableReceive"];
             chk_default.Checked = (bool)row["IsDefault"];
         }
 
@@ -161,7 +187,7 @@ namespace TelneRa.UI.communication.webmail
             using (MailAccountDAO dao = new MailAccountDAO())
                 dao.Save(ClientUser.USER_NAME, Key, txt_title.Text, txt_address.Text.Trim(), txt_pwd.Text.Length > 0 ? txt_pwd.Text : Convert.ToString(row["Password"]),
                     txt_pop.Text.Trim(), (int)(txt_pop_port.Value ?? 110), chk_pop_ssl.Checked, txt_smtp.Text.Trim(), (int)(txt_smtp_port.Value ?? 25), chk_smtp_ssl.Checked,
-                    chk_stmp.Checked, chk_default.Checked);
+                    !chk_stmp.Checked, chk_default.Checked);
             ShowMsg("设置已保存");
         }
     }

@@ -87,9 +87,9 @@ namespace TelneRa.UI.communication.webmail
         #region 发信/草稿
 
         /// <summary>
-        /// 保存到 folder(outbox/drafts); 发送时经账户的 SMTP 发出.
+        /// 保存到 folder(outbox/drafts); 发送时经账户的 SMTP 发出. draft 为所编辑的草稿编号, 保存后删去原草稿.
         /// </summary>
-        public void Save(int accountId, string folder, string to, string cc, string bcc, string subject, string body, bool important, IList<Attachment> attachments)
+        public void Save(int accountId, string folder, string to, string cc, string bcc, string subject, string body, bool important, IList<Attachment> attachments, int draft = 0)
         {
             DataRow account = new MailAccountDAO().GetMailAccount(user, accountId);
             if (folder == "outbox")
@@ -112,6 +112,8 @@ namespace TelneRa.UI.communication.webmail
                     smtp.Send(message);
                 }
             }
+            SqlHelper.ExecuteNonQuery(CommandType.Text, "delete from webmail_mail where uniqueid = @id and user_name = @user and folder = 'drafts'",
+                new SqlParameter("@id", draft), new SqlParameter("@user", user));
             Insert(accountId, folder, null, Convert.ToString(account["MailAddress"]), to, cc, subject, body, important ? 1 : 3, attachments.Count > 0);
         }
 

@@ -65,9 +65,12 @@ namespace TelneRa.Framework.Services.Communication.Webmail
                 Document.Model.Attachment file = new DocumentService().LoadAttachment(id);
                 if (file != null) attachments.Add(new Attachment(AttachmentBLL.MapPath(file)) { Name = file.Title });
             }
+            // 编辑的草稿(查询串 key)保存后不再留在草稿箱
+            int draft;
+            int.TryParse(HttpContext.Current.Request.QueryString["key"], out draft);
             return WebMail.Save(user.USER_NAME, Convert.ToString(account["UniqueID"]), (string)mail.Element("action") == "Create", Emails((string)mail.Element("tos")),
                 Emails((string)mail.Element("ccs")), Emails((string)mail.Element("bccs")), (string)mail.Element("title"), (string)mail.Element("body"),
-                (bool)mail.Element("important"), attachments);
+                (bool)mail.Element("important"), attachments, draft);
         }
 
         /// <summary>用户编号(逗号分隔)对应的邮件地址; 不是编号的按地址本身.</summary>
