@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.IO;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -202,8 +203,20 @@ namespace Telerik.Web.UI
         protected override void Render(HtmlTextWriter writer) { }
     }
 
-    /// <summary>Holds server code blocks inside script: renders its content as is.</summary>
-    public class RadCodeBlock : Control { }
+    /// <summary>Holds server code blocks inside script: renders its content as is, and ends a script element the content
+    /// opened and left open (its end was in the blank string resource), so that what follows is markup again.</summary>
+    public class RadCodeBlock : Control
+    {
+        protected override void Render(HtmlTextWriter writer)
+        {
+            var content = new StringWriter();
+            base.Render(new HtmlTextWriter(content));
+            string html = content.ToString();
+            writer.Write(html);
+            if (html.LastIndexOf("<script", StringComparison.OrdinalIgnoreCase) > html.LastIndexOf("</script", StringComparison.OrdinalIgnoreCase))
+                writer.Write("</script>");
+        }
+    }
 
-    public class RadScriptBlock : Control { }
+    public class RadScriptBlock : RadCodeBlock { }
 }
