@@ -20,6 +20,9 @@ namespace TelneRa.Tests
             Assert.Contains(a, list.Html);
             Assert.Contains(b, list.Html);
             var uuid = SiteClient.Scalar("select uuid from contacts_entity where full_name = @n", ("n", a));
+            var found = client.Post(list, SiteClient.Fields("txt_keyword", a), "toolbar", "search").Html;
+            Assert.Contains("contacts_entity_card.aspx?id=" + uuid, found);
+            Assert.DoesNotContain(b, found);
             Assert.Contains(a, client.Get("contacts/contacts_entity_card.aspx?id=" + uuid).Html);
             var edited = client.Get("contacts/contacts_entity_edit.aspx?id=" + uuid);
             client.Ajax(edited, "save", new Dictionary<string, string> { { "txt_company", "新公司" } });

@@ -18,7 +18,7 @@ namespace TelneRa.Tests
         static string Alert(WebPage page) => Regex.Match(page.Html, @"alert\(""([^""]*)""\)").Groups[1].Value;
 
         /// <summary>The row selector value of the grid row that shows the text.</summary>
-        static string RowOf(WebPage page, string text) =>
+        internal static string RowOf(WebPage page, string text) =>
             Regex.Match(page.Html.Substring(0, page.Html.IndexOf(text)), @"\$sel"" value=""(\d+)""", RegexOptions.RightToLeft).Groups[1].Value;
 
         [Fact]

@@ -100,6 +100,8 @@ namespace TelneRa.Tests
             var edit = client.Get("system/membership/detp_entity_edit.aspx?requestMethod=Update&p_uniqueid=" + id);
             Assert.Contains("更新成功", client.Ajax(edit, id.ToString(), new Dictionary<string, string> { { "txt_title", a + "改" } }).Html);
             Assert.Contains("存在子节点无法删除", client.Ajax(client.Get("system/membership/detp_entity_edit.aspx?requestMethod=Delete"), id.ToString()).Html);
+            Assert.Contains("存在子节点无法删除", client.Ajax(list, "Delete_" + id).Html);
+            Assert.Equal(1L, SiteClient.Scalar("select count(*) from member_department where id = @i", ("i", id)));
         }
 
         [Fact]
@@ -112,11 +114,14 @@ namespace TelneRa.Tests
             client.Ajax(client.Get(add), "save", new Dictionary<string, string> { { "txt_name", name }, { "tree_modules$s", "1" }, { "tree_modules$c", "0" } });
             object id = SiteClient.Scalar("select id from member_role where title = @t", ("t", name));
             Assert.Equal(1L, SiteClient.Scalar("select count(*) from member_role_module where role_id = @r", ("r", id)));
-            var edit = client.Get("system/membership/role_entity_edit.aspx?p_uniqueid=" + id);
+            var list = client.Get("system/membership/role_entity_list.aspx");
+            var edit = client.Post(list, SiteClient.Fields("dgv_list$sel", HrTests.RowOf(list, name)), "RadContextMenu1", "set_edit");
+            Assert.EndsWith("role_entity_edit.aspx?p_uniqueid=" + id, edit.Url.PathAndQuery);
             client.Ajax(edit, "edit_role", new Dictionary<string, string> { { "txt_name", name + "改" }, { "tree_modules$s", "1" }, { "tree_modules$c", "" } });
-            Assert.Contains(name + "改", client.Get("system/membership/role_entity_list.aspx").Html);
+            list = client.Get("system/membership/role_entity_list.aspx");
+            Assert.Contains(name + "改", list.Html);
             Assert.Equal(0L, SiteClient.Scalar("select count(*) from member_role_module where role_id = @r", ("r", id)));
-            Assert.DoesNotContain(name, client.Ajax(client.Get("system/membership/role_entity_list.aspx"), "Delete_" + id).Html);
+            Assert.DoesNotContain(name, client.Post(list, SiteClient.Fields("dgv_list$sel", HrTests.RowOf(list, name)), "RadContextMenu1", "set_delete").Html);
         }
 
         [Fact]
@@ -124,13 +129,14 @@ namespace TelneRa.Tests
         {
             var client = SiteClient.SignedIn();
             const string url = "system/membership/company_entity_setting.aspx";
-            string tel = SiteClient.Unique("010-"), summary = SiteClient.Unique("简介");
-            var page = client.Ajax(client.Get(url), "save", new Dictionary<string, string> { { "txt_name", "总公司" }, { "txt_telphone", tel }, { "txt_summary", summary }, { "hid_region", "110000,110100" } });
+            string tel = SiteClient.Unique("010-"), summary = SiteClient.Unique("简介"), site = SiteClient.Unique("站点");
+            var page = client.Ajax(client.Get(url), "save", new Dictionary<string, string> { { "txt_site_name", site }, { "txt_name", "总公司" }, { "txt_telphone", tel }, { "txt_summary", summary }, { "hid_region", "110000,110100" } });
             Assert.Contains("修改成功", page.Html);
             Assert.Equal(tel, SiteClient.Scalar("select telphone from member_company where id = 1"));
             page = client.Get(url);
             Assert.Contains(tel, page.Html);
             Assert.Contains(summary, page.Html);
+            Assert.Contains(site, page.Html);
         }
 
         [Fact]

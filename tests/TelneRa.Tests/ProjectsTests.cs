@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace TelneRa.Tests
@@ -25,14 +26,16 @@ namespace TelneRa.Tests
         public void AddedProjectsShowInListAndConsoleAndEmptyNameIsRefused()
         {
             var client = SiteClient.SignedIn();
-            string first = SiteClient.Unique("官网"), second = SiteClient.Unique("OA");
-            AddProject(client, first);
+            string first = SiteClient.Unique("官网"), second = SiteClient.Unique("OA"), mile = SiteClient.Unique("里程碑");
+            AddMilestone(client, AddProject(client, first), mile);
             AddProject(client, second);
             Assert.Contains("请填写项目的名称", client.Ajax(client.Get("project/project_entity_add.aspx"), "save").Html);
             var list = client.Get("project/project_entity_list.aspx?Status=Active");
             Assert.Contains(first, list.Html);
             Assert.Contains(second, list.Html);
-            Assert.Contains(first, client.Get("project/project_console_list.aspx?Status=Active").Html);
+            var console = client.Get("project/project_console_list.aspx?Status=Active");
+            string row = Regex.Match(console.Html.Substring(0, console.Html.IndexOf(first)), @"ExpandCollapse\$(\d+)", RegexOptions.RightToLeft).Groups[1].Value;
+            Assert.Contains(mile, client.Post(console, null, "dgv_list", "ExpandCollapse$" + row).Html);
         }
 
         [Fact]

@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Web;
+using System.Web.UI;
 using Telerik.Web.UI;
 using TelneRa.DBUtility;
 using TelneRa.Framework.Membership.Biz;
@@ -14,10 +16,14 @@ namespace TelneRa.Framework.Membership.Biz
         /// <summary>部门列表（树形）</summary>
         public static DataTable LoadList() { return MemberBiz.GetDepartmentTable(); }
 
+        /// <summary>删除部门；有子部门的部门不删除，提示"存在子节点无法删除"</summary>
         public static bool Delete(string p_id)
         {
             int id;
-            return int.TryParse(p_id, out id) && MemberBiz.DeleteDepartment(id);
+            if (!int.TryParse(p_id, out id)) return false;
+            if (MemberBiz.GetSubDepartments(id).Rows.Count == 0) return MemberBiz.DeleteDepartment(id);
+            RadAjaxManager.GetCurrent((Page)HttpContext.Current.Handler).Alert("存在子节点无法删除");
+            return false;
         }
     }
 

@@ -4,6 +4,7 @@ namespace TelneRa.UI.membership
     using System.Web.UI.HtmlControls;
     using Telerik.Web.UI;
     using TelneRa.Framework.Membership.Biz;
+    using TelneRa.Framework.Membership.Model;
 
     /// <summary>
     /// 角色列表
@@ -28,6 +29,17 @@ namespace TelneRa.UI.membership
         {
             // 工具栏"创建"打开创建表单
             this.toolbar.FindItemByValue("new").NavigateUrl = "role_entity_add.aspx";
+            // "管理"菜单（选中的行）：set_edit 打开编辑表单，set_delete 删除角色
+            this.RadContextMenu1.ItemClick += delegate (object s, RadMenuEventArgs a)
+            {
+                foreach (GridDataItem item in this.dgv_list.SelectedItems)
+                {
+                    int id = ((RoleEntity)item.DataItem).UniqueID;
+                    if (a.Item.Value == "set_edit") this.Response.Redirect("role_entity_edit.aspx?p_uniqueid=" + id);
+                    if (a.Item.Value == "set_delete") MemberBiz.DeleteRole(id);
+                }
+                this.dgv_list.Rebind();
+            };
         }
 
         protected void dgv_list_NeedDataSource(object sender, GridNeedDataSourceEventArgs e)

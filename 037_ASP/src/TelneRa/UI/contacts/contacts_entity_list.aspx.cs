@@ -37,9 +37,10 @@ namespace TelneRa.UI.contacts
 
         protected void dgv_list_NeedDataSource(object sender, GridNeedDataSourceEventArgs e)
         {
+            RadTextBox keyword = (RadTextBox)toolbar.FindItemByValue("keywords").FindControl("txt_keyword");
             dgv_list.DataSource = SqlHelper.ExecuteDataTable(CommandType.Text,
-                "select uuid as \"UUID\", avatar as \"Avatar\", full_name as \"FullName\", telphone as \"Telphone\", webmail as \"WebMail\", company as \"Company\", dept as \"Dept\", position as \"Position\" from contacts_entity where owner_id = @owner order by full_name",
-                new SqlParameter("@owner", Convert.ToString(ClientUser.UserId)));
+                "select uuid as \"UUID\", avatar as \"Avatar\", full_name as \"FullName\", telphone as \"Telphone\", webmail as \"WebMail\", company as \"Company\", dept as \"Dept\", position as \"Position\" from contacts_entity where owner_id = @owner and full_name like @keyword order by full_name",
+                new SqlParameter("@owner", Convert.ToString(ClientUser.UserId)), new SqlParameter("@keyword", "%" + keyword.Text + "%"));
         }
 
         /// <summary>

@@ -77,6 +77,7 @@ namespace TelneRa.UI.project
         protected override void OnInit(EventArgs e)
         {
             base.OnInit(e);
+            dgv_list.MasterTableView.DataKeyNames = new[] { "UniqueID" };
             dgv_list.DetailTableDataBind += (s, a) => ParentID = "'" + Convert.ToString(((GridDataItem)a.DetailTableView.ParentItem).GetDataKeyValue("UniqueID")) + "'";
         }
 

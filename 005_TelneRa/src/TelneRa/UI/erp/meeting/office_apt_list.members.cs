@@ -57,7 +57,7 @@ namespace TelneRa.UI.erp.meeting
         protected void RadAjaxManager1_AjaxRequest(object sender, AjaxRequestEventArgs e)
         {
             RadTreeNode node = tree_folder.FindNodeByValue(e.Argument ?? "");
-            if (node != null) node.Selected = true;
+            if (node != null) foreach (RadTreeNode n in tree_folder.GetAllNodes()) n.Selected = n == node;
             dgv_list.Rebind();
         }
 

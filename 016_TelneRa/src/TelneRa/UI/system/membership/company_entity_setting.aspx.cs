@@ -110,6 +110,7 @@ namespace TelneRa.UI.system.membership
             {
                 #region 保存系统配置
 
+                this.ConfigBag.site_name = this.txt_site_name.Text;
                 this.ConfigBag.Menu = this.cbb_menu.SelectedValue;
                 this.ConfigBag.Language = this.cbb_language.SelectedValue;
                 this.ConfigBag.Themes = this.cbb_themes.SelectedValue;
