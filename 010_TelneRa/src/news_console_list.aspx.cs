@@ -96,6 +96,29 @@ public partial class news_console_list : TelneRa.Solution.AdminBasePage
             case "set_delete":
                 this.FormInit("set_delete");
                 break;
+            case "new":
+                Response.Redirect("news_entity_edit.aspx?channel=" + tree_channel.SelectedValue);
+                break;
+            case "set_edit":
+                if (dgv_news.SelectedItems.Count > 0)
+                {
+                    Response.Redirect("news_entity_edit.aspx?info=" + ((GridDataItem)dgv_news.SelectedItems[0]).GetDataKeyValue("UniqueID"));
+                }
+                break;
+            case "All":
+            case "Published":
+            case "Drafts":
+            case "Recycled":
+                Box = args.Argument;
+                dgv_news.MasterTableView.CurrentPageIndex = 0;
+                dgv_news.Rebind();
+                break;
+            case "search":
+                RadTextBox keywords = toolbar.FindItemByValue("keywords").FindControl("txt_keywords") as RadTextBox;
+                ViewState["Keywords"] = keywords == null ? "" : keywords.Text.Trim();
+                dgv_news.MasterTableView.CurrentPageIndex = 0;
+                dgv_news.Rebind();
+                break;
             case "Rebind":
                 // Newest-first by Dating, the same order as the grid's default sort in the markup,
                 // is applied before rebinding.

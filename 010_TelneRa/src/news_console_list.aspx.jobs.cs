@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Web.UI.HtmlControls;
 using Telerik.Web.UI;
 using TelneRa.Model.cms.news;
@@ -28,6 +29,19 @@ public partial class news_console_list
 
     /// <summary>页面快捷键（键 → 客户端脚本）</summary>
     protected Hashtable Hotkeys { get; set; }
+
+    /// <summary>当前查看的新闻箱：All/Published/Drafts/Recycled</summary>
+    protected string Box
+    {
+        get { return (ViewState["Box"] as string) ?? "All"; }
+        set { ViewState["Box"] = value; }
+    }
+
+    /// <summary>新闻箱中的新闻状态（全部为空，不限状态）</summary>
+    private static readonly Dictionary<string, string> BoxStates = new Dictionary<string, string>
+    {
+        { "All", "" }, { "Published", "已审核" }, { "Drafts", "暂存" }, { "Recycled", "回收" }
+    };
 
     protected void Page_Init(object sender, EventArgs e)
     {
@@ -61,10 +75,10 @@ public partial class news_console_list
         dgv_news.Rebind();
     }
 
-    /// <summary>列表数据：选中的栏目（未选时为全部）</summary>
+    /// <summary>列表数据：选中的栏目（未选时为全部）、当前新闻箱和检索词</summary>
     protected void dgv_news_NeedDataSource(object sender, GridNeedDataSourceEventArgs e)
     {
-        dgv_news.DataSource = NewsData.GetNews(tree_channel.SelectedValue, "", "");
+        dgv_news.DataSource = NewsData.GetNews(tree_channel.SelectedValue, BoxStates[Box], Convert.ToString(ViewState["Keywords"]));
     }
 
     /// <summary>标题前的状态标记</summary>

@@ -9,6 +9,12 @@ using TelneRa.DBUtility;
 /// <summary>新闻（表 t_core_news）</summary>
 public class t_Core_News
 {
+    /// <summary>新闻登记到本次请求的 ReceiveManager：ExecTran 时插入其中新建的（ID 为 0）</summary>
+    public t_Core_News()
+    {
+        ReceiveManager.Instance().News.Add(this);
+    }
+
     public int ID { get; set; }
     public Guid ChannelId { get; set; }
     public string Channel { get; set; }
@@ -139,6 +145,29 @@ public class EntityDesignDataContext
         return list;
     }
 
+    /// <summary>插入新建的新闻，返回其编号</summary>
+    public static int Insert(t_Core_News n)
+    {
+        return Convert.ToInt32(SqlHelper.ExecuteScalar(CommandType.Text,
+            @"insert into t_core_news (channelid, channel, title, summary, picturepath, newsurl, publishmode, rel_authorize, authdateofbegin,
+                authdateofend, allowcomment, newsbody, source, hotnews, distchannel, priority, notifyapp, newsdate, createpersonid, createperson,
+                createdate, applystatus, checkpersonid, onlinepersonid, onlinetime)
+              values (@channelid, @channel, @title, @summary, @picturepath, @newsurl, @publishmode, @rel_authorize, @authdateofbegin,
+                @authdateofend, @allowcomment, @newsbody, @source, @hotnews, @distchannel, @priority, @notifyapp, @newsdate, @createpersonid,
+                @createperson, @createdate, @applystatus, @checkpersonid, @onlinepersonid, @onlinetime) returning id",
+            new SqlParameter("@channelid", n.ChannelId), new SqlParameter("@channel", n.Channel), new SqlParameter("@title", n.Title),
+            new SqlParameter("@summary", n.Summary), new SqlParameter("@picturepath", n.PicturePath), new SqlParameter("@newsurl", n.NewsURL),
+            new SqlParameter("@publishmode", n.PublishMode), new SqlParameter("@rel_authorize", n.REL_Authorize),
+            new SqlParameter("@authdateofbegin", n.authDateOfBegin), new SqlParameter("@authdateofend", n.authDateOfEnd),
+            new SqlParameter("@allowcomment", n.AllowComment), new SqlParameter("@newsbody", n.newsBody), new SqlParameter("@source", n.Source),
+            new SqlParameter("@hotnews", n.HotNews), new SqlParameter("@distchannel", n.DistChannel), new SqlParameter("@priority", n.Priority),
+            new SqlParameter("@notifyapp", n.NotifyApp), new SqlParameter("@newsdate", n.NewsDate ?? DateTime.Now),
+            new SqlParameter("@createpersonid", n.CreatePersonId), new SqlParameter("@createperson", n.CreatePerson),
+            new SqlParameter("@createdate", n.CreateDate), new SqlParameter("@applystatus", n.ApplyStatus),
+            new SqlParameter("@checkpersonid", n.CheckPersonId), new SqlParameter("@onlinepersonid", n.onlinePersonId),
+            new SqlParameter("@onlinetime", n.OnlineTime)));
+    }
+
     /// <summary>把读出的新闻写回数据库</summary>
     public void SubmitChanges()
     {
@@ -164,11 +193,14 @@ public class EntityDesignDataContext
 }
 
 /// <summary>
-/// 本次请求中待提交的新闻数据：ExecTran 提交其中每个数据上下文的修改
+/// 本次请求中待提交的新闻数据：ExecTran 插入新建的新闻，提交每个数据上下文的修改
 /// </summary>
 public class ReceiveManager
 {
     public List<EntityDesignDataContext> Contexts { get; } = new List<EntityDesignDataContext>();
+
+    /// <summary>本次请求中生成的新闻</summary>
+    public List<t_Core_News> News { get; } = new List<t_Core_News>();
 
     public static ReceiveManager Instance()
     {
@@ -183,6 +215,10 @@ public class ReceiveManager
 
     public void ExecTran()
     {
+        foreach (t_Core_News n in News.FindAll(t => t.ID == 0))
+        {
+            n.ID = EntityDesignDataContext.Insert(n);
+        }
         foreach (EntityDesignDataContext edc in Contexts)
         {
             edc.SubmitChanges();

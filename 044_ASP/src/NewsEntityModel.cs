@@ -62,15 +62,11 @@ namespace TelneRa.News
         public static NewsController Instance() { return new NewsController(); }
 
         /// <summary>
-        /// 标签存储过程（Delect_Tag、IsCheckTagName、Create_Tag、Create_Relation）所在的 SQL Server 连接串（连接串 NewsSqlServer）
+        /// 标签存储过程（Delect_Tag、IsCheckTagName、Create_Tag、Create_Relation）所在的 SQL Server 连接串：web.config 的连接串 NewsSqlServer（存储过程见 db/news_sqlserver.sql）
         /// </summary>
         public string GetConnectionString
         {
-            get
-            {
-                ConnectionStringSettings cs = ConfigurationManager.ConnectionStrings["NewsSqlServer"];
-                return cs != null ? cs.ConnectionString : "Data Source=127.0.0.1;Initial Catalog=TelneRa;User ID=telnera;Password=telnera;Connect Timeout=3";
-            }
+            get { return ConfigurationManager.ConnectionStrings["NewsSqlServer"].ConnectionString; }
         }
 
         /// <summary>站内栏目：ID（根栏目为 0）、Id、显示名、名称、父ID（列名只差大小写，所以逐行抄入）</summary>

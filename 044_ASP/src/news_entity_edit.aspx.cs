@@ -558,7 +558,7 @@ public partial class news_entity_edit : AuthorizationPage
                     tran1.Commit();
                     conn1.Close();
                     ReceiveManager.Instance().ExecTran();
-                    Response.Redirect(String.Format("news_info.aspx?info={0}&pagenum=1" , data.ID));
+                    Response.Redirect(String.Format("news_entity_info.aspx?info={0}&pagenum=1" , data.ID));
                     
                 }
                 catch (SqlException ex)
@@ -836,7 +836,7 @@ public partial class news_entity_edit : AuthorizationPage
                         tran1.Commit();
                         conn1.Close();
                         ReceiveManager.Instance().ExecTran();
-                        Response.Redirect(String.Format("news_info.aspx?info={0}&pagenum=1" , info));
+                        Response.Redirect(String.Format("news_entity_info.aspx?info={0}&pagenum=1" , info));
 
                     }
                     catch (SqlException ex)

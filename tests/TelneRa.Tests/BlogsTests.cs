@@ -14,19 +14,25 @@ namespace TelneRa.Tests
         }
 
         [Fact]
-        public void EditCreatesADraftAndSavesChanges()
+        public void EditCreatesADraftAndSavesChangesWithReadersAndRolesAsChosen()
         {
             string title = SiteClient.Unique("博客"), renamed = SiteClient.Unique("改过");
             var client = SiteClient.SignedIn();
             var page = client.Get("cms/blog/blog_entity_edit.aspx");
             client.Ajax(page, "Create_0_*", new Dictionary<string, string> {
-                { page.FieldName("txt_title"), title }, { page.FieldName("cbb_channel"), Channel }, { page.FieldName("txt_tag"), "数据库" } });
+                { page.FieldName("txt_title"), title }, { page.FieldName("cbb_channel"), Channel }, { page.FieldName("txt_tag"), "数据库" },
+                { page.FieldName("cbb_author"), "Authorization" } });
             var id = (string)SiteClient.Scalar("select uniqueid from blog_entity where title = @t and blog_entitystate = 'Draft' and createby_uniqueid = '1'", ("t", title));
             Assert.NotNull(id);
             page = client.Get("cms/blog/blog_entity_edit.aspx?key=" + id);
             Assert.Contains(title, page.Html);
-            client.Ajax(page, "Edit_" + id + "_*", new Dictionary<string, string> { { page.FieldName("txt_title"), renamed } });
+            // the first reader and the first role are the seeded user and role 系统管理员
+            client.Ajax(page, "Edit_" + id + "_*", new Dictionary<string, string> { { page.FieldName("txt_title"), renamed }, { "lbx_reader$c", "0" }, { "lbx_role$c", "0" } });
             Assert.Equal(renamed, SiteClient.Scalar("select title from blog_entity where uniqueid = @id", ("id", id)));
+            Assert.Equal("1|1|0", SiteClient.Scalar("select count(adminuser_uniqueid) || '|' || count(adminrole_uniqueid) || '|' || count(admingroup_uniqueid) from blog_entityreadauthorized where blog_uniqueid = @id", ("id", id)));
+            page = client.Get("cms/blog/blog_entity_edit.aspx?key=" + id);
+            Assert.Matches(@"name=""lbx_reader\$c"" value=""0""[^>]*checked", page.Html);
+            Assert.DoesNotMatch(@"name=""tree_dept\$c""[^>]*checked", page.Html);
         }
 
         [Fact]

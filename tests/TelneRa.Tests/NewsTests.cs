@@ -14,6 +14,14 @@ namespace TelneRa.Tests
                 ("c", Company), ("t", title), ("s", status));
         }
 
+        /// <summary>The console's form field that selects the row of the titled news.</summary>
+        static Dictionary<string, string> Selected(WebPage console, string title)
+        {
+            var row = Regex.Match(console.Html, @"<tr[^>]*>(?:(?!</tr>).)*" + title, RegexOptions.Singleline).Value;
+            var box = Regex.Match(row, @"name=""([^""]+)"" value=""(\d+)""");
+            return new Dictionary<string, string> { { box.Groups[1].Value, box.Groups[2].Value } };
+        }
+
         [Fact]
         public void ChannelAddSavesAChannelAndRefusesOneWithoutName()
         {
@@ -24,6 +32,10 @@ namespace TelneRa.Tests
             page = client.Ajax(page, "Save", new Dictionary<string, string> { { page.FieldName("txt_title"), title } });
             Assert.Contains(title, page.Html);
             Assert.Equal(Company, SiteClient.Scalar("select parentid::text from news_channel where title = @t", ("t", title)));
+            page = client.Post(client.Get("cms/news/news_channel_list.aspx"), null, "toolbar", "new");
+            title = SiteClient.Unique("顶级");
+            client.Ajax(page, "Save", new Dictionary<string, string> { { page.FieldName("txt_title"), title } });
+            Assert.Equal(1L, SiteClient.Scalar("select count(*) from news_channel where title = @t and parentid is null", ("t", title)));
         }
 
         [Fact]
@@ -56,16 +68,20 @@ namespace TelneRa.Tests
         }
 
         [Fact]
-        public void ConsoleListRecyclesTheSelectedNews()
+        public void ConsoleListRecyclesTheSelectedNewsAndFiltersByBoxAndKeywords()
         {
             string title = SiteClient.Unique("新闻");
             var id = AddNews(title, "暂存");
             var client = SiteClient.SignedIn();
             var page = client.Get("cms/news/news_console_list.aspx");
-            var row = Regex.Match(page.Html, @"<tr[^>]*>(?:(?!</tr>).)*" + title, RegexOptions.Singleline).Value;
-            var box = Regex.Match(row, @"name=""([^""]+)"" value=""(\d+)""");
-            client.Ajax(page, "set_recycle", new Dictionary<string, string> { { box.Groups[1].Value, box.Groups[2].Value } });
+            client.Ajax(page, "set_recycle", Selected(page, title));
             Assert.Equal("回收", SiteClient.Scalar("select applystatus from t_core_news where id = @id", ("id", id)));
+            page = client.Ajax(page, "Drafts");
+            Assert.DoesNotContain(title, page.Html);
+            page = client.Ajax(page, "Recycled");
+            Assert.Contains(title, page.Html);
+            page = client.Ajax(page, "search", new Dictionary<string, string> { { page.FieldName("txt_keywords"), SiteClient.Unique("无此") } });
+            Assert.DoesNotContain(title, page.Html);
         }
 
         [Fact]
@@ -84,13 +100,22 @@ namespace TelneRa.Tests
         }
 
         [Fact]
-        public void EditFormLoadsTheNews()
+        public void ConsoleOpensTheEditorForTheChosenAndANewNewsWhichSavesUpToTheSqlServer()
         {
             string title = SiteClient.Unique("新闻");
             var id = AddNews(title, "已审核");
-            var page = SiteClient.SignedIn().Get("cms/news/news_entity_edit.aspx?info=" + id);
+            var client = SiteClient.SignedIn();
+            var console = client.Get("cms/news/news_console_list.aspx");
+            var page = client.Ajax(console, "set_edit", Selected(console, title));
+            Assert.EndsWith("news_entity_edit.aspx?info=" + id, page.Url.PathAndQuery);
             Assert.Contains(title, page.Html);
             Assert.Contains("公司新闻", page.Html);
+            page = client.Ajax(console, "new");
+            Assert.EndsWith("news_entity_edit.aspx?channel=", page.Url.PathAndQuery);
+            // the tag procedures need the SQL Server of NewsSqlServer, which can't be had here
+            page = client.Ajax(page, "Create_0_", new Dictionary<string, string> { { page.FieldName("cbb_channel"), Company }, { page.FieldName("txt_title"), title } });
+            Assert.Contains("System.Data.SqlClient.SqlException", page.Html);
+            Assert.Contains("news_entity_edit.RadAjaxManager1_AjaxRequest", page.Html);
         }
     }
 }

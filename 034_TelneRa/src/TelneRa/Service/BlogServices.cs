@@ -76,7 +76,7 @@ namespace TelneRa
         public AdminGroup AdminGroup1 { get; set; }
     }
 
-    /// <summary>部门（表 member_department）</summary>
+    /// <summary>部门（表 member_department）：UniqueID 为 “dept”+编号，与人员（编号）、角色（“role”+编号）互不相同</summary>
     public class AdminGroup
     {
         public string UniqueID { get; set; }
@@ -84,7 +84,7 @@ namespace TelneRa
         public List<AdminGroup> AdminGroupsByParentID { get; } = new List<AdminGroup>();
     }
 
-    /// <summary>角色（表 member_role）</summary>
+    /// <summary>角色（表 member_role）：UniqueID 为 “role”+编号</summary>
     public class AdminRole
     {
         public string UniqueID { get; set; }
@@ -126,7 +126,7 @@ namespace TelneRa.Service
             Func<DataRow, AdminGroup> make = null;
             make = r =>
             {
-                AdminGroup g = new AdminGroup { UniqueID = r["id"].ToString(), DisplayName = (string)r["title"] };
+                AdminGroup g = new AdminGroup { UniqueID = "dept" + r["id"], DisplayName = (string)r["title"] };
                 foreach (DataRow c in dt.Select("parent_id = " + r["id"])) g.AdminGroupsByParentID.Add(make(c));
                 return g;
             };
@@ -168,7 +168,7 @@ namespace TelneRa.Service
             return new AdminUser
             {
                 UniqueID = r["id"].ToString(), DisplayName = (string)r["full_name"], SuperAdmin = (bool)r["is_administator"],
-                AdminGroup1 = new AdminGroup { UniqueID = Convert.ToString(r["dept_id"]) }
+                AdminGroup1 = new AdminGroup { UniqueID = "dept" + r["dept_id"] }
             };
         }
     }
@@ -178,7 +178,7 @@ namespace TelneRa.Service
         public List<AdminRole> GetAdminRoleList(bool includeSystem, bool includeDisabled)
         {
             return SqlHelper.ExecuteDataTable(CommandType.Text, "select id, title from member_role order by id").AsEnumerable()
-                .Select(r => new AdminRole { UniqueID = r["id"].ToString(), DisplayName = (string)r["title"] }).ToList();
+                .Select(r => new AdminRole { UniqueID = "role" + r["id"], DisplayName = (string)r["title"] }).ToList();
         }
 
         public static AdminRole GetAdminRole(string uniqueId)

@@ -26,6 +26,15 @@ namespace TelneRa.UI.cms.news
         protected HtmlForm form1;
 
         /// <summary>
+        /// 工具栏“创建栏目”：创建顶级栏目
+        /// </summary>
+        protected override void OnInit(EventArgs e)
+        {
+            base.OnInit(e);
+            toolbar.ButtonClick += (s, a) => { if (a.Item.Value == "new") Response.Redirect("news_channel_add.aspx"); };
+        }
+
+        /// <summary>
         /// 栏目树的数据
         /// </summary>
         protected void tree_depts_NeedDataSource(object sender, TreeListNeedDataSourceEventArgs e)
