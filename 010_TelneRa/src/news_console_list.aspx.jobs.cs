@@ -46,6 +46,9 @@ public partial class news_console_list
     protected void Page_Init(object sender, EventArgs e)
     {
         dgv_news.MasterTableView.DataKeyNames = new string[] { "UniqueID" };
+        // 工具栏按钮与右键菜单项回发时执行同名的请求
+        toolbar.ButtonClick += (s, a) => RadAjaxManager1_AjaxRequest(s, new AjaxRequestEventArgs(a.Item.Value));
+        RadContextMenu1.ItemClick += (s, a) => RadAjaxManager1_AjaxRequest(s, new AjaxRequestEventArgs(a.Item.Value));
     }
 
     protected void Page_Load(object sender, EventArgs e)

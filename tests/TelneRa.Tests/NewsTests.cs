@@ -76,11 +76,11 @@ namespace TelneRa.Tests
             var page = client.Get("cms/news/news_console_list.aspx");
             client.Ajax(page, "set_recycle", Selected(page, title));
             Assert.Equal("回收", SiteClient.Scalar("select applystatus from t_core_news where id = @id", ("id", id)));
-            page = client.Ajax(page, "Drafts");
+            page = client.Post(page, null, "toolbar", "Drafts");
             Assert.DoesNotContain(title, page.Html);
-            page = client.Ajax(page, "Recycled");
+            page = client.Post(page, null, "toolbar", "Recycled");
             Assert.Contains(title, page.Html);
-            page = client.Ajax(page, "search", new Dictionary<string, string> { { page.FieldName("txt_keywords"), SiteClient.Unique("无此") } });
+            page = client.Post(page, new Dictionary<string, string> { { page.FieldName("txt_keywords"), SiteClient.Unique("无此") } }, "toolbar", "search");
             Assert.DoesNotContain(title, page.Html);
         }
 
@@ -106,11 +106,11 @@ namespace TelneRa.Tests
             var id = AddNews(title, "已审核");
             var client = SiteClient.SignedIn();
             var console = client.Get("cms/news/news_console_list.aspx");
-            var page = client.Ajax(console, "set_edit", Selected(console, title));
+            var page = client.Post(console, Selected(console, title), "RadContextMenu1", "set_edit");
             Assert.EndsWith("news_entity_edit.aspx?info=" + id, page.Url.PathAndQuery);
             Assert.Contains(title, page.Html);
             Assert.Contains("公司新闻", page.Html);
-            page = client.Ajax(console, "new");
+            page = client.Post(console, null, "toolbar", "new");
             Assert.EndsWith("news_entity_edit.aspx?channel=", page.Url.PathAndQuery);
             // the tag procedures need the SQL Server of NewsSqlServer, which can't be had here
             page = client.Ajax(page, "Create_0_", new Dictionary<string, string> { { page.FieldName("cbb_channel"), Company }, { page.FieldName("txt_title"), title } });
