@@ -131,8 +131,7 @@ namespace Telerik.Web.UI
 
         public override void InitializeDataCell(TableCell cell, GridDataItem item)
         {
-            if (item.OwnerTableView.IsMaster)
-                cell.Text = item.OwnerTableView.PostBackLink(RadGrid.ExpandCommandName + "$" + item.ItemIndex, item.Expanded ? "-" : "+");
+            cell.Text = item.OwnerTableView.PostBackLink(RadGrid.ExpandCommandName + "$" + item.OwnerTableView.IndexPrefix + item.ItemIndex, item.Expanded ? "-" : "+");
         }
     }
 

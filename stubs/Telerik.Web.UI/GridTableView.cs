@@ -20,6 +20,8 @@ namespace Telerik.Web.UI
 
         public RadGrid OwnerGrid { get; internal set; }
         public GridDataItem ParentItem { get; internal set; }
+        /// <summary>What comes before a row's index in its expand argument: "" in the master table, "row:table_" under an expanded row.</summary>
+        internal string IndexPrefix { get; private set; } = "";
         public bool IsMaster => OwnerGrid != null && OwnerGrid.MasterTableView == this;
 
         public string Name { get; set; }
@@ -92,7 +94,7 @@ namespace Telerik.Web.UI
         /// <summary>A copy of this (detail) table view's settings, bound under one expanded row.</summary>
         internal GridTableView CopyFor(GridDataItem parent)
         {
-            var copy = new GridTableView(OwnerGrid)
+            var copy = new GridTableView(parent.OwnerTableView.OwnerGrid)
             {
                 ParentItem = parent, Name = Name, DataKeyNames = DataKeyNames, AutoGenerateColumns = AutoGenerateColumns, ShowHeader = ShowHeader,
                 AllowPaging = false, AllowCustomSorting = AllowCustomSorting, NoRecordsTemplate = NoRecordsTemplate,
@@ -100,13 +102,14 @@ namespace Telerik.Web.UI
             };
             foreach (var c in Columns) copy.Columns.Add(c);
             foreach (var s in SortExpressions) copy.SortExpressions.Add(s);
+            foreach (var d in DetailTables) copy.DetailTables.Add(d);
             return copy;
         }
 
         List<GridColumn> VisibleColumns(IList<object> rows)
         {
             var cols = new List<GridColumn>();
-            if (IsMaster && DetailTables.Count > 0) cols.Add(ExpandCollapseColumn ?? new GridExpandColumn());
+            if (DetailTables.Count > 0) cols.Add(ExpandCollapseColumn ?? new GridExpandColumn());
             if (IsMaster && OwnerGrid.ClientSettings.Selecting.AllowRowSelect && !Columns.OfType<GridClientSelectColumn>().Any())
                 cols.Add(new RowSelectorColumn());
             cols.AddRange(Columns.Where(c => c.Visible && c.Display));
@@ -169,13 +172,13 @@ namespace Telerik.Web.UI
             }
 
             var selected = IsMaster ? OwnerGrid.PostedSelection : null;
-            var expanded = IsMaster ? OwnerGrid.ExpandedIndexes : null;
+            var expanded = OwnerGrid?.ExpandedIndexes;
             for (int i = 0; i < rows.Count; i++)
             {
                 var item = new GridDataItem(this, i, rows[i]) { DataSetIndex = start + i };
                 item.CssClass = i % 2 == 0 ? "rgRow" : "rgAltRow";
                 item.Selected = selected != null && selected.Contains(i);
-                item.Expanded = expanded != null && expanded.Contains(i);
+                item.Expanded = expanded != null && expanded.Contains(IndexPrefix + i);
                 var keys = new Hashtable();
                 foreach (string k in DataKeyNames ?? new string[0]) keys[k] = DataBinder.GetPropertyValue(rows[i], k);
                 DataKeyValues.Add(keys);
@@ -226,6 +229,7 @@ namespace Telerik.Web.UI
             foreach (GridTableView detail in DetailTables)
             {
                 var view = detail.CopyFor(parent);
+                view.IndexPrefix = IndexPrefix + parent.ItemIndex + ":" + nested.NestedTableViews.Count + "_";
                 nested.NestedTableViews.Add(view);
                 cell.Controls.Add(view);
                 OwnerGrid.OnDetailTableDataBind(new GridDetailTableDataBindEventArgs(view));

@@ -103,12 +103,12 @@ namespace Telerik.Web.UI
         /// <summary>Row indexes whose selector check boxes came back with this postback.</summary>
         internal HashSet<int> PostedSelection { get; private set; }
 
-        internal HashSet<int> ExpandedIndexes
+        internal HashSet<string> ExpandedIndexes
         {
             get
             {
                 var set = ViewState["Expanded"] as string;
-                return new HashSet<int>((set ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse));
+                return new HashSet<string>((set ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries));
             }
             set => ViewState["Expanded"] = string.Join(",", value);
         }
@@ -161,7 +161,7 @@ namespace Telerik.Web.UI
             CssClass = css;
         }
 
-        /// <summary>Arguments: "Page$n", "Sort$field", "ExpandCollapse$rowIndex".</summary>
+        /// <summary>Arguments: "Page$n", "Sort$field", "ExpandCollapse$rowIndex" (under an expanded row "row:table_rowIndex").</summary>
         public void RaisePostBackEvent(string eventArgument)
         {
             string[] parts = (eventArgument ?? "").Split(new[] { '$' }, 2);
@@ -174,7 +174,7 @@ namespace Telerik.Web.UI
                     PageIndexChanged?.Invoke(this, pe);
                     if (pe.Canceled) return;
                     CurrentPageIndex = page;
-                    ExpandedIndexes = new HashSet<int>();
+                    ExpandedIndexes = new HashSet<string>();
                     Rebind();
                     break;
                 case SortCommandName:
@@ -190,9 +190,8 @@ namespace Telerik.Web.UI
                     Rebind();
                     break;
                 case ExpandCommandName:
-                    if (!int.TryParse(arg, out int row)) return;
                     var expanded = ExpandedIndexes;
-                    if (!expanded.Remove(row)) expanded.Add(row);
+                    if (!expanded.Remove(arg)) expanded.Add(arg);
                     ExpandedIndexes = expanded;
                     Rebind();
                     break;

@@ -26,8 +26,10 @@ namespace TelneRa.Tests
         public void AddedProjectsShowInListAndConsoleAndEmptyNameIsRefused()
         {
             var client = SiteClient.SignedIn();
-            string first = SiteClient.Unique("官网"), second = SiteClient.Unique("OA"), mile = SiteClient.Unique("里程碑");
-            AddMilestone(client, AddProject(client, first), mile);
+            string first = SiteClient.Unique("官网"), second = SiteClient.Unique("OA"), mile = SiteClient.Unique("里程碑"), task = SiteClient.Unique("任务");
+            string project = AddProject(client, first);
+            client.Ajax(client.Get("project/task_entity_add.aspx?projid=" + project + "&mileid=" + AddMilestone(client, project, mile)), "Create_0_",
+                new Dictionary<string, string> { { "txt_title", task }, { "dte_endDate", "2099-05-01" } });
             AddProject(client, second);
             Assert.Contains("请填写项目的名称", client.Ajax(client.Get("project/project_entity_add.aspx"), "save").Html);
             var list = client.Get("project/project_entity_list.aspx?Status=Active");
@@ -35,7 +37,10 @@ namespace TelneRa.Tests
             Assert.Contains(second, list.Html);
             var console = client.Get("project/project_console_list.aspx?Status=Active");
             string row = Regex.Match(console.Html.Substring(0, console.Html.IndexOf(first)), @"ExpandCollapse\$(\d+)", RegexOptions.RightToLeft).Groups[1].Value;
-            Assert.Contains(mile, client.Post(console, null, "dgv_list", "ExpandCollapse$" + row).Html);
+            var expanded = client.Post(console, null, "dgv_list", "ExpandCollapse$" + row);
+            Assert.Contains(mile, expanded.Html);
+            row = Regex.Match(expanded.Html.Substring(0, expanded.Html.IndexOf(mile)), @"ExpandCollapse\$([\d:_]+)", RegexOptions.RightToLeft).Groups[1].Value;
+            Assert.Contains(task, client.Post(expanded, null, "dgv_list", "ExpandCollapse$" + row).Html);
         }
 
         [Fact]

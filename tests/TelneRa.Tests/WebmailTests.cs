@@ -81,7 +81,7 @@ namespace TelneRa.Tests
             int key = (int)SiteClient.Scalar("insert into webmail_account (user_name, mail_address) values ('admin', @a) returning uniqueid", ("a", address));
             var list = client.Get(Dir + "webmail_account_list.aspx");
             Assert.EndsWith("webmail_account_add.aspx", client.Post(list, null, "toolbar", "create_account").Url.AbsolutePath);
-            Func<WebPage, Dictionary<string, string>> row = page => SiteClient.Fields("dgv_accounts$sel",
+            Func<WebPage, List<KeyValuePair<string, string>>> row = page => SiteClient.Fields("dgv_accounts$sel",
                 Regex.Match(page.Html, "name=\"dgv_accounts\\$sel\" value=\"(\\d+)\"(?:(?!dgv_accounts\\$sel).)*?" + address, RegexOptions.Singleline).Groups[1].Value);
             Assert.EndsWith("webmail_account_setting.aspx?key=" + key, client.Post(list, row(list), "RadContextMenu1", "set_edit").Url.PathAndQuery);
             list = client.Post(list, row(list), "RadContextMenu1", "set_default");
