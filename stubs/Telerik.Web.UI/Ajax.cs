@@ -22,36 +22,19 @@ namespace Telerik.Web.UI
 
     public class AjaxUpdatedControl
     {
-        public AjaxUpdatedControl() { }
-        public AjaxUpdatedControl(string controlID, string loadingPanelID) { ControlID = controlID; LoadingPanelID = loadingPanelID; }
         public string ControlID { get; set; }
-        public string LoadingPanelID { get; set; }
-        public UpdatePanelRenderMode UpdatePanelRenderMode { get; set; }
     }
 
     public class AjaxUpdatedControlsCollection : Collection<AjaxUpdatedControl> { }
 
     public class AjaxSetting
     {
-        public AjaxSetting() { }
-        public AjaxSetting(string ajaxControlID) { AjaxControlID = ajaxControlID; }
         public string AjaxControlID { get; set; }
         public AjaxUpdatedControlsCollection UpdatedControls { get; } = new AjaxUpdatedControlsCollection();
     }
 
     /// <summary>Which control updates which: kept for the pages that read it, inert here (every postback renders the whole page).</summary>
-    public class AjaxSettingsCollection : Collection<AjaxSetting>
-    {
-        public void AddAjaxSetting(Control ajaxifiedControl, Control updatedControl) => AddAjaxSetting(ajaxifiedControl, updatedControl, null);
-        public void AddAjaxSetting(Control ajaxifiedControl, Control updatedControl, RadAjaxLoadingPanel loadingPanel)
-        {
-            var s = new AjaxSetting(ajaxifiedControl.ID);
-            s.UpdatedControls.Add(new AjaxUpdatedControl(updatedControl.ID, loadingPanel?.ID));
-            Add(s);
-        }
-        public void AddAjaxSetting(Control ajaxifiedControl, Control updatedControl, RadAjaxLoadingPanel loadingPanel, UpdatePanelRenderMode mode)
-            => AddAjaxSetting(ajaxifiedControl, updatedControl, loadingPanel);
-    }
+    public class AjaxSettingsCollection : Collection<AjaxSetting> { }
 
     /// <summary>Base of the AJAX manager and panel: raises AjaxRequest on its own postback, writes ResponseScripts at render.</summary>
     public class RadAjaxControl : RadWebControl, IPostBackEventHandler
@@ -59,14 +42,11 @@ namespace Telerik.Web.UI
         public delegate void AjaxRequestDelegate(object sender, AjaxRequestEventArgs e);
         public event AjaxRequestDelegate AjaxRequest;
         public List<string> ResponseScripts { get; } = new List<string>();
-        public string LoadingPanelID { get; set; }
         public bool EnablePageHeadUpdate { get; set; }
         public bool IsAjaxRequest => Page != null && Page.IsPostBack && Page.Request.Form["__EVENTTARGET"] == UniqueID;
 
         public void Alert(string message) => ResponseScripts.Add("alert(" + HttpUtility.JavaScriptStringEncode(message ?? "", true) + ");");
         public void Redirect(string url) => ResponseScripts.Add("window.location.href=" + HttpUtility.JavaScriptStringEncode(ResolveUrl(url), true) + ";");
-        public void FocusControl(string clientId) => ResponseScripts.Add("var f=document.getElementById('" + clientId + "');if(f)f.focus();");
-        public void FocusControl(Control control) => FocusControl(control.ClientID);
 
         public void RaisePostBackEvent(string eventArgument) => RaisePostBackEvent(new AjaxRequestEventArgs(eventArgument));
         protected virtual void RaisePostBackEvent(AjaxRequestEventArgs e)
@@ -161,24 +141,12 @@ namespace Telerik.Web.UI
         }
     }
 
-    public class StyleSheetReference
-    {
-        public string Path { get; set; }
-        public string Name { get; set; }
-        public string Assembly { get; set; }
-    }
-
     /// <summary>Combines Telerik's skin style sheets; there are none here, so it renders nothing.</summary>
     public class RadStyleSheetManager : Control
     {
-        public List<StyleSheetReference> StyleSheets { get; } = new List<StyleSheetReference>();
         public bool EnableStyleSheetCombine { get; set; }
         public OutputCompression OutputCompression { get; set; }
-        protected override void Render(HtmlTextWriter writer)
-        {
-            foreach (var s in StyleSheets)
-                if (!string.IsNullOrEmpty(s.Path)) writer.Write("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + HttpUtility.HtmlAttributeEncode(ResolveClientUrl(s.Path)) + "\" />");
-        }
+        protected override void Render(HtmlTextWriter writer) { }
     }
 
     public class RadSkinManager : Control

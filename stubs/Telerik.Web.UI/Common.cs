@@ -12,8 +12,6 @@ using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
-    public enum RenderMode { Auto, Classic, Lightweight, Mobile, Native }
-
     /// <summary>Base of the stand-in controls: a WebControl with the skin settings the markup sets.</summary>
     public class RadWebControl : WebControl
     {
@@ -21,7 +19,6 @@ namespace Telerik.Web.UI
         public RadWebControl(HtmlTextWriterTag tag) : base(tag) { }
         public virtual string Skin { get; set; }
         public virtual bool EnableEmbeddedSkins { get; set; } = true;
-        public virtual RenderMode RenderMode { get; set; }
         public void SetAttribute(string name, string value) => Attributes[name] = value;
     }
 
@@ -32,26 +29,20 @@ namespace Telerik.Web.UI
         public RadDataBoundControl(HtmlTextWriterTag tag) : base(tag) { }
         public virtual object DataSource { get; set; }
         public string DataSourceID { get; set; }
-        public string DataMember { get; set; }
         public string DataTextField { get; set; }
         public string DataValueField { get; set; }
-        public string DataTextFormatString { get; set; }
-        public string DataNavigateUrlField { get; set; }
         public string DataFieldID { get; set; }
         public string DataFieldParentID { get; set; }
-        public bool AppendDataBoundItems { get; set; }
-        public event EventHandler DataBound;
-        protected void OnDataBoundEvent() { DataBound?.Invoke(this, EventArgs.Empty); }
     }
 
     /// <summary>Reads the rows of any data source (DataTable, DataSet, DataView, IListSource, IEnumerable).</summary>
     public static class DataHelper
     {
-        public static IEnumerable Rows(object source, string member = null)
+        public static IEnumerable Rows(object source)
         {
             if (source == null) return new object[0];
             if (source is DataSet ds)
-                return ds.Tables.Count == 0 ? new object[0] : (IEnumerable)(string.IsNullOrEmpty(member) ? ds.Tables[0] : ds.Tables[member]).DefaultView;
+                return ds.Tables.Count == 0 ? new object[0] : (IEnumerable)ds.Tables[0].DefaultView;
             if (source is IListSource ls) return ls.GetList();
             return source as IEnumerable ?? new[] { source };
         }
@@ -253,7 +244,6 @@ namespace Telerik.Web.UI
         internal T FindDeep(Predicate<T> match) { foreach (T i in GetAll()) if (match(i)) return i; return null; }
         public int FindIndexByValue(string value) { var i = FindItemByValue(value); return i == null ? -1 : IndexOf(i); }
         public int FindIndexByText(string text) { var i = FindItemByText(text); return i == null ? -1 : IndexOf(i); }
-        public void RemoveAt(int index, bool _) => RemoveAt(index);
         public T[] ToArray() { var a = new T[Count]; CopyTo(a, 0); return a; }
 
         /// <summary>Every item of this list and, depth first, of the lists below it.</summary>

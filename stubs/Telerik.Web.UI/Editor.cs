@@ -121,15 +121,12 @@ namespace Telerik.Web.UI
         public string OnClientLoad { get; set; }
         public string OnClientCommandExecuting { get; set; }
         public string OnClientSubmit { get; set; }
-        public event EventHandler TextChanged;
 
         public string Content
         {
             get => ViewState["c"] as string ?? "";
             set => ViewState["c"] = value;
         }
-
-        public string Html { get => Content; set => Content = value; }
 
         /// <summary>The content without its tags.</summary>
         public string Text => HttpUtility.HtmlDecode(Regex.Replace(Content, "<[^>]*>", ""));
@@ -145,7 +142,7 @@ namespace Telerik.Web.UI
             return true;
         }
 
-        public void RaisePostDataChangedEvent() => TextChanged?.Invoke(this, EventArgs.Empty);
+        public void RaisePostDataChangedEvent() { }
 
         protected override void OnPreRender(EventArgs e) { base.OnPreRender(e); Page?.RegisterRequiresPostBack(this); }
 

@@ -21,7 +21,6 @@ namespace Telerik.Web.UI
         public string SortExpression { get; set; }
         public bool ShowSortIcon { get; set; } = true;
         public bool Visible { get; set; } = true;
-        public bool Display { get; set; } = true;
         [PersistenceMode(PersistenceMode.InnerProperty)] public TableItemStyle HeaderStyle { get; } = new TableItemStyle();
         [PersistenceMode(PersistenceMode.InnerProperty)] public TableItemStyle ItemStyle { get; } = new TableItemStyle();
 
@@ -87,8 +86,6 @@ namespace Telerik.Web.UI
         public ITemplate ItemTemplate { get; set; }
         [PersistenceMode(PersistenceMode.InnerProperty), TemplateContainer(typeof(GridItem))]
         public ITemplate HeaderTemplate { get; set; }
-        [PersistenceMode(PersistenceMode.InnerProperty), TemplateContainer(typeof(GridItem))]
-        public ITemplate EditItemTemplate { get; set; }
 
         public override void InitializeHeaderCell(TableCell cell, GridTableView view)
         {
@@ -115,7 +112,6 @@ namespace Telerik.Web.UI
 
     public class GridEditCommandColumn : GridColumn
     {
-        public string EditText { get; set; }
         public override void InitializeDataCell(TableCell cell, GridDataItem item) { }
     }
 
@@ -145,12 +141,6 @@ namespace Telerik.Web.UI
         {
             item.Owner = _owner;
             base.InsertItem(index, item);
-        }
-
-        public GridColumn FindByUniqueName(string uniqueName)
-        {
-            foreach (GridColumn c in this) if (c.UniqueName == uniqueName) return c;
-            return null;
         }
     }
 }

@@ -1,7 +1,5 @@
 // Stand-in for Telerik.Web.UI (commercial, served by no registry): the grid's rows. Each row is a naming container
 // that carries its data item, so the compiled templates' Eval / <%# %> bindings read the row being bound.
-using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.UI;
@@ -26,22 +24,8 @@ namespace Telerik.Web.UI
         public int DataSetIndex { get; internal set; }
         public virtual bool Selected { get; set; }
         public bool Expanded { get; set; }
-        public bool Edit { get; set; }
-        public bool IsInEditMode => Edit;
-        public bool IsDataBound => DataItem != null;
         int IDataItemContainer.DataItemIndex => DataSetIndex;
         int IDataItemContainer.DisplayIndex => ItemIndex;
-
-        /// <summary>Commands of buttons inside the row (templates) reach the grid as ItemCommand with this row.</summary>
-        protected override bool OnBubbleEvent(object source, EventArgs args)
-        {
-            if (args is CommandEventArgs ce && !(args is GridCommandEventArgs))
-            {
-                RaiseBubbleEvent(this, new GridCommandEventArgs(this, source, ce));
-                return true;
-            }
-            return false;
-        }
     }
 
     public class GridHeaderItem : GridItem
@@ -89,16 +73,12 @@ namespace Telerik.Web.UI
             var keys = OwnerTableView.DataKeyValues;
             return ItemIndex >= 0 && ItemIndex < keys.Count ? keys[ItemIndex][keyName] : null;
         }
-
-        public IDictionary KeyValues => ItemIndex >= 0 && ItemIndex < OwnerTableView.DataKeyValues.Count ? OwnerTableView.DataKeyValues[ItemIndex] : new Hashtable();
     }
 
     public class GridDataItem : GridEditableItem
     {
         public GridDataItem(GridTableView owner, int itemIndex, object dataItem)
             : base(owner, itemIndex % 2 == 0 ? GridItemType.Item : GridItemType.AlternatingItem, itemIndex) { DataItem = dataItem; }
-
-        public GridNestedViewItem ChildItem { get; internal set; }
 
         /// <summary>The check box (or radio button) whose posted value selects this row; drawn when rendered, so it shows Selected as it is then.</summary>
         internal Control Selector(bool multi) => new RowSelector { Item = this, Multi = multi };
@@ -114,11 +94,4 @@ namespace Telerik.Web.UI
             }
         }
     }
-
-    public class GridItemCollection : List<GridItem> { }
-
-    public class GridDataItemCollection : List<GridDataItem> { }
-
-    /// <summary>Data-key values of the rows of a table view, one dictionary (key name → value) per row.</summary>
-    public class GridDataKeyArray : List<Hashtable> { }
 }

@@ -6,7 +6,6 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Linq;
 using System.Web.UI;
-using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
@@ -14,7 +13,6 @@ namespace Telerik.Web.UI
     public enum GridCommandItemDisplay { None, Top, Bottom, TopAndBottom }
     public enum GridSortOrder { None, Ascending, Descending }
     public enum GridItemType { Header, Item, AlternatingItem, Pager, CommandItem, NoRecordsItem, NestedView, EditItem, Footer }
-    public enum GridEditMode { InPlace, EditForms, PopUp }
 
     [ParseChildren(true), PersistChildren(false)]
     public class GridSettingsBase { }
@@ -88,7 +86,6 @@ namespace Telerik.Web.UI
     public class GridGroupByField
     {
         public string FieldName { get; set; }
-        public string FieldAlias { get; set; }
         public string HeaderText { get; set; }
         public GridSortOrder SortOrder { get; set; }
     }
@@ -105,13 +102,7 @@ namespace Telerik.Web.UI
 
     public class GridGroupByExpressionCollection : Collection<GridGroupByExpression> { }
 
-    public class GridNeedDataSourceEventArgs : EventArgs
-    {
-        public GridNeedDataSourceEventArgs(GridRebindReason reason) { RebindReason = reason; }
-        public GridRebindReason RebindReason { get; }
-    }
-
-    public enum GridRebindReason { InitialLoad, PostBackEvent, ExplicitRebind, PostbackViewStateNotPersisted }
+    public class GridNeedDataSourceEventArgs : EventArgs { }
 
     public delegate void GridNeedDataSourceEventHandler(object sender, GridNeedDataSourceEventArgs e);
 
@@ -131,41 +122,4 @@ namespace Telerik.Web.UI
     }
 
     public delegate void GridItemEventHandler(object sender, GridItemEventArgs e);
-
-    public class GridCommandEventArgs : CommandEventArgs
-    {
-        public GridCommandEventArgs(GridItem item, object commandSource, CommandEventArgs args) : base(args)
-        {
-            Item = item;
-            CommandSource = commandSource;
-        }
-        public GridItem Item { get; }
-        public object CommandSource { get; }
-        public bool Canceled { get; set; }
-    }
-
-    public delegate void GridCommandEventHandler(object sender, GridCommandEventArgs e);
-
-    public class GridPageChangedEventArgs : GridCommandEventArgs
-    {
-        public GridPageChangedEventArgs(GridItem item, int newPageIndex)
-            : base(item, null, new CommandEventArgs(RadGrid.PageCommandName, newPageIndex)) { NewPageIndex = newPageIndex; }
-        public int NewPageIndex { get; }
-    }
-
-    public delegate void GridPageChangedEventHandler(object sender, GridPageChangedEventArgs e);
-
-    public class GridSortCommandEventArgs : GridCommandEventArgs
-    {
-        public GridSortCommandEventArgs(GridItem item, string expression, GridSortOrder oldOrder, GridSortOrder newOrder)
-            : base(item, null, new CommandEventArgs(RadGrid.SortCommandName, expression))
-        {
-            SortExpression = expression; OldSortOrder = oldOrder; NewSortOrder = newOrder;
-        }
-        public string SortExpression { get; }
-        public GridSortOrder OldSortOrder { get; }
-        public GridSortOrder NewSortOrder { get; }
-    }
-
-    public delegate void GridSortCommandEventHandler(object sender, GridSortCommandEventArgs e);
 }

@@ -24,9 +24,7 @@ namespace Telerik.Web.UI
 
         public string Name { get; set; }
         public object DataSource { get; set; }
-        public string DataMember { get; set; }
         [TypeConverter(typeof(StringArrayConverter))] public string[] DataKeyNames { get; set; } = new string[0];
-        [TypeConverter(typeof(StringArrayConverter))] public string[] ClientDataKeyNames { get; set; }
         public bool AutoGenerateColumns { get; set; } = true;
         public bool ShowHeader { get; set; } = true;
         public bool AllowPaging { get; set; }
@@ -34,12 +32,9 @@ namespace Telerik.Web.UI
         public bool AllowCustomPaging { get; set; }
         public int VirtualItemCount { get; set; }
         public bool AllowSorting { get; set; }
-        public bool AllowCustomSorting { get; set; }
         public bool AllowNaturalSort { get; set; } = true;
         public string NoMasterRecordsText { get; set; } = "No records to display.";
-        public string NoDetailRecordsText { get; set; } = "No child records to display.";
         public GridCommandItemDisplay CommandItemDisplay { get; set; }
-        public GridEditMode EditMode { get; set; }
         public int PageCount { get; private set; } = 1;
         public int CurrentPageIndex
         {
@@ -58,8 +53,9 @@ namespace Telerik.Web.UI
         [PersistenceMode(PersistenceMode.InnerProperty), TemplateContainer(typeof(GridItem))] public ITemplate NoRecordsTemplate { get; set; }
         [PersistenceMode(PersistenceMode.InnerProperty), TemplateContainer(typeof(GridItem))] public ITemplate CommandItemTemplate { get; set; }
 
-        public GridDataItemCollection Items { get; } = new GridDataItemCollection();
-        public GridDataKeyArray DataKeyValues { get; } = new GridDataKeyArray();
+        public List<GridDataItem> Items { get; } = new List<GridDataItem>();
+        /// <summary>Data-key values of the rows, one dictionary (key name → value) per row.</summary>
+        public List<Hashtable> DataKeyValues { get; } = new List<Hashtable>();
 
         /// <summary>The grid's Culture formats the bound columns.</summary>
         internal System.Globalization.CultureInfo Culture => OwnerGrid?.Culture ?? System.Globalization.CultureInfo.CurrentCulture;
@@ -95,8 +91,8 @@ namespace Telerik.Web.UI
             var copy = new GridTableView(OwnerGrid)
             {
                 ParentItem = parent, Name = Name, DataKeyNames = DataKeyNames, AutoGenerateColumns = AutoGenerateColumns, ShowHeader = ShowHeader,
-                AllowPaging = false, AllowCustomSorting = AllowCustomSorting, NoRecordsTemplate = NoRecordsTemplate,
-                NoDetailRecordsText = NoDetailRecordsText, Width = Width, CssClass = CssClass,
+                AllowPaging = false, NoRecordsTemplate = NoRecordsTemplate,
+                Width = Width, CssClass = CssClass,
             };
             foreach (var c in Columns) copy.Columns.Add(c);
             foreach (var s in SortExpressions) copy.SortExpressions.Add(s);
@@ -109,7 +105,7 @@ namespace Telerik.Web.UI
             if (IsMaster && DetailTables.Count > 0) cols.Add(ExpandCollapseColumn ?? new GridExpandColumn());
             if (IsMaster && OwnerGrid.ClientSettings.Selecting.AllowRowSelect && !Columns.OfType<GridClientSelectColumn>().Any())
                 cols.Add(new RowSelectorColumn());
-            cols.AddRange(Columns.Where(c => c.Visible && c.Display));
+            cols.AddRange(Columns.Where(c => c.Visible));
             if (AutoGenerateColumns && Columns.Count == 0 && rows.Count > 0)
                 foreach (PropertyDescriptor p in TypeDescriptor.GetProperties(rows[0]))
                     cols.Add(new GridBoundColumn { DataField = p.Name, HeaderText = p.Name, HtmlEncode = true, Owner = this });
@@ -119,7 +115,7 @@ namespace Telerik.Web.UI
         List<object> Sorted(List<object> rows)
         {
             var sorts = SortExpressions.Where(s => s.SortOrder != GridSortOrder.None && !string.IsNullOrEmpty(s.FieldName)).ToList();
-            if (sorts.Count == 0 || AllowCustomSorting) return rows;
+            if (sorts.Count == 0) return rows;
             IOrderedEnumerable<object> q = null;
             foreach (var s in sorts)
             {
@@ -131,7 +127,7 @@ namespace Telerik.Web.UI
             return q.ToList();
         }
 
-        /// <summary>Builds the rows from DataSource, raising ItemCreated / ItemDataBound per row.</summary>
+        /// <summary>Builds the rows from DataSource, raising ItemDataBound per row.</summary>
         internal void CreateRows()
         {
             // Rows are built again from the data on every request: no row takes the view state of last request's rows.
@@ -139,7 +135,7 @@ namespace Telerik.Web.UI
             Rows.Clear();
             Items.Clear();
             DataKeyValues.Clear();
-            var all = Sorted(DataHelper.Rows(DataSource, DataMember).Cast<object>().ToList());
+            var all = Sorted(DataHelper.Rows(DataSource).Cast<object>().ToList());
             int total = AllowCustomPaging ? VirtualItemCount : all.Count;
             int size = Math.Max(1, PageSize);
             PageCount = AllowPaging ? Math.Max(1, (total + size - 1) / size) : 1;
@@ -164,7 +160,6 @@ namespace Telerik.Web.UI
                     header.Cells.Add(cell);
                 }
                 Rows.Add(header);
-                OwnerGrid?.OnItemCreated(header);
                 header.DataBind();
             }
 
@@ -189,7 +184,6 @@ namespace Telerik.Web.UI
                 }
                 Items.Add(item);
                 Rows.Add(item);
-                OwnerGrid?.OnItemCreated(item);
                 item.DataBind();
                 OwnerGrid?.OnItemDataBound(item);
                 if (item.Expanded) AddDetailTables(item, span);
@@ -199,7 +193,7 @@ namespace Telerik.Web.UI
             {
                 var none = new GridNoRecordsItem(this);
                 if (NoRecordsTemplate != null) AddTemplateRow(none, NoRecordsTemplate, null, span);
-                else AddTemplateRow(none, null, HttpUtility.HtmlEncode(IsMaster ? NoMasterRecordsText : NoDetailRecordsText), span);
+                else AddTemplateRow(none, null, HttpUtility.HtmlEncode(IsMaster ? NoMasterRecordsText : "No child records to display."), span);
             }
 
             if (IsMaster && AllowPaging && (PageCount > 1 || OwnerGrid.PagerStyle.AlwaysVisible))
@@ -212,14 +206,12 @@ namespace Telerik.Web.UI
             if (template != null) template.InstantiateIn(cell); else cell.Text = html;
             row.Cells.Add(cell);
             Rows.Add(row);
-            OwnerGrid?.OnItemCreated(row);
             row.DataBind();
         }
 
         void AddDetailTables(GridDataItem parent, int span)
         {
             var nested = new GridNestedViewItem(this, parent);
-            parent.ChildItem = nested;
             var cell = new TableCell { ColumnSpan = span };
             nested.Cells.Add(cell);
             Rows.Add(nested);

@@ -32,7 +32,6 @@ namespace Telerik.Web.UI
         public bool EnableEmbeddedSkins { get; set; } = true;
         public bool ShowButton { get; set; }
         public InputClientEvents ClientEvents { get; } = new InputClientEvents();
-        public RenderMode RenderMode { get; set; }
 
         public new InputMode TextMode
         {
@@ -87,12 +86,6 @@ namespace Telerik.Web.UI
             }
         }
 
-        public object DbValue
-        {
-            get => Value.HasValue ? (object)Value.Value : DBNull.Value;
-            set => Value = value == null || value == DBNull.Value || Convert.ToString(value) == "" ? (double?)null : Convert.ToDouble(value, CultureInfo.InvariantCulture);
-        }
-
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             base.AddAttributesToRender(writer);
@@ -125,14 +118,10 @@ namespace Telerik.Web.UI
     /// <summary>A text box holding a date.</summary>
     public class RadDateInput : RadInputControl
     {
-        public string DateFormat { get; set; } = "yyyy-MM-dd";
-        public DateTime MinDate { get; set; } = new DateTime(1980, 1, 1);
-        public DateTime MaxDate { get; set; } = new DateTime(2099, 12, 31);
-
         public DateTime? SelectedDate
         {
             get => DateText.Parse(Text);
-            set => Text = value.HasValue ? value.Value.ToString(DateFormat ?? "yyyy-MM-dd", CultureInfo.InvariantCulture) : "";
+            set => Text = value.HasValue ? value.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) : "";
         }
 
         public object DbSelectedDate
@@ -142,49 +131,15 @@ namespace Telerik.Web.UI
         }
     }
 
-    /// <summary>Settings of the pop-up calendar (there is no pop-up here).</summary>
-    public class RadCalendar : RadWebControl
-    {
-        public DateTime? SelectedDate { get; set; }
-        public FirstDayOfWeek FirstDayOfWeek { get; set; }
-        public CultureInfo CultureInfo { get; set; }
-        protected override void Render(HtmlTextWriter writer) { }
-    }
-
-    public class TimeView
-    {
-        public TimeSpan StartTime { get; set; } = TimeSpan.Zero;
-        public TimeSpan EndTime { get; set; } = new TimeSpan(23, 59, 59);
-        public int Columns { get; set; } = 3;
-        public string HeaderText { get; set; }
-        public CultureInfo Culture { get; set; }
-    }
-
-    public class DatePopupButton
-    {
-        public string ToolTip { get; set; }
-        public string ImageUrl { get; set; }
-        public bool Visible { get; set; } = true;
-        public string CssClass { get; set; }
-    }
-
     /// <summary>A date picker: one text input holding yyyy-MM-dd (the date time picker adds HH:mm, the time picker holds HH:mm).</summary>
     public class RadDatePicker : RadWebControl, IPostBackDataHandler
     {
         protected virtual string Format => "yyyy-MM-dd";
         protected virtual string InputType => "date";
 
-        public RadDateInput DateInput { get; } = new RadDateInput();
-        public RadCalendar Calendar { get; } = new RadCalendar();
-        public DatePopupButton DatePopupButton { get; } = new DatePopupButton();
         public bool ShowPopupOnFocus { get; set; }
-        public bool EnableTyping { get; set; } = true;
         public bool AutoPostBack { get; set; }
         public CultureInfo Culture { get; set; }
-        public InputClientEvents ClientEvents => DateInput.ClientEvents;
-        public DateTime MinDate { get; set; } = new DateTime(1980, 1, 1);
-        public DateTime MaxDate { get; set; } = new DateTime(2099, 12, 31);
-        public event Calendar.SelectedDateChangedEventHandler SelectedDateChanged;
 
         public DateTime? SelectedDate
         {
@@ -198,7 +153,6 @@ namespace Telerik.Web.UI
             set => SelectedDate = DateText.FromObject(value);
         }
 
-        public bool IsEmpty => !SelectedDate.HasValue;
         public void Clear() => SelectedDate = null;
 
         protected override void OnPreRender(EventArgs e)
@@ -214,14 +168,10 @@ namespace Telerik.Web.UI
             DateTime? old = SelectedDate;
             SelectedDate = DateText.Parse(posted);
             if (old == SelectedDate) return false;
-            oldDate = old;
             return true;
         }
 
-        DateTime? oldDate;
-
-        public void RaisePostDataChangedEvent() =>
-            SelectedDateChanged?.Invoke(this, new Calendar.SelectedDateChangedEventArgs(oldDate, SelectedDate));
+        public void RaisePostDataChangedEvent() { }
 
         protected override void Render(HtmlTextWriter writer)
         {
@@ -229,10 +179,9 @@ namespace Telerik.Web.UI
             writer.AddAttribute(HtmlTextWriterAttribute.Id, ClientID);
             writer.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID);
             writer.AddAttribute("data-type", InputType);
-            writer.AddAttribute("placeholder", string.IsNullOrEmpty(DateInput.EmptyMessage) ? Format : DateInput.EmptyMessage);
+            writer.AddAttribute("placeholder", Format);
             writer.AddAttribute(HtmlTextWriterAttribute.Value, SelectedDate.HasValue ? SelectedDate.Value.ToString(Format, CultureInfo.InvariantCulture) : "");
             if (!Enabled) writer.AddAttribute(HtmlTextWriterAttribute.Disabled, "disabled");
-            if (DateInput.ReadOnly || !EnableTyping) writer.AddAttribute(HtmlTextWriterAttribute.ReadOnly, "readonly");
             if (!Width.IsEmpty) writer.AddStyleAttribute(HtmlTextWriterStyle.Width, Width.ToString());
             if (!string.IsNullOrEmpty(CssClass)) writer.AddAttribute(HtmlTextWriterAttribute.Class, CssClass);
             if (!string.IsNullOrEmpty(ToolTip)) writer.AddAttribute(HtmlTextWriterAttribute.Title, ToolTip);
@@ -246,7 +195,6 @@ namespace Telerik.Web.UI
     {
         protected override string Format => "yyyy-MM-dd HH:mm";
         protected override string InputType => "datetime";
-        public TimeView TimeView { get; } = new TimeView();
     }
 
     public class RadTimePicker : RadDateTimePicker
@@ -260,16 +208,4 @@ namespace Telerik.Web.UI
             set => SelectedDate = value.HasValue ? DateTime.Today.Add(value.Value) : (DateTime?)null;
         }
     }
-}
-
-namespace Telerik.Web.UI.Calendar
-{
-    public class SelectedDateChangedEventArgs : EventArgs
-    {
-        public SelectedDateChangedEventArgs(DateTime? oldDate, DateTime? newDate) { OldDate = oldDate; NewDate = newDate; }
-        public DateTime? OldDate { get; }
-        public DateTime? NewDate { get; }
-    }
-
-    public delegate void SelectedDateChangedEventHandler(object sender, SelectedDateChangedEventArgs e);
 }

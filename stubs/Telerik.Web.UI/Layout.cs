@@ -1,5 +1,5 @@
 // Stand-in for Telerik.Web.UI (commercial, served by no registry): splitter with panes and split bars, dock layout
-// with zones and docks. Panes render as <div>s (a pane with a ContentUrl as an <iframe>); a dock layout renders its
+// with zones and docks. Panes render as <div>s; a dock layout renders its
 // zones and each zone its docks in order, each dock's title and content.
 using System;
 using System.Collections.Generic;
@@ -21,7 +21,6 @@ namespace Telerik.Web.UI
         public int BorderSize { get; set; }
         public int HeightOffset { get; set; }
         public string OnClientLoad { get; set; }
-        public string OnClientResized { get; set; }
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
@@ -35,17 +34,12 @@ namespace Telerik.Web.UI
     public class RadPane : RadWebControl
     {
         public RadPane() : base(HtmlTextWriterTag.Div) { }
-        public string ContentUrl { get; set; }
         public bool ShowContentDuringLoad { get; set; } = true;
         public SplitterPaneScrolling Scrolling { get; set; }
         public bool Collapsed { get; set; }
         public bool Locked { get; set; }
         public bool Resizable { get; set; } = true;
-        public int MinWidth { get; set; }
         public int MaxWidth { get; set; }
-        public int MinHeight { get; set; }
-        public int MaxHeight { get; set; }
-        public string OnClientResized { get; set; }
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
@@ -53,21 +47,6 @@ namespace Telerik.Web.UI
             if (Width.IsEmpty && Height.IsEmpty) writer.AddStyleAttribute("flex", "1");
             if (Collapsed) writer.AddStyleAttribute(HtmlTextWriterStyle.Display, "none");
             writer.AddStyleAttribute(HtmlTextWriterStyle.Overflow, Scrolling == SplitterPaneScrolling.None ? "hidden" : "auto");
-        }
-
-        protected override void RenderContents(HtmlTextWriter writer)
-        {
-            if (!string.IsNullOrEmpty(ContentUrl))
-            {
-                writer.AddAttribute(HtmlTextWriterAttribute.Src, ResolveClientUrl(ContentUrl));
-                writer.AddAttribute(HtmlTextWriterAttribute.Name, ClientID);
-                writer.AddAttribute("frameborder", "0");
-                writer.AddStyleAttribute(HtmlTextWriterStyle.Width, "100%");
-                writer.AddStyleAttribute(HtmlTextWriterStyle.Height, "100%");
-                writer.RenderBeginTag(HtmlTextWriterTag.Iframe);
-                writer.RenderEndTag();
-            }
-            base.RenderContents(writer);
         }
     }
 
@@ -100,7 +79,6 @@ namespace Telerik.Web.UI
         public string Title { get; set; }
         public string Text { get; set; }
         public string Tag { get; set; }
-        public string DockZoneID { get; set; }
         public int Index { get; set; } = -1;
         public bool Closed { get; set; }
         public bool Collapsed { get; set; }
@@ -108,8 +86,6 @@ namespace Telerik.Web.UI
         public bool AutoPostBack { get; set; }
         public bool EnableRoundedCorners { get; set; }
         public ITemplate ContentTemplate { get; set; }
-        public Control ContentContainer => this;
-        public RadDockZone DockZone => Parent as RadDockZone;
 
         protected override void OnInit(EventArgs e)
         {
@@ -143,8 +119,6 @@ namespace Telerik.Web.UI
         public RadDockZone() : base(HtmlTextWriterTag.Div) { }
         public string UniqueName { get; set; }
         public Orientation Orientation { get; set; } = Orientation.Vertical;
-        public Unit MinHeight { get; set; }
-        public Unit MinWidth { get; set; }
         public IList<RadDock> Docks { get { var l = new List<RadDock>(); foreach (Control c in Controls) if (c is RadDock d) l.Add(d); return l; } }
 
         /// <summary>Docks in the order of their Index (docks without one keep their place).</summary>

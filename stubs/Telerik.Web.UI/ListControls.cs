@@ -19,7 +19,6 @@ namespace Telerik.Web.UI
         public RadListItem(string text, string value) { Text = text; Value = value; }
         public bool Selected { get; set; }
         public bool Checked { get; set; }
-        public bool Checkable { get; set; } = true;
         public string ImageUrl { get; set; }
         public bool IsSeparator { get; set; }
         public string PostedKey => string.IsNullOrEmpty(Value) ? Text : Value;
@@ -43,7 +42,6 @@ namespace Telerik.Web.UI
         public bool AutoPostBack { get; set; }
         public bool CheckBoxes { get; set; }
         public bool CausesValidation { get; set; }
-        public string ValidationGroup { get; set; }
         public ITemplate ItemTemplate { get; set; }
 
         public virtual int SelectedIndex
@@ -66,29 +64,27 @@ namespace Telerik.Web.UI
         public T FindItemByText(string text) => ItemsBase.FindItemByText(text);
 
         protected virtual void OnItemDataBound(T item) { }
-        protected abstract void OnSelectionChanged(T oldItem);
+        protected abstract void OnSelectionChanged();
         protected virtual bool MultipleSelection => false;
         /// <summary>Text of a first, empty option of the drop-down (the combo box's EmptyMessage).</summary>
         protected virtual string EmptyOption => null;
-        protected virtual void OnItemsChecked() { }
 
         protected override void OnDataBinding(EventArgs e)
         {
             base.OnDataBinding(e);
             if (DataSource == null) return;
             string kept = SelectedItem?.Value;   // the selection survives a rebind, as a ListControl's does
-            if (!AppendDataBoundItems) { ItemsBase.Clear(); ClearTemplates(); }
-            foreach (object row in DataHelper.Rows(DataSource, DataMember))
+            ItemsBase.Clear(); ClearTemplates();
+            foreach (object row in DataHelper.Rows(DataSource))
             {
                 var item = new T { DataItem = row };
-                item.Text = DataHelper.Text(row, DataTextField, DataTextFormatString) ?? (string.IsNullOrEmpty(DataTextField) ? Convert.ToString(row) : "");
+                item.Text = DataHelper.Field(row, DataTextField) ?? (string.IsNullOrEmpty(DataTextField) ? Convert.ToString(row) : "");
                 item.Value = DataHelper.Field(row, DataValueField) ?? "";
                 ItemsBase.Add(item);
                 if (ItemTemplate != null) AddTemplate(item);
                 OnItemDataBound(item);
             }
             if (kept != null && SelectedIndex < 0) { var k = ItemsBase.FindItemByValue(kept); if (k != null) k.Selected = true; }
-            OnDataBoundEvent();
         }
 
         // Templated items join the control tree, so their controls get ids, view state and postback data.
@@ -130,15 +126,11 @@ namespace Telerik.Web.UI
                 var keys = new HashSet<string>(post.GetValues(UniqueID + "$c") ?? new string[0]);
                 for (int n = 0; n < ItemsBase.Count; n++)
                 {
-                    bool c = keys.Contains(n.ToString());
-                    if (c != ItemsBase[n].Checked) { ItemsBase[n].Checked = c; checkedChanged = true; }
+                    ItemsBase[n].Checked = keys.Contains(n.ToString());
                 }
             }
             return LoadSelection(post);
         }
-
-        bool checkedChanged;
-        T oldItem;
 
         /// <summary>Reads the posted selection; true when it changed.</summary>
         protected virtual bool LoadSelection(NameValueCollection post)
@@ -146,7 +138,6 @@ namespace Telerik.Web.UI
             var values = post.GetValues(UniqueID);
             if (values == null) return false;
             var chosen = new HashSet<string>(values);
-            T old = SelectedItem;
             bool changed = false, found = false;
             foreach (T i in ItemsBase)
             {
@@ -154,15 +145,10 @@ namespace Telerik.Web.UI
                 found |= sel;
                 if (sel != i.Selected) { i.Selected = sel; changed = true; }
             }
-            oldItem = old;
             return changed;
         }
 
-        public void RaisePostDataChangedEvent()
-        {
-            if (checkedChanged) OnItemsChecked();
-            OnSelectionChanged(oldItem);
-        }
+        public void RaisePostDataChangedEvent() => OnSelectionChanged();
 
         protected string AutoPostBackScript => AutoPostBack && Page != null ? Page.ClientScript.GetPostBackEventReference(this, "") : null;
 
@@ -188,7 +174,7 @@ namespace Telerik.Web.UI
                 w.AddAttribute(HtmlTextWriterAttribute.Value, n.ToString());
                 w.AddAttribute("data-value", i.Value);
                 if (i.Checked) w.AddAttribute(HtmlTextWriterAttribute.Checked, "checked");
-                if (!i.Enabled || !i.Checkable) w.AddAttribute(HtmlTextWriterAttribute.Disabled, "disabled");
+                if (!i.Enabled) w.AddAttribute(HtmlTextWriterAttribute.Disabled, "disabled");
                 if (AutoPostBackScript != null) w.AddAttribute(HtmlTextWriterAttribute.Onclick, AutoPostBackScript);
                 w.RenderBeginTag(HtmlTextWriterTag.Input);
                 w.RenderEndTag();
@@ -259,26 +245,6 @@ namespace Telerik.Web.UI
         public void Sort() { var l = new List<RadComboBoxItem>(this); l.Sort((a, b) => string.CompareOrdinal(a.Text, b.Text)); Clear(); AddRange(l); }
     }
 
-    public class RadComboBoxSelectedIndexChangedEventArgs : EventArgs
-    {
-        public RadComboBoxSelectedIndexChangedEventArgs(string text, string oldText, string value, string oldValue)
-        { Text = text; OldText = oldText; Value = value; OldValue = oldValue; }
-        public string Text { get; }
-        public string OldText { get; }
-        public string Value { get; }
-        public string OldValue { get; }
-    }
-
-    public delegate void RadComboBoxSelectedIndexChangedEventHandler(object sender, RadComboBoxSelectedIndexChangedEventArgs e);
-
-    public class RadComboBoxItemEventArgs : EventArgs
-    {
-        public RadComboBoxItemEventArgs(RadComboBoxItem item) { Item = item; }
-        public RadComboBoxItem Item { get; }
-    }
-
-    public delegate void RadComboBoxItemEventHandler(object sender, RadComboBoxItemEventArgs e);
-
     /// <summary>A drop-down list: a &lt;select&gt;; with AllowCustomText a text input, with CheckBoxes a list of check boxes,
     /// with an ItemTemplate a text input followed by each item's template.</summary>
     public class RadComboBox : RadListControlBase<RadComboBoxItem>
@@ -291,22 +257,12 @@ namespace Telerik.Web.UI
         protected override string EmptyOption => EmptyMessage;
         public string Label { get; set; }
         public Unit DropDownWidth { get; set; }
-        public Unit MaxHeight { get; set; }
-        public Unit DropDownHeight { get; set; }
         public bool ReadOnly { get; set; }
         public ITemplate HeaderTemplate { get; set; }
         public ITemplate FooterTemplate { get; set; }
         public string OnClientSelectedIndexChanged { get; set; }
         public string OnClientSelectedIndexChanging { get; set; }
-        public string OnClientDropDownOpening { get; set; }
-        public string OnClientItemChecked { get; set; }
         public string OnClientLoad { get; set; }
-
-        public event RadComboBoxSelectedIndexChangedEventHandler SelectedIndexChanged;
-        public event RadComboBoxItemEventHandler ItemDataBound;
-        public event RadComboBoxItemEventHandler ItemCreated;
-        public event EventHandler TextChanged;
-        public event EventHandler ItemChecked;
 
         /// <summary>The selected item's text, or the typed text when custom text is allowed.</summary>
         public string Text
@@ -332,17 +288,9 @@ namespace Telerik.Web.UI
             set { base.SelectedValue = value; ViewState["t"] = null; }
         }
 
-        protected override void OnItemDataBound(RadComboBoxItem item)
-        {
-            ItemCreated?.Invoke(this, new RadComboBoxItemEventArgs(item));
-            ItemDataBound?.Invoke(this, new RadComboBoxItemEventArgs(item));
-        }
-
-        string oldText;
-
         protected override bool LoadSelection(NameValueCollection post)
         {
-            oldText = Text;
+            string oldText = Text;
             string typed = post[UniqueID + "$text"];
             if (typed == null) return base.LoadSelection(post);
             int i = Items.FindIndexByText(typed);
@@ -352,13 +300,7 @@ namespace Telerik.Web.UI
             return changed;
         }
 
-        protected override void OnSelectionChanged(RadComboBoxItem oldItem)
-        {
-            TextChanged?.Invoke(this, EventArgs.Empty);
-            SelectedIndexChanged?.Invoke(this, new RadComboBoxSelectedIndexChangedEventArgs(Text, oldText, SelectedValue, oldItem?.Value ?? ""));
-        }
-
-        protected override void OnItemsChecked() => ItemChecked?.Invoke(this, EventArgs.Empty);
+        protected override void OnSelectionChanged() { }
 
         protected override void Render(HtmlTextWriter writer) => RenderOuter(writer, w =>
         {
@@ -422,26 +364,20 @@ namespace Telerik.Web.UI
         /// <summary>Kept in view state: the posted selection is read before the page's Page_Load sets it again.</summary>
         public ListBoxSelectionMode SelectionMode { get => ViewState["m"] as ListBoxSelectionMode? ?? ListBoxSelectionMode.Single; set => ViewState["m"] = value; }
         public bool AllowDelete { get; set; }
-        public bool EnableDragAndDrop { get; set; }
         public string EmptyMessage { get; set; }
         public string OnClientItemChecking { get; set; }
-        public string OnClientItemChecked { get; set; }
         public string OnClientSelectedIndexChanging { get; set; }
         public string OnClientSelectedIndexChanged { get; set; }
         public event RadListBoxItemEventHandler ItemDataBound;
-        public event RadListBoxItemEventHandler ItemCreated;
         public event EventHandler SelectedIndexChanged;
-        public event EventHandler ItemCheck;
 
         protected override void OnItemDataBound(RadListBoxItem item)
         {
-            ItemCreated?.Invoke(this, new RadListBoxItemEventArgs(item));
             ItemDataBound?.Invoke(this, new RadListBoxItemEventArgs(item));
         }
 
         protected override bool MultipleSelection => SelectionMode == ListBoxSelectionMode.Multiple;
-        protected override void OnSelectionChanged(RadListBoxItem oldItem) => SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
-        protected override void OnItemsChecked() => ItemCheck?.Invoke(this, EventArgs.Empty);
+        protected override void OnSelectionChanged() => SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
 
         protected override void Render(HtmlTextWriter writer) => RenderOuter(writer, w =>
         {
@@ -464,28 +400,23 @@ namespace Telerik.Web.UI
         public string Value { get; set; }
     }
 
-    public class AutoCompleteBoxEntryCollection : List<AutoCompleteBoxEntry> { }
-
     /// <summary>A text input; entries are the posted text split at ';' (values looked up in the bound data by text).</summary>
     public class RadAutoCompleteBox : RadDataBoundControl, IPostBackDataHandler
     {
         public bool AllowCustomEntry { get; set; }
         public RadAutoCompleteFilter Filter { get; set; }
-        public string Delimiter { get; set; } = ";";
         public Unit DropDownWidth { get; set; }
-        public Unit DropDownHeight { get; set; }
         public string EmptyMessage { get; set; }
         [TemplateContainer(typeof(AutoCompleteBox.DropDownItem))] public ITemplate DropDownItemTemplate { get; set; }
-        public AutoCompleteBoxEntryCollection Entries { get; } = new AutoCompleteBoxEntryCollection();
-        public event EventHandler TextChanged;
+        public List<AutoCompleteBoxEntry> Entries { get; } = new List<AutoCompleteBoxEntry>();
 
         public string Text
         {
-            get => string.Join(Delimiter, Entries.ConvertAll(e => e.Text));
+            get => string.Join(";", Entries.ConvertAll(e => e.Text));
             set
             {
                 Entries.Clear();
-                foreach (string t in (value ?? "").Split(Delimiter.ToCharArray(), StringSplitOptions.RemoveEmptyEntries))
+                foreach (string t in (value ?? "").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
                     if (t.Trim() != "") Entries.Add(new AutoCompleteBoxEntry(t.Trim(), ValueOf(t.Trim())));
             }
         }
@@ -493,7 +424,7 @@ namespace Telerik.Web.UI
         string ValueOf(string text)
         {
             if (DataSource == null || string.IsNullOrEmpty(DataValueField)) return text;
-            foreach (object row in DataHelper.Rows(DataSource, DataMember))
+            foreach (object row in DataHelper.Rows(DataSource))
                 if (DataHelper.Field(row, DataTextField) == text) return DataHelper.Field(row, DataValueField);
             return text;
         }
@@ -522,7 +453,7 @@ namespace Telerik.Web.UI
             return true;
         }
 
-        public void RaisePostDataChangedEvent() => TextChanged?.Invoke(this, EventArgs.Empty);
+        public void RaisePostDataChangedEvent() { }
 
         protected override void Render(HtmlTextWriter w)
         {
@@ -539,7 +470,7 @@ namespace Telerik.Web.UI
             w.AddAttribute(HtmlTextWriterAttribute.Id, ClientID + "_list");
             w.RenderBeginTag("datalist");
             if (DataSource != null)
-                foreach (object row in DataHelper.Rows(DataSource, DataMember))
+                foreach (object row in DataHelper.Rows(DataSource))
                 {
                     w.AddAttribute(HtmlTextWriterAttribute.Value, DataHelper.Field(row, DataTextField) ?? "");
                     w.RenderBeginTag(HtmlTextWriterTag.Option);
@@ -569,8 +500,6 @@ namespace Telerik.Web.UI
         public bool EnableEmbeddedSkins { get; set; } = true;
         public RadButtonType ButtonType { get; set; }
         public bool Checked { get; set; }
-        public string GroupName { get; set; }
-        public bool SingleClick { get; set; }
         public string NavigateUrl { get; set; }
         public string Target { get; set; }
         public string Value { get; set; }

@@ -1,6 +1,5 @@
 // Stand-in for Telerik.Web.UI (commercial, served by no registry): rotator, captcha, binary image, slider, and the
 // namespaces the pages name in using lines only.
-using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
@@ -21,7 +20,6 @@ namespace Telerik.Web.UI
         public SliderTrackPosition TrackPosition { get; set; }
         public decimal Value { get => ViewState["v"] as decimal? ?? MinimumValue; set => ViewState["v"] = value; }
         public bool AutoPostBack { get; set; }
-        public event EventHandler ValueChanged;
 
         public bool LoadPostData(string postDataKey, System.Collections.Specialized.NameValueCollection postCollection)
         {
@@ -31,7 +29,7 @@ namespace Telerik.Web.UI
             return true;
         }
 
-        public void RaisePostDataChangedEvent() => ValueChanged?.Invoke(this, EventArgs.Empty);
+        public void RaisePostDataChangedEvent() { }
 
         protected override void Render(HtmlTextWriter w)
         {
@@ -56,3 +54,5 @@ namespace Telerik.Web.Design { internal static class Marker { } }
 namespace Telerik.Charting { internal static class Marker { } }
 namespace Telerik.Web.UI.GridExcelBuilder { internal static class Marker { } }
 namespace Telerik.Web.UI.Grid { internal static class Marker { } }
+namespace Telerik.Web.UI.Calendar { internal static class Marker { } }
+namespace Telerik.Web.UI.Upload { internal static class Marker { } }

@@ -23,7 +23,6 @@ namespace Telerik.Web.UI
 
         public bool AutoPostBack { get; set; }
         public bool CausesValidation { get; set; } = true;
-        public string ValidationGroup { get; set; }
         public string OnClientLoad { get; set; }
         public string OnClientItemClicking { get; set; }
         public string OnClientItemClicked { get; set; }
@@ -32,9 +31,8 @@ namespace Telerik.Web.UI
         protected virtual void FillItem(T item, object row)
         {
             item.DataItem = row;
-            item.Text = DataHelper.Text(row, DataTextField, DataTextFormatString) ?? "";
+            item.Text = DataHelper.Field(row, DataTextField) ?? "";
             item.Value = DataHelper.Field(row, DataValueField) ?? "";
-            item.NavigateUrl = DataHelper.Field(row, DataNavigateUrlField);
         }
 
         protected virtual void OnItemDataBound(T item) { }
@@ -43,16 +41,15 @@ namespace Telerik.Web.UI
         {
             base.OnDataBinding(e);
             if (DataSource == null) return;
-            if (!AppendDataBoundItems) ItemList.Clear();
+            ItemList.Clear();
             var made = new List<T>();
-            DataHelper.BindTree(DataHelper.Rows(DataSource, DataMember), DataFieldID, DataFieldParentID,
+            DataHelper.BindTree(DataHelper.Rows(DataSource), DataFieldID, DataFieldParentID,
                 row => { var i = new T(); FillItem(i, row); made.Add(i); return i; }, ItemList, ChildrenOf);
             foreach (T i in made) ApplyBinding(i);
             foreach (T i in made) OnItemDataBound(i);
-            OnDataBoundEvent();
         }
 
-        /// <summary>Lets a control fill a bound item from its per-level bindings once the item has its place in the tree.</summary>
+        /// <summary>Lets a control fill a bound item from its data bindings once the item has its place in the tree.</summary>
         protected virtual void ApplyBinding(T item) { }
 
         protected override void LoadViewState(object savedState)
@@ -83,7 +80,7 @@ namespace Telerik.Web.UI
         {
             T item = ItemList.FindByPath(eventArgument) ?? FindItemByValue(eventArgument);
             if (item == null) return;
-            if (CausesValidation && Page != null) Page.Validate(ValidationGroup);
+            if (CausesValidation && Page != null) Page.Validate("");
             OnItemClick(item, eventArgument);
         }
 
@@ -91,7 +88,6 @@ namespace Telerik.Web.UI
 
         public T FindItemByValue(string value) => FindFirst(i => i.Value == value);
         public T FindItemByText(string text) => FindFirst(i => i.Text == text);
-        public T FindItemByAttribute(string name, string value) => FindFirst(i => i.Attributes[name] == value);
         public IList<T> GetAllItems() => ItemList.GetAll();
         protected T FindFirst(Predicate<T> match) => ItemList.FindDeep(match);
 
@@ -128,7 +124,6 @@ namespace Telerik.Web.UI
     {
         public string CommandName { get; set; }
         public bool CausesValidation { get; set; } = true;
-        public string ValidationGroup { get; set; }
         public bool CheckOnClick { get; set; }
         public bool Checked { get; set; }
         public string Group { get; set; }
@@ -163,7 +158,6 @@ namespace Telerik.Web.UI
         public RadToolBarButtonCollection Buttons => buttons ?? (buttons = new RadToolBarButtonCollection(this));
         internal override IList ChildItems => Buttons;
         public Unit DropDownWidth { get; set; }
-        public Unit DropDownHeight { get; set; }
     }
 
     public class RadToolBarSplitButton : RadToolBarDropDown
@@ -188,12 +182,9 @@ namespace Telerik.Web.UI
         public RadToolBarItemCollection Items => (RadToolBarItemCollection)ItemList;
         public bool EnableRoundedCorners { get; set; }
         public bool EnableShadows { get; set; }
-        public bool SingleClick { get; set; }
         public string OnClientButtonClicking { get; set; }
         public string OnClientButtonClicked { get; set; }
-        public string OnClientDropDownOpening { get; set; }
         public event RadToolBarEventHandler ButtonClick;
-        public event RadToolBarEventHandler ItemCreated;
 
         protected override void OnItemClick(RadToolBarItem item, string argument)
         {
@@ -251,21 +242,12 @@ namespace Telerik.Web.UI
         public bool EnableImageSprites { get; set; }
         public bool EnableRoundedCorners { get; set; }
         public bool EnableShadows { get; set; }
-        public int MaxDataBindDepth { get; set; } = -1;
         public string OnClientShowing { get; set; }
         public string OnClientShown { get; set; }
         public event RadMenuEventHandler ItemClick;
-        public event RadMenuEventHandler ItemDataBound;
-        public event RadMenuEventHandler ItemCreated;
 
         public RadMenuItem SelectedItem => FindFirst(i => i.Selected);
         public string SelectedValue => SelectedItem?.Value ?? "";
-
-        protected override void OnItemDataBound(RadMenuItem item)
-        {
-            ItemCreated?.Invoke(this, new RadMenuEventArgs(item));
-            ItemDataBound?.Invoke(this, new RadMenuEventArgs(item));
-        }
 
         protected override void OnItemClick(RadMenuItem item, string argument)
         {
@@ -274,14 +256,13 @@ namespace Telerik.Web.UI
         }
     }
 
-    public class ContextMenuTarget { }
-    public class ContextMenuControlTarget : ContextMenuTarget
+    public class ContextMenuControlTarget
     {
         public ContextMenuControlTarget() { }
         public ContextMenuControlTarget(string controlID) { ControlID = controlID; }
         public string ControlID { get; set; }
     }
-    public class ContextMenuTargetCollection : List<ContextMenuTarget> { }
+    public class ContextMenuTargetCollection : List<ContextMenuControlTarget> { }
 
     /// <summary>A context menu: shown by client script in Telerik; here its items render as a list like a menu.</summary>
     public class RadContextMenu : RadMenu
@@ -303,24 +284,14 @@ namespace Telerik.Web.UI
         public RadTreeNodeCollection Nodes => nodes ?? (nodes = new RadTreeNodeCollection(this));
         internal override IList ChildItems => Nodes;
         public RadTreeNode ParentNode => Owner as RadTreeNode;
-        public RadTreeView TreeView => OwnerControl as RadTreeView;
         public int Level => ParentNode == null ? 0 : ParentNode.Level + 1;
         public bool Checked { get; set; }
-        public bool Checkable { get; set; } = true;
         public bool Expanded { get; set; }
         public bool AllowEdit { get; set; } = true;
         public string Category { get; set; }
         public string DataPath { get; set; }
-        public string ContextMenuID { get; set; }
         public TreeNodeExpandMode ExpandMode { get; set; }
         public string FullPath => ParentNode == null ? Text : ParentNode.FullPath + "/" + Text;
-        public RadTreeNode Next => ParentNode != null || TreeView != null ? Sibling(1) : null;
-
-        RadTreeNode Sibling(int step)
-        {
-            int i = Index + step;
-            return List != null && i >= 0 && i < List.Count ? (RadTreeNode)List[i] : null;
-        }
 
         public IList<RadTreeNode> GetAllNodes() => Nodes.GetAll();
         public void CheckChildNodes() { foreach (var n in GetAllNodes()) n.Checked = true; }
@@ -328,12 +299,12 @@ namespace Telerik.Web.UI
         public void Remove() => List?.Remove(this);
         public RadTreeNode FindNodeByValue(string value) => Nodes.Find(n => n.Value == value) ?? Nodes.FindDeep(n => n.Value == value);
 
-        internal override object SaveItem() => new object[] { base.SaveItem(), Checked, Expanded, Category, Checkable };
+        internal override object SaveItem() => new object[] { base.SaveItem(), Checked, Expanded, Category };
         internal override void LoadItem(object state)
         {
             var s = (object[])state;
             base.LoadItem(s[0]);
-            Checked = (bool)s[1]; Expanded = (bool)s[2]; Category = (string)s[3]; Checkable = (bool)s[4];
+            Checked = (bool)s[1]; Expanded = (bool)s[2]; Category = (string)s[3];
         }
     }
 
@@ -342,19 +313,11 @@ namespace Telerik.Web.UI
         public RadTreeNodeCollection(Control owner) : base(owner) { }
         public void Add(string text) => Add(new RadTreeNode(text));
         public RadTreeNode FindNodeByValue(string value) => FindDeep(n => n.Value == value);
-        public RadTreeNode FindNodeByText(string text) => FindDeep(n => n.Text == text);
     }
 
     public class NavigationItemBinding
     {
-        public int Depth { get; set; } = -1;
-        public string DataMember { get; set; }
-        public string TextField { get; set; }
-        public string ValueField { get; set; }
-        public string NavigateUrlField { get; set; }
         public string ImageUrl { get; set; }
-        public string ImageUrlField { get; set; }
-        public string ToolTipField { get; set; }
         public string Target { get; set; }
     }
 
@@ -362,10 +325,8 @@ namespace Telerik.Web.UI
     {
         public string Category { get; set; }
         public bool Expanded { get; set; }
-        public bool Checkable { get; set; } = true;
         public bool Checked { get; set; }
         public TreeNodeExpandMode ExpandMode { get; set; }
-        public string ContextMenuID { get; set; }
     }
 
     public class RadTreeNodeBindingCollection : Telerik.Web.StronglyTypedStateManagedCollection<NavigationItemBinding> { }
@@ -381,7 +342,7 @@ namespace Telerik.Web.UI
     public class RadTreeViewContextMenu : RadContextMenu { }
     public class RadTreeViewContextMenuCollection : List<RadTreeViewContextMenu> { }
 
-    /// <summary>A tree: nested lists; a node posts back and raises NodeClick, check boxes post their state (NodeCheck).</summary>
+    /// <summary>A tree: nested lists; a node posts back and raises NodeClick, check boxes post their state.</summary>
     public class RadTreeView : RadNavigationControl<RadTreeNode>, IPostBackDataHandler
     {
         protected override ControlItemCollection<RadTreeNode> CreateItems() => new RadTreeNodeCollection(this);
@@ -391,9 +352,6 @@ namespace Telerik.Web.UI
         public RadTreeViewContextMenuCollection ContextMenus { get; } = new RadTreeViewContextMenuCollection();
         public bool CheckBoxes { get; set; }
         public bool CheckChildNodes { get; set; }
-        public bool MultipleSelect { get; set; }
-        public bool EnableDragAndDrop { get; set; }
-        public int MaxDataBindDepth { get; set; } = -1;
         public string OnClientNodeClicking { get; set; }
         public string OnClientNodeClicked { get; set; }
         public string OnClientNodeChecking { get; set; }
@@ -402,50 +360,34 @@ namespace Telerik.Web.UI
         public string OnClientContextMenuItemClicked { get; set; }
         public event RadTreeViewEventHandler NodeClick;
         public event RadTreeViewEventHandler NodeDataBound;
-        public event RadTreeViewEventHandler NodeCreated;
-        public event RadTreeViewEventHandler NodeCheck;
 
         public RadTreeNode SelectedNode => FindFirst(n => n.Selected);
         public string SelectedValue => SelectedNode?.Value ?? "";
         public IList<RadTreeNode> CheckedNodes => Nodes.GetAll().Filter(n => n.Checked);
         public IList<RadTreeNode> GetAllNodes() => Nodes.GetAll();
         public RadTreeNode FindNodeByValue(string value) => FindItemByValue(value);
-        public RadTreeNode FindNodeByText(string text) => FindItemByText(text);
         public void UnselectAllNodes() { foreach (var n in GetAllNodes()) n.Selected = false; }
-        public void UncheckAllNodes() { foreach (var n in GetAllNodes()) n.Checked = false; }
         public void ExpandAllNodes() { foreach (var n in GetAllNodes()) n.Expanded = true; }
 
-        RadTreeNodeBinding BindingFor(int depth)
-        {
-            RadTreeNodeBinding any = null;
-            foreach (RadTreeNodeBinding b in DataBindings) { if (b.Depth == depth) return b; if (b.Depth < 0) any = b; }
-            return any;
-        }
-
+        /// <summary>The last of the DataBindings applies to every bound node.</summary>
         protected override void ApplyBinding(RadTreeNode n)
         {
-            var b = BindingFor(n.Level);
+            var b = DataBindings.Count == 0 ? null : DataBindings[DataBindings.Count - 1] as RadTreeNodeBinding;
             if (b == null) return;
-            if (!string.IsNullOrEmpty(b.TextField)) n.Text = DataHelper.Field(n.DataItem, b.TextField) ?? "";
-            if (!string.IsNullOrEmpty(b.ValueField)) n.Value = DataHelper.Field(n.DataItem, b.ValueField) ?? "";
-            if (!string.IsNullOrEmpty(b.NavigateUrlField)) n.NavigateUrl = DataHelper.Field(n.DataItem, b.NavigateUrlField);
-            n.ImageUrl = !string.IsNullOrEmpty(b.ImageUrlField) ? DataHelper.Field(n.DataItem, b.ImageUrlField) : b.ImageUrl ?? n.ImageUrl;
-            if (!string.IsNullOrEmpty(b.ToolTipField)) n.ToolTip = DataHelper.Field(n.DataItem, b.ToolTipField);
+            n.ImageUrl = b.ImageUrl ?? n.ImageUrl;
             if (b.Expanded) n.Expanded = true;
             if (!string.IsNullOrEmpty(b.Target)) n.Target = b.Target;
             if (!string.IsNullOrEmpty(b.Category)) n.Category = b.Category;
-            n.Checkable = b.Checkable;
         }
 
         protected override void OnItemDataBound(RadTreeNode item)
         {
-            NodeCreated?.Invoke(this, new RadTreeNodeEventArgs(item));
             NodeDataBound?.Invoke(this, new RadTreeNodeEventArgs(item));
         }
 
         protected override void OnItemClick(RadTreeNode item, string argument)
         {
-            if (!MultipleSelect) UnselectAllNodes();
+            UnselectAllNodes();
             item.Selected = true;
             NodeClick?.Invoke(this, new RadTreeNodeEventArgs(item));
         }
@@ -456,22 +398,15 @@ namespace Telerik.Web.UI
             if (CheckBoxes) Page?.RegisterRequiresPostBack(this);
         }
 
-        readonly List<RadTreeNode> changed = new List<RadTreeNode>();
-
         public bool LoadPostData(string postDataKey, NameValueCollection post)
         {
             if (!CheckBoxes || post[UniqueID + "$s"] == null) return false;
             var keys = new HashSet<string>(post.GetValues(UniqueID + "$c") ?? new string[0]);
-            foreach (var n in GetAllNodes())
-            {
-                if (!n.Checkable) continue;
-                bool c = keys.Contains(n.ItemPath);
-                if (c != n.Checked) { n.Checked = c; changed.Add(n); }
-            }
-            return changed.Count > 0;
+            foreach (var n in GetAllNodes()) n.Checked = keys.Contains(n.ItemPath);
+            return false;
         }
 
-        public void RaisePostDataChangedEvent() { foreach (var n in changed) NodeCheck?.Invoke(this, new RadTreeNodeEventArgs(n)); }
+        public void RaisePostDataChangedEvent() { }
 
         protected override void RenderContents(HtmlTextWriter writer)
         {
@@ -482,7 +417,7 @@ namespace Telerik.Web.UI
 
         protected override void RenderItem(HtmlTextWriter w, RadTreeNode node)
         {
-            if (CheckBoxes && node.Checkable)
+            if (CheckBoxes)
             {
                 w.AddAttribute(HtmlTextWriterAttribute.Type, "checkbox");
                 w.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID + "$c");
@@ -534,10 +469,7 @@ namespace Telerik.Web.UI
         public RadPanelItemCollection Items => (RadPanelItemCollection)ItemList;
         public PanelBarExpandMode ExpandMode { get; set; }
         public event RadPanelBarEventHandler ItemClick;
-        public event RadPanelBarEventHandler ItemDataBound;
         public RadPanelItem SelectedItem => FindFirst(i => i.Selected);
-
-        protected override void OnItemDataBound(RadPanelItem item) => ItemDataBound?.Invoke(this, new RadPanelBarEventArgs(item));
 
         protected override void OnItemClick(RadPanelItem item, string argument)
         {
@@ -580,17 +512,7 @@ namespace Telerik.Web.UI
     public class RadTabCollection : ControlItemCollection<RadTab>
     {
         public RadTabCollection(Control owner) : base(owner) { }
-        public RadTab FindTabByValue(string value) => FindItemByValue(value);
-        public RadTab FindTabByText(string text) => FindItemByText(text);
     }
-
-    public class RadTabStripEventArgs : EventArgs
-    {
-        public RadTabStripEventArgs(RadTab tab) { Tab = tab; }
-        public RadTab Tab { get; }
-    }
-
-    public delegate void RadTabStripEventHandler(object sender, RadTabStripEventArgs e);
 
     /// <summary>Tabs as a list of links; clicking one selects it and the multi-page's matching page view.</summary>
     public class RadTabStrip : RadNavigationControl<RadTab>
@@ -599,17 +521,12 @@ namespace Telerik.Web.UI
         protected override IList<RadTab> ChildrenOf(RadTab item) => item.Tabs;
         public RadTabCollection Tabs => (RadTabCollection)ItemList;
         public string MultiPageID { get; set; }
-        public event RadTabStripEventHandler TabClick;
-        public event RadTabStripEventHandler TabDataBound;
 
         public int SelectedIndex
         {
             get => ViewState["si"] as int? ?? -1;
             set { ViewState["si"] = value; var mp = MultiPage; if (mp != null && value >= 0 && value < Tabs.Count) mp.Select(Tabs[value], value); }
         }
-
-        public RadTab FindTabByValue(string value) => FindItemByValue(value);
-        public RadTab FindTabByText(string text) => FindItemByText(text);
 
         internal RadMultiPage MultiPage
         {
@@ -625,12 +542,9 @@ namespace Telerik.Web.UI
             }
         }
 
-        protected override void OnItemDataBound(RadTab item) => TabDataBound?.Invoke(this, new RadTabStripEventArgs(item));
-
         protected override void OnItemClick(RadTab item, string argument)
         {
             if (item.Owner == this) SelectedIndex = item.Index;
-            TabClick?.Invoke(this, new RadTabStripEventArgs(item));
         }
     }
 
@@ -641,7 +555,6 @@ namespace Telerik.Web.UI
         public RadMultiPage MultiPage => Parent as RadMultiPage;
         public int Index => MultiPage == null ? -1 : MultiPage.PageViews.IndexOf(this);
         public bool Selected { get => MultiPage != null && MultiPage.SelectedIndex == Index; set { if (value && MultiPage != null) MultiPage.SelectedIndex = Index; } }
-        public string ContentUrl { get; set; }
     }
 
     /// <summary>Holds page views; all render (so their fields post back), the unselected ones hidden.</summary>
@@ -649,7 +562,6 @@ namespace Telerik.Web.UI
     public class RadMultiPage : WebControl
     {
         public RadMultiPage() : base(HtmlTextWriterTag.Div) { }
-        public bool RenderSelectedPageOnly { get; set; }
 
         public int SelectedIndex
         {
@@ -673,11 +585,7 @@ namespace Telerik.Web.UI
             foreach (Control c in Controls)
             {
                 var v = c as RadPageView;
-                if (v != null && views.IndexOf(v) != sel)
-                {
-                    if (RenderSelectedPageOnly) continue;
-                    v.Style[HtmlTextWriterStyle.Display] = "none";
-                }
+                if (v != null && views.IndexOf(v) != sel) v.Style[HtmlTextWriterStyle.Display] = "none";
                 c.RenderControl(writer);
             }
         }

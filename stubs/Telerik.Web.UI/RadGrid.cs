@@ -1,6 +1,6 @@
 // Stand-in for Telerik.Web.UI (commercial, served by no registry): RadGrid. It asks for its rows through
 // NeedDataSource (first load before render, every postback before the postback events, and Rebind), renders its
-// MasterTableView as a plain table and takes paging, sorting, expanding and row commands as ordinary postbacks.
+// MasterTableView as a plain table and takes paging, sorting and expanding as ordinary postbacks.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -17,14 +17,12 @@ namespace Telerik.Web.UI
     {
         public GridBaseDataList() : base(HtmlTextWriterTag.Div) { }
         public int CellSpacing { get; set; }
-        public int CellPadding { get; set; } = -1;
         public GridLines GridLines { get; set; } = GridLines.Both;
     }
 
     public class RadGrid : GridBaseDataList, INamingContainer, IPostBackEventHandler
     {
         public const string PageCommandName = "Page", SortCommandName = "Sort", ExpandCommandName = "ExpandCollapse";
-        public const string DeleteCommandName = "Delete", UpdateCommandName = "Update", EditCommandName = "Edit";
 
         bool _bound;
 
@@ -53,12 +51,12 @@ namespace Telerik.Web.UI
         public bool AutoGenerateColumns { get => MasterTableView.AutoGenerateColumns; set => MasterTableView.AutoGenerateColumns = value; }
         public bool ShowHeader { get => MasterTableView.ShowHeader; set => MasterTableView.ShowHeader = value; }
         public GridColumnCollection Columns => MasterTableView.Columns;
-        public GridDataItemCollection Items => MasterTableView.Items;
+        public List<GridDataItem> Items => MasterTableView.Items;
         public int PageCount => MasterTableView.PageCount;
 
-        public GridItemCollection SelectedItems
+        public List<GridItem> SelectedItems
         {
-            get { var list = new GridItemCollection(); list.AddRange(Items.Where(i => i.Selected)); return list; }
+            get { var list = new List<GridItem>(); list.AddRange(Items.Where(i => i.Selected)); return list; }
         }
 
         /// <summary>First key value of the first selected row.</summary>
@@ -86,17 +84,9 @@ namespace Telerik.Web.UI
         }
 
         public event GridNeedDataSourceEventHandler NeedDataSource;
-        public event GridItemEventHandler ItemCreated;
         public event GridItemEventHandler ItemDataBound;
-        public event GridCommandEventHandler ItemCommand;
-        public event GridCommandEventHandler DeleteCommand;
-        public event GridCommandEventHandler UpdateCommand;
-        public event GridCommandEventHandler EditCommand;
-        public event GridPageChangedEventHandler PageIndexChanged;
-        public event GridSortCommandEventHandler SortCommand;
         public event GridDetailTableDataBindEventHandler DetailTableDataBind;
 
-        internal protected virtual void OnItemCreated(GridItem item) => ItemCreated?.Invoke(this, new GridItemEventArgs(item));
         internal protected virtual void OnItemDataBound(GridItem item) => ItemDataBound?.Invoke(this, new GridItemEventArgs(item));
         internal protected virtual void OnDetailTableDataBind(GridDetailTableDataBindEventArgs e) => DetailTableDataBind?.Invoke(this, e);
 
@@ -117,16 +107,16 @@ namespace Telerik.Web.UI
         public void Rebind()
         {
             _bound = false;
-            if (Page != null) Bind(GridRebindReason.ExplicitRebind, true);
+            if (Page != null) Bind(true);
         }
 
         /// <summary>Binds the DataSource the page set; with none, asks for it through NeedDataSource.</summary>
-        public override void DataBind() { Bind(GridRebindReason.ExplicitRebind, DataSource == null); }
+        public override void DataBind() { Bind(DataSource == null); }
 
-        void Bind(GridRebindReason reason, bool askForData)
+        void Bind(bool askForData)
         {
             _bound = true;
-            if (askForData) NeedDataSource?.Invoke(this, new GridNeedDataSourceEventArgs(reason));
+            if (askForData) NeedDataSource?.Invoke(this, new GridNeedDataSourceEventArgs());
             MasterTableView.CreateRows();
         }
 
@@ -137,7 +127,7 @@ namespace Telerik.Web.UI
             {
                 var posted = Page.Request.Form.GetValues(MasterTableView.SelectFieldName) ?? new string[0];
                 PostedSelection = new HashSet<int>(posted.Select(v => int.TryParse(v, out int i) ? i : -1));
-                if (!_bound) Bind(GridRebindReason.PostBackEvent, true);
+                if (!_bound) Bind(true);
                 else foreach (var item in Items) item.Selected = PostedSelection.Contains(item.ItemIndex);
             }
         }
@@ -145,10 +135,9 @@ namespace Telerik.Web.UI
         protected override void OnPreRender(EventArgs e)
         {
             base.OnPreRender(e);
-            if (!_bound) Bind(GridRebindReason.InitialLoad, DataSource == null);
+            if (!_bound) Bind(DataSource == null);
             MasterTableView.GridLines = GridLines;
             MasterTableView.CellSpacing = CellSpacing;
-            MasterTableView.CellPadding = CellPadding;
             if (MasterTableView.Width.IsEmpty) MasterTableView.Width = Unit.Percentage(100);
             foreach (var item in Items) if (item.Selected) item.CssClass += " rgSelectedRow";
         }
@@ -170,9 +159,6 @@ namespace Telerik.Web.UI
             {
                 case PageCommandName:
                     if (!int.TryParse(arg, out int page)) return;
-                    var pe = new GridPageChangedEventArgs(null, page);
-                    PageIndexChanged?.Invoke(this, pe);
-                    if (pe.Canceled) return;
                     CurrentPageIndex = page;
                     ExpandedIndexes = new HashSet<int>();
                     Rebind();
@@ -182,9 +168,6 @@ namespace Telerik.Web.UI
                     var oldOrder = sort?.SortOrder ?? GridSortOrder.None;
                     var newOrder = oldOrder == GridSortOrder.Ascending ? GridSortOrder.Descending
                         : oldOrder == GridSortOrder.Descending && MasterTableView.AllowNaturalSort ? GridSortOrder.None : GridSortOrder.Ascending;
-                    var se = new GridSortCommandEventArgs(null, arg, oldOrder, newOrder);
-                    SortCommand?.Invoke(this, se);
-                    if (se.Canceled) return;
                     MasterTableView.SortExpressions.Clear();
                     if (newOrder != GridSortOrder.None) MasterTableView.SortExpressions.Add(new GridSortExpression { FieldName = arg, SortOrder = newOrder });
                     Rebind();
@@ -197,24 +180,6 @@ namespace Telerik.Web.UI
                     Rebind();
                     break;
             }
-        }
-
-        /// <summary>Commands of buttons in the rows: ItemCommand, then DeleteCommand / UpdateCommand / EditCommand by name.</summary>
-        protected override bool OnBubbleEvent(object source, EventArgs args)
-        {
-            if (!(args is GridCommandEventArgs e)) return false;
-            ItemCommand?.Invoke(this, e);
-            if (e.Canceled) return true;
-            switch (e.CommandName)
-            {
-                case DeleteCommandName: DeleteCommand?.Invoke(this, e); break;
-                case UpdateCommandName: UpdateCommand?.Invoke(this, e); break;
-                case EditCommandName:
-                    EditCommand?.Invoke(this, e);
-                    if (!e.Canceled && e.Item != null) e.Item.Edit = true;
-                    break;
-            }
-            return true;
         }
     }
 }

@@ -21,33 +21,20 @@ namespace Telerik.Web.UI
 
     public class RadListViewSortExpressionCollection : Collection<RadListViewSortExpression> { }
 
-    public class RadListViewNeedDataSourceEventArgs : EventArgs
-    {
-        public RadListViewNeedDataSourceEventArgs(RadListViewRebindReason reason) { RebindReason = reason; }
-        public RadListViewRebindReason RebindReason { get; }
-    }
-
-    public enum RadListViewRebindReason { InitialLoad, PostBackEvent, ExplicitRebind }
+    public class RadListViewNeedDataSourceEventArgs : EventArgs { }
 
     /// <summary>One row of the list: a naming container holding the row's data item.</summary>
     public class RadListViewDataItem : Control, INamingContainer, IDataItemContainer
     {
         public RadListViewDataItem(RadListView owner, object dataItem, int dataItemIndex, int displayIndex)
         {
-            OwnerListView = owner; DataItem = dataItem; DataItemIndex = dataItemIndex; DisplayIndex = displayIndex;
+            DataItem = dataItem; DataItemIndex = dataItemIndex; DisplayIndex = displayIndex;
         }
-        public RadListView OwnerListView { get; }
         public object DataItem { get; }
         public int DataItemIndex { get; }
         public int DisplayIndex { get; }
         public bool Selected { get; set; }
         public object GetDataKeyValue(string keyName) => DataBinder.GetPropertyValue(DataItem, keyName);
-    }
-
-    public class RadListViewItemEventArgs : EventArgs
-    {
-        public RadListViewItemEventArgs(RadListViewDataItem item) { Item = item; }
-        public RadListViewDataItem Item { get; }
     }
 
     [ParseChildren(true), PersistChildren(false)]
@@ -59,7 +46,6 @@ namespace Telerik.Web.UI
 
         [PersistenceMode(PersistenceMode.InnerProperty), TemplateContainer(typeof(RadListViewDataItem))] public ITemplate ItemTemplate { get; set; }
         [PersistenceMode(PersistenceMode.InnerProperty), TemplateContainer(typeof(RadListView))] public ITemplate LayoutTemplate { get; set; }
-        [PersistenceMode(PersistenceMode.InnerProperty), TemplateContainer(typeof(RadListView))] public ITemplate EmptyDataTemplate { get; set; }
         [PersistenceMode(PersistenceMode.InnerProperty)] public RadListViewSortExpressionCollection SortExpressions { get; } = new RadListViewSortExpressionCollection();
         public string ItemPlaceholderID { get; set; } = "itemPlaceholder";
         [TypeConverter(typeof(StringArrayConverter))] public string[] DataKeyNames { get; set; } = new string[0];
@@ -72,7 +58,6 @@ namespace Telerik.Web.UI
         public List<RadListViewDataItem> Items { get; } = new List<RadListViewDataItem>();
 
         public event EventHandler<RadListViewNeedDataSourceEventArgs> NeedDataSource;
-        public event EventHandler<RadListViewItemEventArgs> ItemDataBound;
 
         /// <summary>Moves to the page holding row startRowIndex (used by RadDataPager).</summary>
         public void SetPageProperties(int startRowIndex, int maximumRows, bool rebind)
@@ -85,31 +70,31 @@ namespace Telerik.Web.UI
         public void Rebind()
         {
             _bound = false;
-            if (Page != null) Bind(RadListViewRebindReason.ExplicitRebind, true);
+            if (Page != null) Bind(true);
         }
 
-        public override void DataBind() { Bind(RadListViewRebindReason.ExplicitRebind, DataSource == null); }
+        public override void DataBind() { Bind(DataSource == null); }
 
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            if (Page.IsPostBack && !_bound) Bind(RadListViewRebindReason.PostBackEvent, true);
+            if (Page.IsPostBack && !_bound) Bind(true);
         }
 
         protected override void OnPreRender(EventArgs e)
         {
             base.OnPreRender(e);
-            if (!_bound) Bind(RadListViewRebindReason.InitialLoad, DataSource == null);
+            if (!_bound) Bind(DataSource == null);
         }
 
-        void Bind(RadListViewRebindReason reason, bool askForData)
+        void Bind(bool askForData)
         {
             _bound = true;
-            if (askForData) NeedDataSource?.Invoke(this, new RadListViewNeedDataSourceEventArgs(reason));
+            if (askForData) NeedDataSource?.Invoke(this, new RadListViewNeedDataSourceEventArgs());
             ClearChildViewState();
             Controls.Clear();
             Items.Clear();
-            var rows = DataHelper.Rows(DataSource, DataMember).Cast<object>().ToList();
+            var rows = DataHelper.Rows(DataSource).Cast<object>().ToList();
             var sort = SortExpressions.FirstOrDefault(s => s.SortOrder != RadListViewSortOrder.None && !string.IsNullOrEmpty(s.FieldName));
             if (sort != null)
             {
@@ -135,7 +120,6 @@ namespace Telerik.Web.UI
                 }
                 else at = Controls.Count;
             }
-            if (page.Count == 0 && EmptyDataTemplate != null) EmptyDataTemplate.InstantiateIn(holder);
             for (int i = 0; i < page.Count; i++)
             {
                 var item = new RadListViewDataItem(this, page[i], StartRowIndex + i, i);
@@ -143,7 +127,6 @@ namespace Telerik.Web.UI
                 holder.Controls.AddAt(at + i, item);
                 Items.Add(item);
                 item.DataBind();
-                ItemDataBound?.Invoke(this, new RadListViewItemEventArgs(item));
             }
         }
     }

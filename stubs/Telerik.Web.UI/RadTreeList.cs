@@ -86,71 +86,34 @@ namespace Telerik.Web.UI
 
     public class TreeListItem : TableRow, INamingContainer
     {
-        public TreeListItem(RadTreeList owner, TreeListItemType itemType) { OwnerTreeList = owner; ItemType = itemType; }
-        public RadTreeList OwnerTreeList { get; }
+        public TreeListItem(TreeListItemType itemType) { ItemType = itemType; }
         public TreeListItemType ItemType { get; }
-
-        protected override bool OnBubbleEvent(object source, EventArgs args)
-        {
-            if (args is CommandEventArgs ce && !(args is TreeListCommandEventArgs))
-            {
-                RaiseBubbleEvent(this, new TreeListCommandEventArgs(this, source, ce));
-                return true;
-            }
-            return false;
-        }
     }
 
     public class TreeListHeaderItem : TreeListItem
     {
-        public TreeListHeaderItem(RadTreeList owner) : base(owner, TreeListItemType.HeaderItem) { }
+        public TreeListHeaderItem() : base(TreeListItemType.HeaderItem) { }
     }
 
-    /// <summary>One row of the tree: its data item, level and place (e.g. "0:2:1") in the hierarchy.</summary>
+    /// <summary>One row of the tree: its data item and level in the hierarchy.</summary>
     public class TreeListDataItem : TreeListItem, IDataItemContainer
     {
-        public TreeListDataItem(RadTreeList owner, object dataItem, int level, string hierarchicalIndex, int index)
-            : base(owner, index % 2 == 0 ? TreeListItemType.Item : TreeListItemType.AlternatingItem)
+        public TreeListDataItem(object dataItem, int level, int index)
+            : base(index % 2 == 0 ? TreeListItemType.Item : TreeListItemType.AlternatingItem)
         {
-            DataItem = dataItem; Level = level; HierarchicalIndex = hierarchicalIndex; DataItemIndex = index;
+            DataItem = dataItem; Level = level; DataItemIndex = index;
         }
         public object DataItem { get; }
         public int Level { get; }
-        public string HierarchicalIndex { get; }
         public int DataItemIndex { get; }
         public int DisplayIndex => DataItemIndex;
         public bool Selected { get; set; }
         public bool Expanded { get; set; } = true;
         public TreeListDataItem ParentItem { get; internal set; }
-        public List<TreeListDataItem> ChildItems { get; } = new List<TreeListDataItem>();
         public object GetDataKeyValue(string keyName) => DataBinder.GetPropertyValue(DataItem, keyName);
-        public object GetParentDataKeyValue(string keyName) => DataBinder.GetPropertyValue(DataItem, keyName);
     }
 
-    public class TreeListNeedDataSourceEventArgs : EventArgs
-    {
-        public TreeListNeedDataSourceEventArgs(TreeListRebindReason reason) { RebindReason = reason; }
-        public TreeListRebindReason RebindReason { get; }
-    }
-
-    public enum TreeListRebindReason { InitialLoad, PostBackEvent, ExplicitRebind }
-
-    public class TreeListItemDataBoundEventArgs : EventArgs
-    {
-        public TreeListItemDataBoundEventArgs(TreeListItem item) { Item = item; }
-        public TreeListItem Item { get; }
-    }
-
-    public class TreeListCommandEventArgs : CommandEventArgs
-    {
-        public TreeListCommandEventArgs(TreeListItem item, object commandSource, CommandEventArgs args) : base(args)
-        {
-            Item = item; CommandSource = commandSource;
-        }
-        public TreeListItem Item { get; }
-        public object CommandSource { get; }
-        public bool Canceled { get; set; }
-    }
+    public class TreeListNeedDataSourceEventArgs : EventArgs { }
 
     [ParseChildren(true), PersistChildren(false)]
     public class RadTreeList : RadDataBoundControl, INamingContainer
@@ -179,43 +142,34 @@ namespace Telerik.Web.UI
         public List<TreeListDataItem> SelectedItems => Items.Where(i => i.Selected).ToList();
 
         public event EventHandler<TreeListNeedDataSourceEventArgs> NeedDataSource;
-        public event EventHandler<TreeListItemDataBoundEventArgs> ItemDataBound;
-        public event EventHandler<TreeListCommandEventArgs> ItemCommand;
 
         public void Rebind()
         {
             _bound = false;
-            if (Page != null) Bind(TreeListRebindReason.ExplicitRebind, true);
+            if (Page != null) Bind(true);
         }
 
-        public override void DataBind() { Bind(TreeListRebindReason.ExplicitRebind, DataSource == null); }
+        public override void DataBind() { Bind(DataSource == null); }
 
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            if (Page.IsPostBack && !_bound) Bind(TreeListRebindReason.PostBackEvent, true);
+            if (Page.IsPostBack && !_bound) Bind(true);
         }
 
         protected override void OnPreRender(EventArgs e)
         {
             base.OnPreRender(e);
-            if (!_bound) Bind(TreeListRebindReason.InitialLoad, DataSource == null);
+            if (!_bound) Bind(DataSource == null);
         }
 
-        protected override bool OnBubbleEvent(object source, EventArgs args)
-        {
-            if (!(args is TreeListCommandEventArgs e)) return false;
-            ItemCommand?.Invoke(this, e);
-            return true;
-        }
-
-        void Bind(TreeListRebindReason reason, bool askForData)
+        void Bind(bool askForData)
         {
             _bound = true;
-            if (askForData) NeedDataSource?.Invoke(this, new TreeListNeedDataSourceEventArgs(reason));
+            if (askForData) NeedDataSource?.Invoke(this, new TreeListNeedDataSourceEventArgs());
             _table.Rows.Clear();
             Items.Clear();
-            var rows = DataHelper.Rows(DataSource, DataMember).Cast<object>().ToList();
+            var rows = DataHelper.Rows(DataSource).Cast<object>().ToList();
             var cols = Columns.Where(c => c.Visible).ToList();
             if (AutoGenerateColumns && cols.Count == 0 && rows.Count > 0)
                 foreach (PropertyDescriptor p in TypeDescriptor.GetProperties(rows[0]))
@@ -223,7 +177,7 @@ namespace Telerik.Web.UI
 
             if (ShowHeader && cols.Count > 0)
             {
-                var header = new TreeListHeaderItem(this) { CssClass = "rtlHeader" };
+                var header = new TreeListHeaderItem { CssClass = "rtlHeader" };
                 foreach (var c in cols)
                 {
                     var cell = new TableHeaderCell();
@@ -243,17 +197,14 @@ namespace Telerik.Web.UI
             var visited = new HashSet<string>();
 
             // Roots are the rows whose parent key matches no row; each level is sorted by SortExpressions.
-            void AddLevel(string parent, int level, string prefix, TreeListDataItem parentItem)
+            void AddLevel(string parent, int level, TreeListDataItem parentItem)
             {
-                int n = 0;
                 foreach (var row in Sorted(byParent[parent]))
                 {
                     string rowId = id(row);
                     if (rowId != null && !visited.Add(rowId)) continue;
-                    var item = new TreeListDataItem(this, row, level, prefix + n, Items.Count) { ParentItem = parentItem };
+                    var item = new TreeListDataItem(row, level, Items.Count) { ParentItem = parentItem };
                     item.CssClass = Items.Count % 2 == 0 ? "rtlR" : "rtlA";
-                    n++;
-                    parentItem?.ChildItems.Add(item);
                     for (int i = 0; i < cols.Count; i++)
                     {
                         var cell = new TableCell();
@@ -265,15 +216,14 @@ namespace Telerik.Web.UI
                     Items.Add(item);
                     _table.Rows.Add(item);
                     item.DataBind();
-                    ItemDataBound?.Invoke(this, new TreeListItemDataBoundEventArgs(item));
-                    if (rowId != null) AddLevel(rowId, level + 1, item.HierarchicalIndex + ":", item);
+                    if (rowId != null) AddLevel(rowId, level + 1, item);
                 }
             }
-            AddLevel(null, 0, "", null);
+            AddLevel(null, 0, null);
 
             if (Items.Count == 0)
             {
-                var none = new TreeListItem(this, TreeListItemType.NoRecordsItem);
+                var none = new TreeListItem(TreeListItemType.NoRecordsItem);
                 none.Cells.Add(new TableCell { ColumnSpan = Math.Max(1, cols.Count), Text = HttpUtility.HtmlEncode(NoRecordsText) });
                 _table.Rows.Add(none);
             }

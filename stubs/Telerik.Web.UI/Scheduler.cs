@@ -22,7 +22,6 @@ namespace Telerik.Web.UI
         public string Description { get; set; }
         public DateTime Start { get; set; }
         public DateTime End { get; set; }
-        public string RecurrenceRule { get; set; }
         public object DataItem { get; set; }
         public RadScheduler Owner { get; internal set; }
         public AttributeCollection Attributes { get; } = new AttributeCollection(new StateBag());
@@ -33,12 +32,6 @@ namespace Telerik.Web.UI
         public bool Visible { get; set; } = true;
         public bool? AllowEdit { get; set; }
         public bool? AllowDelete { get; set; }
-        public string ContextMenuID { get; set; }
-    }
-
-    public class AppointmentCollection : List<Appointment>
-    {
-        public Appointment FindByID(object id) => Find(a => Equals(Convert.ToString(a.ID), Convert.ToString(id)));
     }
 
     public class SchedulerEventArgs : EventArgs
@@ -55,9 +48,9 @@ namespace Telerik.Web.UI
         public bool ReadOnly { get; set; }
     }
 
-    public class DayViewSettings : ViewSettings { public string DayStartTime { get; set; } public string DayEndTime { get; set; } }
-    public class WeekViewSettings : ViewSettings { public string DayStartTime { get; set; } public string DayEndTime { get; set; } }
-    public class MonthViewSettings : ViewSettings { public int VisibleAppointmentsPerDay { get; set; } public bool AdaptiveRowHeight { get; set; } }
+    public class DayViewSettings : ViewSettings { }
+    public class WeekViewSettings : ViewSettings { }
+    public class MonthViewSettings : ViewSettings { }
     public class TimelineViewSettings : ViewSettings
     {
         public int NumberOfSlots { get; set; }
@@ -110,9 +103,7 @@ namespace Telerik.Web.UI
         public string DataStartField { get; set; }
         public string DataEndField { get; set; }
         public string DataDescriptionField { get; set; }
-        public string DataRecurrenceField { get; set; }
-        public string[] CustomAttributeNames { get; set; } = new string[0];
-        public AppointmentCollection Appointments { get; } = new AppointmentCollection();
+        public List<Appointment> Appointments { get; } = new List<Appointment>();
 
         public DateTime SelectedDate { get => ViewState["sd"] as DateTime? ?? DateTime.Today; set => ViewState["sd"] = value; }
         public SchedulerViewType SelectedView { get; set; } = SchedulerViewType.DayView;
@@ -132,8 +123,6 @@ namespace Telerik.Web.UI
         public bool AllowInsert { get; set; } = true;
         public bool ReadOnly { get; set; }
         public bool ShowHeader { get; set; } = true;
-        public TimeSpan DayStartTime { get; set; } = TimeSpan.FromHours(8);
-        public TimeSpan DayEndTime { get; set; } = TimeSpan.FromHours(18);
         public string OnClientAppointmentDoubleClick { get; set; }
         public string OnClientAppointmentContextMenuItemClicking { get; set; }
         public string OnClientTimeSlotContextMenuItemClicking { get; set; }
@@ -146,7 +135,7 @@ namespace Telerik.Web.UI
             base.OnDataBinding(e);
             if (DataSource == null) return;
             Appointments.Clear();
-            foreach (object row in DataHelper.Rows(DataSource, DataMember))
+            foreach (object row in DataHelper.Rows(DataSource))
             {
                 DateTime? start = DateText.FromObject(DataBinder.GetPropertyValue(row, DataStartField));
                 if (start == null) continue;
@@ -157,15 +146,12 @@ namespace Telerik.Web.UI
                     Description = DataHelper.Field(row, DataDescriptionField),
                     Start = start.Value,
                     End = DateText.FromObject(string.IsNullOrEmpty(DataEndField) ? null : DataBinder.GetPropertyValue(row, DataEndField)) ?? start.Value,
-                    RecurrenceRule = DataHelper.Field(row, DataRecurrenceField),
                     DataItem = row, Owner = this
                 };
-                foreach (string name in CustomAttributeNames) a.Attributes[name] = DataHelper.Field(row, name);
                 Appointments.Add(a);
                 AppointmentDataBound?.Invoke(this, new SchedulerEventArgs(a));
             }
             Appointments.Sort((x, y) => x.Start.CompareTo(y.Start));
-            OnDataBoundEvent();
         }
 
         // The appointments (id, subject, start, end, description) are kept in view state, so they show again after a postback.

@@ -31,13 +31,10 @@ namespace Telerik.Web.UI
         }
     }
 
-    public class UploadedFileCollection : List<UploadedFile> { }
-
     public class FileUploadedEventArgs : EventArgs
     {
         public FileUploadedEventArgs(UploadedFile file) { File = file; }
         public UploadedFile File { get; }
-        public bool IsValid { get; set; } = true;
     }
 
     public delegate void FileUploadedEventHandler(object sender, FileUploadedEventArgs e);
@@ -56,25 +53,19 @@ namespace Telerik.Web.UI
         public string Cancel { get; set; }
     }
 
-    /// <summary>A file input; the files posted under its name are its UploadedFiles (those with a disallowed extension or size are InvalidFiles).</summary>
+    /// <summary>A file input; the files posted under its name are its UploadedFiles (those with a disallowed extension are left out).</summary>
     public class RadUpload : RadWebControl
     {
-        public int MaxFileInputsCount { get; set; }
-        public int MaxFileSize { get; set; }
         public string[] AllowedFileExtensions { get; set; } = new string[0];
         public string TargetFolder { get; set; }
 
-        UploadedFileCollection files, invalid;
-        public UploadedFileCollection UploadedFiles { get { Collect(); return files; } }
-        public UploadedFileCollection InvalidFiles { get { Collect(); return invalid; } }
-
-        protected virtual bool Multiple => MaxFileInputsCount != 1;
+        List<UploadedFile> files;
+        public List<UploadedFile> UploadedFiles { get { Collect(); return files; } }
 
         void Collect()
         {
             if (files != null) return;
-            files = new UploadedFileCollection();
-            invalid = new UploadedFileCollection();
+            files = new List<UploadedFile>();
             var request = Context?.Request;
             if (request == null || request.HttpMethod != "POST") return;
             // HttpFileCollection.GetMultiple is missing from Mono's System.Web: walk the keys.
@@ -84,13 +75,12 @@ namespace Telerik.Web.UI
                 HttpPostedFile f = request.Files[i];
                 if (f == null || string.IsNullOrEmpty(f.FileName)) continue;
                 var u = new UploadedFile(f);
-                (IsAllowed(u) ? files : invalid).Add(u);
+                if (IsAllowed(u)) files.Add(u);
             }
         }
 
         bool IsAllowed(UploadedFile f)
         {
-            if (MaxFileSize > 0 && f.ContentLength > MaxFileSize) return false;
             if (AllowedFileExtensions == null || AllowedFileExtensions.Length == 0) return true;
             foreach (string ext in AllowedFileExtensions)
                 if (string.Equals(ext.StartsWith(".") ? ext : "." + ext, f.GetExtension(), StringComparison.OrdinalIgnoreCase)) return true;
@@ -108,7 +98,6 @@ namespace Telerik.Web.UI
             w.AddAttribute(HtmlTextWriterAttribute.Type, "file");
             w.AddAttribute(HtmlTextWriterAttribute.Id, ClientID);
             w.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID);
-            if (Multiple) w.AddAttribute(HtmlTextWriterAttribute.Multiple, "multiple");
             if (AllowedFileExtensions != null && AllowedFileExtensions.Length > 0)
                 w.AddAttribute("accept", string.Join(",", Array.ConvertAll(AllowedFileExtensions, x => x.StartsWith(".") ? x : "." + x)));
             if (!Enabled) w.AddAttribute(HtmlTextWriterAttribute.Disabled, "disabled");
@@ -124,36 +113,14 @@ namespace Telerik.Web.UI
         public AsyncUploadStrings Localization { get; } = new AsyncUploadStrings();
         public FileFilterCollection FileFilters { get; } = new FileFilterCollection();
         public CultureInfo Culture { get; set; }
-        public AsyncUpload.MultipleFileSelection MultipleFileSelection { get; set; }
         public string OnClientFileUploaded { get; set; }
         public event FileUploadedEventHandler FileUploaded;
-
-        protected override bool Multiple => MaxFileInputsCount != 1 && MultipleFileSelection != AsyncUpload.MultipleFileSelection.Disabled;
 
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
             if (Page != null && Page.IsPostBack && FileUploaded != null)
-                foreach (var f in UploadedFiles)
-                {
-                    var args = new FileUploadedEventArgs(f);
-                    FileUploaded(this, args);
-                    if (!args.IsValid) InvalidFiles.Add(f);
-                }
+                foreach (var f in UploadedFiles) FileUploaded(this, new FileUploadedEventArgs(f));
         }
-    }
-}
-
-namespace Telerik.Web.UI.AsyncUpload
-{
-    public enum MultipleFileSelection { Disabled, Automatic }
-}
-
-namespace Telerik.Web.UI.Upload
-{
-    /// <summary>Progress of the current upload (no progress reporting here).</summary>
-    public class RadUploadContext
-    {
-        public static RadUploadContext Current => null;
     }
 }

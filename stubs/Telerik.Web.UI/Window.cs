@@ -1,6 +1,6 @@
 // Stand-in for Telerik.Web.UI (commercial, served by no registry): window manager, windows and tooltips. Telerik opened
 // them with client script; here a window renders only its content template (hidden) or a link to its NavigateUrl, and
-// RadAlert/RadConfirm from the server become a plain alert script.
+// RadAlert from the server becomes a plain alert script.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -28,12 +28,8 @@ namespace Telerik.Web.UI
         public Unit Top { get; set; }
         public string OffsetElementID { get; set; }
         public WindowAnimation Animation { get; set; }
-        public Unit MinWidth { get; set; }
-        public Unit MinHeight { get; set; }
-        public string OnClientShow { get; set; }
         public string OnClientPageLoad { get; set; }
         public ITemplate ContentTemplate { get; set; }
-        public Control ContentContainer => this;
 
         protected override void OnInit(EventArgs e)
         {
@@ -61,7 +57,7 @@ namespace Telerik.Web.UI
 
     public class WindowCollection : Collection<RadWindow> { }
 
-    /// <summary>Holds the page's windows; RadAlert, RadConfirm and RadPrompt from the server write an alert/confirm script.</summary>
+    /// <summary>Holds the page's windows; RadAlert from the server writes an alert script.</summary>
     public class RadWindowManager : RadWindow
     {
         public WindowCollection Windows { get; } = new WindowCollection();
@@ -72,15 +68,6 @@ namespace Telerik.Web.UI
 
         public void RadAlert(string text, int? width, int? height, string title, string clientCallBackFunction, string imgUrl) =>
             RadAlert(text, width, height, title, clientCallBackFunction);
-
-        public void RadConfirm(string text, string clientCallBackFunction, int? width, int? height, Control callerControl, string title) =>
-            scripts.Add("confirm(" + HttpUtility.JavaScriptStringEncode(HtmlText(text), true) + ");");
-
-        public void RadConfirm(string text, string clientCallBackFunction, int? width, int? height, Control callerControl, string title, string imgUrl) =>
-            RadConfirm(text, clientCallBackFunction, width, height, callerControl, title);
-
-        public void RadPrompt(string text, string clientCallBackFunction, int? width, int? height, Control callerControl, string title, string defaultValue) =>
-            scripts.Add("prompt(" + HttpUtility.JavaScriptStringEncode(HtmlText(text), true) + "," + HttpUtility.JavaScriptStringEncode(defaultValue ?? "", true) + ");");
 
         static string HtmlText(string s) => HttpUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Replace(s ?? "", "<br\\s*/?>", "\n"));
 
@@ -108,7 +95,6 @@ namespace Telerik.Web.UI
     public class RadToolTip : RadWebControl
     {
         public string TargetControlID { get; set; }
-        public bool IsClientID { get; set; }
         public string Text { get; set; }
         public string Title { get; set; }
         public bool ManualClose { get; set; }
@@ -120,7 +106,6 @@ namespace Telerik.Web.UI
         public bool Modal { get; set; }
         public ToolTipHideEvent HideEvent { get; set; }
         public string OnClientHide { get; set; }
-        public string OnClientShow { get; set; }
 
         protected override void Render(HtmlTextWriter w)
         {
