@@ -78,12 +78,13 @@ namespace TelneRa.UI.project
         {
             base.OnInit(e);
             dgv_list.MasterTableView.DataKeyNames = new[] { "UniqueID" };
-            dgv_list.DetailTableDataBind += (s, a) => ParentID = "'" + Convert.ToString(((GridDataItem)a.DetailTableView.ParentItem).GetDataKeyValue("UniqueID")) + "'";
-            // 控制台的任务表挂在里程碑下：按里程碑查找任务
             dgv_list.DetailTableDataBind += (s, a) =>
             {
+                object parent = ((GridDataItem)a.DetailTableView.ParentItem).GetDataKeyValue("UniqueID");
+                ParentID = "'" + Convert.ToString(parent) + "'";
+                // 控制台的任务表挂在里程碑下：按里程碑查找任务
                 if (a.DetailTableView.Name == "dgv_task")
-                    a.DetailTableView.DataSource = new EntityManager().ProjectTask_GetListByMilestone((Guid)((GridDataItem)a.DetailTableView.ParentItem).GetDataKeyValue("UniqueID"));
+                    a.DetailTableView.DataSource = new EntityManager().ProjectTask_GetListByMilestone((Guid)parent);
             };
         }
 

@@ -112,8 +112,9 @@ namespace TelneRa.UI.communication.webmail
                     smtp.Send(message);
                 }
             }
-            SqlHelper.ExecuteNonQuery(CommandType.Text, "delete from webmail_mail where uniqueid = @id and user_name = @user and folder = 'drafts'",
-                new SqlParameter("@id", draft), new SqlParameter("@user", user));
+            if (draft > 0)
+                SqlHelper.ExecuteNonQuery(CommandType.Text, "delete from webmail_mail where uniqueid = @id and user_name = @user and folder = 'drafts'",
+                    new SqlParameter("@id", draft), new SqlParameter("@user", user));
             Insert(accountId, folder, null, Convert.ToString(account["MailAddress"]), to, cc, subject, body, important ? 1 : 3, attachments.Count > 0);
         }
 
