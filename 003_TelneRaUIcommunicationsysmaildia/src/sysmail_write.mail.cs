@@ -90,6 +90,7 @@ namespace TelneRa.UI.communication.sysmail.dialog
             if (IsPostBack || Source == null) return;
             rpt_attach.DataSource = sysmail_base.bll.GetAttachments(Source.UniqueID);
             rpt_attach.DataBind();
+            if (rpt_attach.Items.Count > 0) div_attach.Style.Remove("display");
         }
 
         /// <summary>
@@ -181,7 +182,7 @@ namespace TelneRa.UI.communication.sysmail.dialog
         #region 发送/存草稿
 
         /// <summary>
-        /// Create_{key}_{附件}: 发送; Edit_{key}_{附件}: 存草稿. 附件为所保留的原邮件附件的编号(以 ; 或 , 分隔).
+        /// Create_{key}_{附件}: 发送; Edit_{key}_{附件}: 存草稿. 附件为所保留的原邮件附件的编号(以 ; 分隔).
         /// </summary>
         protected void RadAjaxManager1_AjaxRequest(object sender, AjaxRequestEventArgs e)
         {
@@ -216,7 +217,7 @@ namespace TelneRa.UI.communication.sysmail.dialog
                 sysmail_base.bll.AddAttachment(mail.UniqueID, file.GetName(), "~/upload/sysmail/" + mail.UniqueID + "/" + file.GetName());
             }
             // 转发等带上所保留的原邮件附件(已在本邮件中的不再添加)
-            string[] kept = args.Length > 2 ? args[2].Split(';', ',') : new string[0];
+            string[] kept = args.Length > 2 ? args[2].Split(';') : new string[0];
             List<string> paths = sysmail_base.bll.GetAttachments(mail.UniqueID).Select(a => a.Document.Path).ToList();
             if (Source != null)
                 foreach (MailAttach attach in sysmail_base.bll.GetAttachments(Source.UniqueID))

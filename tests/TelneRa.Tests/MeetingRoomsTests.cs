@@ -64,6 +64,7 @@ namespace TelneRa.Tests
             Assert.Contains("审批通过", client.Ajax(exam, "Edit_0_" + uuid, new Dictionary<string, string> { { "txt_comment", "同意" } }).Html);
             Assert.Contains("已审批或不存在", client.Ajax(exam, "Edit_1_" + uuid).Html);
             Assert.Contains(title, client.Ajax(client.Get("erp/meeting/office_apt_list.aspx"), "go_published").Html);
+            Assert.Contains(title, client.Post(client.Get("erp/meeting/office_apt_list.aspx"), null, "tree_folder", "go_published").Html);
             var preview = client.Get("erp/meeting/office_apt_preview.aspx?id=" + uuid).Html;
             Assert.Contains("已通过", preview);
             Assert.Contains(title, preview);

@@ -70,6 +70,9 @@ namespace TelneRa.Tests
                 ("m", MailId(subject))));
             var page = admin.Get(Dir + "sysmail_forward.aspx?key=" + MailId(subject));
             Assert.Contains("value=\"转发: " + subject + "\"", page.Html);
+            var attachRow = Regex.Match(page.Html, "<div[^>]*id=\"div_attach\"[^>]*>(?:(?!</div>\\s*</div>).)*", RegexOptions.Singleline).Value;
+            Assert.Contains("a.txt", attachRow);
+            Assert.DoesNotContain("display", attachRow.Substring(0, attachRow.IndexOf('>')));
             Assert.Contains("邮件已发送", admin.Ajax(page, "Create_0_" + attach + ";", new Dictionary<string, string> { { "lbx_reader", WangWu }, { "lbx_cc", "" }, { "lbx_bcc", "" } }).Html);
             Assert.Equal("a.txt", SiteClient.Scalar("select a.title from sys_mail_attach a join sys_mail m on m.uniqueid = a.mail_id where m.subject = @s", ("s", "转发: " + subject)));
         }

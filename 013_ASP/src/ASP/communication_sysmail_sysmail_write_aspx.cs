@@ -2104,7 +2104,7 @@ namespace ASP {
             parameterContainer.Controls[9].RenderControl(@__w);
             @__w.Write("\r\n                                    </div>\r\n                                </div>\r\n                                ");
             // Index 10 is div_attach, the attachment row holding syn_attachment and rpt_attach. It
-            // renders hidden (display: none) until the client shows it.
+            // renders hidden (display: none) unless the mail has attachments.
             parameterContainer.Controls[10].RenderControl(@__w);
             this.WriteUTF8ResourceString(@__w, 33737, 276, false);
             // Index 11 is txt_body, the RadEditor.

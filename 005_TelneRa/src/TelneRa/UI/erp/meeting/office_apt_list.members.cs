@@ -53,6 +53,13 @@ namespace TelneRa.UI.erp.meeting
             base.OnPreInit(e);
         }
 
+        /// <summary>点击目录后刷新列表</summary>
+        protected override void OnInit(EventArgs e)
+        {
+            tree_folder.NodeClick += (s, a) => dgv_list.Rebind();
+            base.OnInit(e);
+        }
+
         /// <summary>切换目录后刷新列表</summary>
         protected void RadAjaxManager1_AjaxRequest(object sender, AjaxRequestEventArgs e)
         {
