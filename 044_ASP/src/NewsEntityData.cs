@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Text.RegularExpressions;
 using System.Web;
 using TelneRa.DBUtility;
@@ -101,6 +102,8 @@ public class t_Core_NewsTag
 public class EntityDesignDataContext
 {
     private List<t_Core_News> _news;
+    /// <summary>每条新闻读出时的值，SubmitChanges 只写回与之不同的</summary>
+    private readonly Dictionary<t_Core_News, string> _loaded = new Dictionary<t_Core_News, string>();
 
     public EntityDesignDataContext()
     {
@@ -109,7 +112,15 @@ public class EntityDesignDataContext
 
     public List<t_Core_News> t_Core_News
     {
-        get { return _news ?? (_news = Load()); }
+        get
+        {
+            if (_news == null)
+            {
+                _news = Load();
+                _news.ForEach(n => _loaded[n] = State(UpdateParameters(n)));
+            }
+            return _news;
+        }
     }
 
     private static List<t_Core_News> Load()
@@ -168,7 +179,38 @@ public class EntityDesignDataContext
             new SqlParameter("@onlinetime", n.OnlineTime)));
     }
 
-    /// <summary>把读出的新闻写回数据库</summary>
+    /// <summary>插入新闻新添的附件</summary>
+    public static void InsertAttachments(t_Core_News n)
+    {
+        foreach (t_Core_NewsAttachment a in n.t_Core_NewsAttachment)
+        {
+            SqlHelper.ExecuteNonQuery(CommandType.Text,
+                @"insert into t_core_newsattachment (documentid, newsid, channelid, pk_relation, type, attachmenttype, title, createdate, modifiedusername)
+                  values (@documentid, @newsid, @channelid, @pk_relation, @type, @attachmenttype, @title, @createdate, @modifiedusername)",
+                new SqlParameter("@documentid", a.DocumentId), new SqlParameter("@newsid", n.ID), new SqlParameter("@channelid", a.ChannelId),
+                new SqlParameter("@pk_relation", a.pk_Relation), new SqlParameter("@type", a.Type), new SqlParameter("@attachmenttype", a.AttachmentType),
+                new SqlParameter("@title", a.Title), new SqlParameter("@createdate", a.CreateDate), new SqlParameter("@modifiedusername", a.ModifiedUserName));
+        }
+        n.t_Core_NewsAttachment.Clear();
+    }
+
+    private static SqlParameter[] UpdateParameters(t_Core_News n)
+    {
+        return new[] {
+            new SqlParameter("@channelid", n.ChannelId), new SqlParameter("@channel", n.Channel), new SqlParameter("@title", n.Title),
+            new SqlParameter("@summary", n.Summary), new SqlParameter("@picturepath", n.PicturePath), new SqlParameter("@newsurl", n.NewsURL),
+            new SqlParameter("@publishmode", n.PublishMode), new SqlParameter("@rel_authorize", n.REL_Authorize),
+            new SqlParameter("@allowcomment", n.AllowComment), new SqlParameter("@newsbody", n.newsBody), new SqlParameter("@source", n.Source),
+            new SqlParameter("@distchannel", n.DistChannel), new SqlParameter("@priority", n.Priority), new SqlParameter("@notifyapp", n.NotifyApp),
+            new SqlParameter("@newsdate", n.NewsDate ?? DateTime.Now), new SqlParameter("@applystatus", n.ApplyStatus), new SqlParameter("@id", n.ID) };
+    }
+
+    private static string State(SqlParameter[] ps)
+    {
+        return string.Join("\u0001", ps.Select(p => Convert.ToString(p.Value)));
+    }
+
+    /// <summary>把读出后改过的新闻写回数据库</summary>
     public void SubmitChanges()
     {
         if (_news == null)
@@ -177,23 +219,22 @@ public class EntityDesignDataContext
         }
         foreach (t_Core_News n in _news)
         {
+            SqlParameter[] ps = UpdateParameters(n);
+            if (State(ps) == _loaded[n])
+            {
+                continue;
+            }
             SqlHelper.ExecuteNonQuery(CommandType.Text,
                 @"update t_core_news set channelid = @channelid::uuid, channel = @channel, title = @title, summary = @summary, picturepath = @picturepath,
                     newsurl = @newsurl, publishmode = @publishmode, rel_authorize = @rel_authorize, allowcomment = @allowcomment, newsbody = @newsbody,
                     source = @source, distchannel = @distchannel, priority = @priority, notifyapp = @notifyapp, newsdate = @newsdate,
-                    applystatus = @applystatus where id = @id",
-                new SqlParameter("@channelid", n.ChannelId), new SqlParameter("@channel", n.Channel), new SqlParameter("@title", n.Title),
-                new SqlParameter("@summary", n.Summary), new SqlParameter("@picturepath", n.PicturePath), new SqlParameter("@newsurl", n.NewsURL),
-                new SqlParameter("@publishmode", n.PublishMode), new SqlParameter("@rel_authorize", n.REL_Authorize),
-                new SqlParameter("@allowcomment", n.AllowComment), new SqlParameter("@newsbody", n.newsBody), new SqlParameter("@source", n.Source),
-                new SqlParameter("@distchannel", n.DistChannel), new SqlParameter("@priority", n.Priority), new SqlParameter("@notifyapp", n.NotifyApp),
-                new SqlParameter("@newsdate", n.NewsDate ?? DateTime.Now), new SqlParameter("@applystatus", n.ApplyStatus), new SqlParameter("@id", n.ID));
+                    applystatus = @applystatus where id = @id", ps);
         }
     }
 }
 
 /// <summary>
-/// 本次请求中待提交的新闻数据：ExecTran 插入新建的新闻，提交每个数据上下文的修改
+/// 本次请求中待提交的新闻数据：ExecTran 插入新建的新闻，提交每个数据上下文的修改，再插入新闻新添的附件
 /// </summary>
 public class ReceiveManager
 {
@@ -223,5 +264,6 @@ public class ReceiveManager
         {
             edc.SubmitChanges();
         }
+        News.ForEach(EntityDesignDataContext.InsertAttachments);
     }
 }

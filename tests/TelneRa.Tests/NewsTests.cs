@@ -89,9 +89,11 @@ namespace TelneRa.Tests
         {
             string title = SiteClient.Unique("新闻"), comment = SiteClient.Unique("评论");
             var id = AddNews(title, "已审核");
+            SiteClient.Scalar("insert into t_core_newsattachment (documentid, newsid, attachmenttype, title) values (gen_random_uuid(), @id, 'txt', 'notes.txt')", ("id", id));
             var client = SiteClient.SignedIn();
             var page = client.Get("cms/news/news_entity_info.aspx?info=" + id);
             Assert.Contains(title, page.Html);
+            Assert.Contains("notes.txt", page.Html);
             Assert.Contains("正文内容", page.Html);
             Assert.Contains("请填写评论内容", client.Post(page, null, page.FieldName("btn_comment")).Html);
             page = client.Post(page, new Dictionary<string, string> { { page.FieldName("txt_body"), comment } }, page.FieldName("btn_comment"));

@@ -81,6 +81,7 @@ namespace TelneRa.UI.cms.news
             }
             rpt_attach.DataSource = attachments;
             rpt_attach.DataBind();
+            rpt_attach.Visible = attachments.Count > 0;
 
             // 标签
             StringBuilder tags = new StringBuilder();
