@@ -1,6 +1,6 @@
 -- TelneRa news tags, SQL Server (T-SQL, plainest form); not PostgreSQL: tools/start.sh does not apply this file.
 -- The news editor (044_ASP news_entity_edit.aspx.cs) calls these procedures on the connection string NewsSqlServer of
--- web.config; run this file in the database it names. No SQL Server runs on these machines.
+-- web.config; run this file in the database it names.
 create table t_Core_NewsTag (TagId int identity primary key, TagNumber nvarchar(50), TagName nvarchar(100) not null);
 create table t_Core_NewsTagRelation (
   RelationId int identity primary key, ObjectId int not null, TagId int not null references t_Core_NewsTag(TagId));

@@ -1,5 +1,5 @@
-// Stand-in for Telerik.Web.UI (commercial, served by no registry): rotator, captcha, binary image, slider, and the
-// namespaces the pages name in using lines only.
+// Stand-in for Telerik.Web.UI (commercial, served by no registry): the slider, and the namespaces the pages name in
+// using lines only.
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
