@@ -711,7 +711,7 @@ public class common_workflow_chosen_user_dialog_aspx : TelneRa.UI.common.workflo
         @__ctrl = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
         global::Telerik.Web.UI.GridItem Container;
         Container = ((global::Telerik.Web.UI.GridItem)(@__ctrl.BindingContainer));
-        @__ctrl.SetDataBoundString(0, global::System.Web.HttpUtility.JavaScriptStringEncode(System.Convert.ToString(this.Eval("MyContact.FullName"), global::System.Globalization.CultureInfo.CurrentCulture)));
+        @__ctrl.SetDataBoundString(0, global::System.Web.HttpUtility.HtmlAttributeEncode(global::System.Web.HttpUtility.JavaScriptStringEncode(System.Convert.ToString(this.Eval("MyContact.FullName"), global::System.Globalization.CultureInfo.CurrentCulture))));
         @__ctrl.SetDataBoundString(1, System.Convert.ToString(this.Eval("UniqueID"), global::System.Globalization.CultureInfo.CurrentCulture));
     }
 
