@@ -114,7 +114,7 @@ namespace ASP {
             // ToString on the evaluated title throws NullReferenceException when Definition.Title
             // is null, so every row needs a non-null title. The 30 is passed to SubString to bound
             // the displayed length.
-            @__ctrl.SetDataBoundString(1, System.Convert.ToString(TelneRa.UI.utility.StringHelper.SubString(this.Eval("Definition.Title").ToString(), 30), System.Globalization.CultureInfo.CurrentCulture));
+            @__ctrl.SetDataBoundString(1, System.Convert.ToString(System.Web.HttpUtility.HtmlEncode(TelneRa.UI.utility.StringHelper.SubString(this.Eval("Definition.Title").ToString(), 30)), System.Globalization.CultureInfo.CurrentCulture));
 
             #line default
             #line hidden
