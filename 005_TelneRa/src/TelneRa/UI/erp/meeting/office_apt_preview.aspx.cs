@@ -113,7 +113,7 @@ namespace TelneRa.UI.erp.meeting
                 }
                 else
                 {
-                    lbl_comment.Text = dt.Rows[0]["APT_COMMENT"].ToString();
+                    lbl_comment.Text = HttpUtility.HtmlEncode(dt.Rows[0]["APT_COMMENT"].ToString());
                 }
 
             }
