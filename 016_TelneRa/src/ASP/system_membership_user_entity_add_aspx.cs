@@ -636,7 +636,7 @@ namespace ASP {
             @__w.Write(this.txt_email.ClientID);
             @__w.Write("\').val();\r\n            if (!mail && mail.length <= 0) {\r\n                isValid = false;\r\n                $(\'#");
             @__w.Write(this.txt_email.ClientID);
-            @__w.Write("\').addClass(\'error\');\r\n                $(\'#msg_email\').html(\'电子邮件不能为空\').show();\r\n            }\r\n            else {\r\n                isValid = isValidEmailAddress(mail);\r\n                if (isValid) {\r\n                    $(\'#");
+            @__w.Write("\').addClass(\'error\');\r\n                $(\'#msg_email\').html(\'电子邮件不能为空\').show();\r\n            }\r\n            else {\r\n                var mailValid = isValidEmailAddress(mail);\r\n                isValid = isValid && mailValid;\r\n                if (mailValid) {\r\n                    $(\'#");
             @__w.Write(this.txt_email.ClientID);
             @__w.Write("\').removeClass(\'error\');\r\n                    $(\'#msg_email\').html(\'\').hide();\r\n                }\r\n                else {\r\n                    $(\'#");
             @__w.Write(this.txt_email.ClientID);
