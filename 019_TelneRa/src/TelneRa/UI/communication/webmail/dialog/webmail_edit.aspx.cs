@@ -140,7 +140,7 @@ namespace TelneRa.UI.communication.webmail.dialog
                 case "Edit":
                     if (args.Length > 1)
                     {
-                        var files = args[2].Split(';');
+                        var files = (args.Length > 2 ? args[2] : string.Empty).Split(';');
 						var document = new XDocument(
 							new XElement("document",
 								new XElement("action", args[0]),
