@@ -37,7 +37,7 @@ namespace TelneRa.UI.communication.webmail.dialog
                     cbb_address.DataBind();
                     communication_emailaccount defaultaccount = (from entity in webmail_entities.CommunicationWebmailAccount
                                                                  where entity.User == this.CurrentUser && entity.Default == true
-                                                                 select entity).First();
+                                                                 select entity).FirstOrDefault();
                     //判断权限
                     if (Entities<communication_webmail_permission_grantall>.Instance.AsQueryable<communication_webmail_permission_grantall>().Where(entity => entity.SecurityUser == this.CurrentUser || entity.Group == this.CurrentGroup).Any())
                     {
@@ -54,7 +54,7 @@ namespace TelneRa.UI.communication.webmail.dialog
                             communication_webmail_permission permission = Entities<communication_webmail_permission>.Instance.AsQueryable<communication_webmail_permission>().Where(entity => entity.AddressBook == current_receiver.UniqueID).First();
                             if (permission.Permission == Data.Permission.ReadAndWrite)
                             {
-                                cbb_address.DataSource = from entity in webmail_entities.CommunicationWebmailAccount where entity.Confrim == 1 && entity.Default == true orderby entity.CreationTime descending select entity;
+                                cbb_address.DataSource = from entity in webmail_entities.CommunicationWebmailAccount where entity.Confrim == 1 && entity.UniqueID == permission.EmailAccount orderby entity.CreationTime descending select entity;
                                 cbb_address.DataTextField = "Address";
                                 cbb_address.DataValueField = "UniqueID";
                                 cbb_address.DataBind();
