@@ -195,7 +195,7 @@ namespace ASP
             cbb_enginee.Width = Unit.Pixel(70);
             cbb_enginee.AllowCustomText = true;
             AddItems(cbb_enginee, "1.0L", "1.4L", "1.4T", "1.6L", "1.8L");
-            cbb_enginee.Items.Add(new RadComboBoxItem("1.8T", "1.6T"));
+            cbb_enginee.Items.Add(new RadComboBoxItem("1.8T", "1.8T"));
             AddItems(cbb_enginee, "2.0L", "2.0T", "2.4L", "2.4T", "3.0L", "4.0L");
             form1.Controls.Add(cbb_enginee);
 
