@@ -571,11 +571,11 @@ namespace ASP
             @__ctrl.SetDataBoundString(3, global::System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(this.Eval("Vehicle.Engine"), global::System.Globalization.CultureInfo.CurrentCulture)));
             @__ctrl.SetDataBoundString(4, global::System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(this.Eval("Vehicle.Mode"), global::System.Globalization.CultureInfo.CurrentCulture)));
             @__ctrl.SetDataBoundString(5, global::System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(this.Eval("Vehicle.Level"), global::System.Globalization.CultureInfo.CurrentCulture)));
-            // Slots 6 to 8 go through FormatHealthState, FormatSummary or straight Eval with no
-            // encoding here, so their text is written into the cell as given.
+            // Slots 6 and 7 go through FormatHealthState or FormatSummary with no encoding here,
+            // so their text is written into the cell as given.
             @__ctrl.SetDataBoundString(6, System.Convert.ToString(this.FormatHealthState(this.Eval("Vehicle.HealthStatus")), global::System.Globalization.CultureInfo.CurrentCulture));
             @__ctrl.SetDataBoundString(7, System.Convert.ToString(this.FormatSummary(this.Eval("Vehicle.License")), global::System.Globalization.CultureInfo.CurrentCulture));
-            @__ctrl.SetDataBoundString(8, System.Convert.ToString(this.Eval("Vehicle.Summary"), global::System.Globalization.CultureInfo.CurrentCulture));
+            @__ctrl.SetDataBoundString(8, global::System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(this.Eval("Vehicle.Summary"), global::System.Globalization.CultureInfo.CurrentCulture)));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
