@@ -98,7 +98,7 @@ namespace TelneRa.UI.erp.vehicle
                 lbl_members.Text = Server.HtmlEncode(enti_ret.APT_MEMBER);
                 lbl_driver.Text = Server.HtmlEncode(enti_ret.APT_DRIVER);
                 lbl_summary.Text = Server.HtmlEncode(enti_ret.APT_SUMMARY);
-                lbl_comment.Text = enti_ret.APT_COMMENT;
+                lbl_comment.Text = Server.HtmlEncode(enti_ret.APT_COMMENT);
                 txt_comment.Text = "";
                 if(enti_ret.VC_PHOTO != null)
                 {
