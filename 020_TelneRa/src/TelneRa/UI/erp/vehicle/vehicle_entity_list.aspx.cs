@@ -44,7 +44,7 @@ namespace TelneRa.UI.erp.vehicle
                 source_db = source_db.OrderByDescending( p => p.RowTime );
 
                 // 载入数据
-                dgv_vehicle.DataSource = from c in source_db.ToList()
+                dgv_vehicle.DataSource = (from c in source_db.ToList()
                                          select new
                                          {
                                              // These property names must match the Eval names in
@@ -65,7 +65,7 @@ namespace TelneRa.UI.erp.vehicle
                                              AuthorizationState = c.AuthorizationState,
                                              user_unique_id = c.user_unique_id,
                                              switch_data = from p in c.member_vehicle_state where p.IsCurrect == true select new{ switch_id = p.UniqueID, switch_unique_id = p.switch_unique_id } ,
-                                         };
+                                         }).ToList();
             }
         }
 
