@@ -26,10 +26,10 @@ namespace TelneRa.UI.workflow
             {
                 dgv_list.MasterTableView.SortExpressions.Clear();
                 dgv_list.MasterTableView.GroupByExpressions.Clear();
-                // PageCount is read before Rebind, so it reflects the previous data; after adding
-                // a row that starts a new page, the jump lands on the old last page. With 15 rows
-                // per page and 30 rows before the add, index 1 is chosen while the new row is on
-                // index 2.
+                // PageCount is read after a first Rebind, so it reflects the current data; after adding
+                // a row that starts a new page, the jump lands on that new last page. With 15 rows
+                // per page and 31 rows after the add, index 2 is chosen, where the new row is.
+                dgv_list.Rebind();
                 dgv_list.MasterTableView.CurrentPageIndex = dgv_list.MasterTableView.PageCount - 1;
                 dgv_list.Rebind();
             }
