@@ -111,7 +111,7 @@ namespace TelneRa.UI.cms.notice
             Boolean locationMin = String.Equals(Request.QueryString["LocationMin"], Boolean.TrueString, StringComparison.OrdinalIgnoreCase);
             String ClientScript = String.Format(
                 @"<script type=""text/javascript"">
-                    function f() {{  OpenEdit({0}, {1}, {2}); Sys.Application.remove_load(f); }};
+                    function f() {{  OpenEdit({0}, {1}, {2}, {3}); Sys.Application.remove_load(f); }};
                     Sys.Application.add_load(f);
                  </script>"
                   , locationMin ? "true" : "false", FormID, ID , status? "true": "false");//Request.QueryString["LocationMin"]指明是否执行完成自动刷新选血窗体父窗口。
