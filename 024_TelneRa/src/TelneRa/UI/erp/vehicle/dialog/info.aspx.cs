@@ -33,7 +33,7 @@ namespace TelneRa.UI.erp.vehicle.dialog
           // an error. Every join is LEFT so the booking row still loads when the car or an
           // employee is gone. Columns b.* and e.* read the same car table, and lbl_driver uses the
           // f.FullName column taken from the booking's own driver.
-          string strSQL = @"SELECT a.*,c.FullName AS is_chk_name,d.FullName AS ins_user_name,
+          string strSQL = @"SELECT a.*,c.FullName AS is_chk_name,d.FullName AS ins_user_fullname,
                                a.ins_date,b.car_no,b.brand_type,b.brand_type,
                                emp.FullName as make_empname,isnull(datediff(minute,use_time_s,use_time_e),0) as usetime, 
                                ( select dept.DeptName from dbo.view_DeptAndEmee as dept where dept.LoginName = a.ins_user_name ) as ins_user_dept, 
@@ -65,11 +65,14 @@ namespace TelneRa.UI.erp.vehicle.dialog
                    lbl_engine.Text = Server.HtmlEncode(dr1["engine_num"].ToString());
                    lbl_mode.Text = Server.HtmlEncode(dr1["vehicle_level"].ToString());
                    lbl_level.Text = Server.HtmlEncode(dr1["vehicle_car_time"].ToString())+"年";
-                   double health = Convert.ToDouble(dr1["health_level"]) / 10;
-                   lbl_health.Text = health.ToString() + "级";
+                   if (dr1["health_level"] != DBNull.Value)
+                   {
+                       double health = Convert.ToDouble(dr1["health_level"]) / 10;
+                       lbl_health.Text = health.ToString() + "级";
+                   }
                    lbl_desc.Text = Server.HtmlEncode(dr1["remark"].ToString());
                    htm_status.Text = ShowAptStatus(dr1["status"].ToString(), dr1["is_chk_name"].ToString());
-                   lbl_name.Text = Server.HtmlEncode(dr1["ins_user_name"].ToString());
+                   lbl_name.Text = Server.HtmlEncode(dr1["ins_user_fullname"].ToString());
                    // The slash separates department from the role label that follows it.
                    lbl_dept.Text = Server.HtmlEncode(dr1["ins_user_dept"].ToString()) + "/";
                    lbl_role.Text = Server.HtmlEncode(dr1["ins_user_role"].ToString());
