@@ -381,7 +381,7 @@ namespace ASP {
                 var type = ""user"";
                 var title = ""邮箱管理"";
                 var url = ""webmail_account.aspx?model=selecttemp"";
-                var ss = ""userName="" + encodeURIComponent($(""#txt_name"").val()) + ""&"" + ""Address="" + $(""#txt_address"").val() + ""&"" +""Pwd=""+ $(""#txt_pwd"").val() + ""&"" +""Smtp=""+ $(""#chk_stmp"").attr(""checked"") + ""&"" + ""Ssl="" + $(""#chk_ssl"").attr(""checked"");
+                var ss = ""userName="" + encodeURIComponent($(""#txt_name"").val()) + ""&"" + ""Address="" + encodeURIComponent($(""#txt_address"").val()) + ""&"" +""Pwd=""+ encodeURIComponent($(""#txt_pwd"").val()) + ""&"" +""Smtp=""+ $(""#chk_stmp"").attr(""checked"") + ""&"" + ""Ssl="" + $(""#chk_ssl"").attr(""checked"");
                 win_parent.BrowserWindow.callback_page(type, url + ""&key="" + key + ""&ts="" + $.now() + ""&"" + ss);
                 set_cancel();
                 }else{
