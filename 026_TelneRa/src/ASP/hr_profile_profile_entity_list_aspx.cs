@@ -611,7 +611,7 @@ namespace ASP {
             // The English name is appended in parentheses only when it is non-empty, so a row with
             // NameCN "Wang" and NameEN "Tom" reads "Wang(Tom)", while an empty NameEN adds
             // nothing.
-            @__ctrl.SetDataBoundString(1, global::System.Convert.ToString(((global::System.String.IsNullOrEmpty(this.Eval("NameEN").ToString()) == true) ? "" : string.Format("({0})", this.Eval("NameEN"))), global::System.Globalization.CultureInfo.CurrentCulture));
+            @__ctrl.SetDataBoundString(1, global::System.Convert.ToString(((global::System.String.IsNullOrEmpty(global::System.Convert.ToString(this.Eval("NameEN"))) == true) ? "" : string.Format("({0})", this.Eval("NameEN"))), global::System.Globalization.CultureInfo.CurrentCulture));
             // Sex is turned into display text by FormatUserSex, which lives in the base page
             // class.
             @__ctrl.SetDataBoundString(2, global::System.Convert.ToString(this.FormatUserSex(this.Eval("Sex")), global::System.Globalization.CultureInfo.CurrentCulture));
@@ -739,7 +739,7 @@ namespace ASP {
             Container = ((global::Telerik.Web.UI.GridItem)(@__ctrl.BindingContainer));
             // An empty phone number is replaced by "未设定", while the e-mail on the next line is
             // printed as bound with no placeholder.
-            @__ctrl.SetDataBoundString(0, global::System.Convert.ToString(((global::System.String.IsNullOrEmpty(this.Eval("Telphone").ToString()) == true) ? "未设定" : this.Eval("Telphone").ToString()), global::System.Globalization.CultureInfo.CurrentCulture));
+            @__ctrl.SetDataBoundString(0, global::System.Convert.ToString(((global::System.String.IsNullOrEmpty(global::System.Convert.ToString(this.Eval("Telphone"))) == true) ? "未设定" : this.Eval("Telphone").ToString()), global::System.Globalization.CultureInfo.CurrentCulture));
             @__ctrl.SetDataBoundString(1, global::System.Convert.ToString(this.Eval("EMail"), global::System.Globalization.CultureInfo.CurrentCulture));
         }
         
