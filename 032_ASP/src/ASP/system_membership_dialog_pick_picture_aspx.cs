@@ -343,7 +343,7 @@ namespace ASP {
             System.Web.UI.HtmlControls.HtmlGenericControl __ctrl;
             __ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
             this.pnl_content = __ctrl;
-            ((global::System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("class", "Themes_<%= ClientUser.Themes%>");
+            __ctrl.PreRender += delegate(object sender, System.EventArgs e) { ((global::System.Web.UI.IAttributeAccessor)(this.pnl_content)).SetAttribute("class", "Themes_" + ClientUser.Themes); };
             __ctrl.ID = "pnl_content";
             global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(7918, 264, true));
