@@ -456,7 +456,7 @@ namespace ASP {
             this.btn_size = @__ctrl;
             @__ctrl.HRef = "#";
             @__ctrl.ID = "btn_size";
-            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("onclick", "return add_enum(\'brand\',\'资产增加类型：\',\'添加资产增加类型\');");
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("onclick", "return add_enum(\'size\',\'资产增加类型：\',\'添加资产增加类型\');");
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("添加资产增加类型"));
             return @__ctrl;
