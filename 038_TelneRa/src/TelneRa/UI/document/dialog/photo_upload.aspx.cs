@@ -30,6 +30,8 @@ namespace TelneRa.UI.document.dialog
                 this.Session["server_path"] = null;
 
                 this.Session["upload_log_info"] = null;
+
+                this.Session["upload_results"] = null;
             }
         }
 
