@@ -33,10 +33,10 @@ namespace TelneRa.UI.project
                     break;
                 case "close":
                     {
-                        // Writes an inline script into the response, so it runs only when the
-                        // browser executes returned markup; it reopens the 'rw_detail' window and
+                        // Registers a script with the ajax manager so it runs after the ajax
+                        // response is applied; it reopens the 'rw_detail' window and
                         // then calls set_cancel to close this form.
-                        this.Response.Write("<script>window.radopen(null, 'rw_detail'); set_cancel();</script>");
+                        RadAjaxManager.GetCurrent(this.Page).ResponseScripts.Add("window.radopen(null, 'rw_detail'); set_cancel();");
                         break;
                     }
             }
