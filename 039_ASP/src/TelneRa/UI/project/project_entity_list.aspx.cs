@@ -33,7 +33,7 @@ namespace TelneRa.UI.project
                         if (IsManager)
                         {
 
-                            if (status == TelneRa.Entity.Status.Project.Deleted)
+                            if (status != TelneRa.Entity.Status.Project.Deleted && status != TelneRa.Entity.Status.Project.Canceled)
                             {
                                 Response.Redirect("project_entity_list.aspx");
                             }
@@ -131,7 +131,14 @@ namespace TelneRa.UI.project
             {
                 string[] param_list = param.Split('_');
                 EntityManager cem = new EntityManager();
-                cem.Project_ChangeStatus(param_list[1], "Canceled");
+                if (IsManager)
+                {
+                    cem.Project_ChangeStatus(param_list[1], "Canceled");
+                }
+                else
+                {
+                    RadAjaxManager1.Alert("当前操作要求系统管理员权限。");
+                }
 
                 dgv_list.Rebind();
             }
@@ -140,7 +147,14 @@ namespace TelneRa.UI.project
             {
                 string[] param_list = param.Split('_');
                 EntityManager cem = new EntityManager();
-                cem.Project_ChangeStatus(param_list[1], "Active");
+                if (IsManager)
+                {
+                    cem.Project_ChangeStatus(param_list[1], "Active");
+                }
+                else
+                {
+                    RadAjaxManager1.Alert("当前操作要求系统管理员权限。");
+                }
                 dgv_list.Rebind();
             }
 
@@ -148,7 +162,14 @@ namespace TelneRa.UI.project
             {
                 string[] param_list = param.Split('_');
                 EntityManager cem = new EntityManager();
-                cem.Project_ChangeStatus(param_list[1], "Completed");
+                if (IsManager)
+                {
+                    cem.Project_ChangeStatus(param_list[1], "Completed");
+                }
+                else
+                {
+                    RadAjaxManager1.Alert("当前操作要求系统管理员权限。");
+                }
                 dgv_list.Rebind();
             }
 
@@ -156,7 +177,14 @@ namespace TelneRa.UI.project
             {
                 string[] param_list = param.Split('_');
                 EntityManager cem = new EntityManager();
-                cem.Project_ChangeStatus(param_list[1], "Suspended");
+                if (IsManager)
+                {
+                    cem.Project_ChangeStatus(param_list[1], "Suspended");
+                }
+                else
+                {
+                    RadAjaxManager1.Alert("当前操作要求系统管理员权限。");
+                }
                 dgv_list.Rebind();
             }
 

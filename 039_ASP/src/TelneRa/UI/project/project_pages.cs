@@ -58,7 +58,7 @@ namespace TelneRa.UI.project
 
     public partial class project_entity_list
     {
-        /// <summary>系统管理员可删除、暂停、完结与还原项目</summary>
+        /// <summary>系统管理员可删除、取消、暂停、完结与还原项目</summary>
         protected bool IsManager
         {
             get { return ClientUser.IsAdmin; }
