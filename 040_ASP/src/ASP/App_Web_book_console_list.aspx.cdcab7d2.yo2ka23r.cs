@@ -490,7 +490,7 @@ namespace ASP {
             // The stored picture path is prefixed with "../../", so it is resolved two folders
             // above this page's folder.
             @__ctrl.SetDataBoundString(0, System.Convert.ToString(this.Eval("Picture"), System.Globalization.CultureInfo.CurrentCulture));
-            @__ctrl.SetDataBoundString(1, System.Convert.ToString(this.Eval("Title"), System.Globalization.CultureInfo.CurrentCulture));
+            @__ctrl.SetDataBoundString(1, HttpUtility.HtmlEncode(System.Convert.ToString(this.Eval("Title"), System.Globalization.CultureInfo.CurrentCulture)));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -549,13 +549,13 @@ namespace ASP {
             @__ctrl = ((System.Web.UI.DataBoundLiteralControl)(sender));
             Telerik.Web.UI.GridItem Container;
             Container = ((Telerik.Web.UI.GridItem)(@__ctrl.BindingContainer));
-            @__ctrl.SetDataBoundString(0, System.Convert.ToString(this.Eval("Title"), System.Globalization.CultureInfo.CurrentCulture));
-            @__ctrl.SetDataBoundString(1, System.Convert.ToString(this.Eval("AuthorName"), System.Globalization.CultureInfo.CurrentCulture));
+            @__ctrl.SetDataBoundString(0, HttpUtility.HtmlEncode(System.Convert.ToString(this.Eval("Title"), System.Globalization.CultureInfo.CurrentCulture)));
+            @__ctrl.SetDataBoundString(1, HttpUtility.HtmlEncode(System.Convert.ToString(this.Eval("AuthorName"), System.Globalization.CultureInfo.CurrentCulture)));
             // Convert.ToDateTime returns DateTime.MinValue for null but throws for DBNull.
             // ToLongDateString formats with the thread's current culture, not the grid's fixed
             // culture.
             @__ctrl.SetDataBoundString(2, System.Convert.ToString(System.Convert.ToDateTime(this.Eval("PublishDate")).ToLongDateString(), System.Globalization.CultureInfo.CurrentCulture));
-            @__ctrl.SetDataBoundString(3, System.Convert.ToString(this.Eval("Publisher"), System.Globalization.CultureInfo.CurrentCulture));
+            @__ctrl.SetDataBoundString(3, HttpUtility.HtmlEncode(System.Convert.ToString(this.Eval("Publisher"), System.Globalization.CultureInfo.CurrentCulture)));
             @__ctrl.SetDataBoundString(4, System.Convert.ToString(this.Eval("PageCount"), System.Globalization.CultureInfo.CurrentCulture));
             @__ctrl.SetDataBoundString(5, System.Convert.ToString(this.Eval("ISBN"), System.Globalization.CultureInfo.CurrentCulture));
         }
