@@ -16,14 +16,19 @@ namespace TelneRa.UI.hr.attendance
     public partial class btrip_entity_list : Telerik.Web.UI.RadAjaxPage, IRequiresSessionState
     {
         #region 页面加载
-        protected void Page_Load(object sender, EventArgs e)
+        protected void Page_PreInit(object sender, EventArgs e)
         {
             // Branch处理
             if (!this.IsMultiContainer)
             {
                 this.MasterPageFile = "~/skin/hra_template/site.master";
             }
-            else { this.pnl_folder.Visible = false; }
+        }
+
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            // Branch处理
+            if (this.IsMultiContainer) { this.pnl_folder.Visible = false; }
             this.MetaTitle = "员工出差审核";
 
             if (!this.IsAjaxRequest)
@@ -89,7 +94,7 @@ namespace TelneRa.UI.hr.attendance
             if (member.Count != 0) {
                 foreach (Object item in member)
                 {
-                    strMember += item + ",";
+                    strMember += "'" + Convert.ToString(item).Replace("'", "''") + "',";
                 }
                 strMember = strMember.Substring(0, strMember.LastIndexOf(","));
             }
@@ -120,7 +125,14 @@ namespace TelneRa.UI.hr.attendance
                 //查看本部门申请者下的自己能审批的出差申请
                 else
                 {
-                    strWhere += " and author in (" + strMember + ") ";
+                    if (member.Count != 0)
+                    {
+                        strWhere += " and author in (" + strMember + ") ";
+                    }
+                    else
+                    {
+                        strWhere += " and 1 = 0 ";
+                    }
                     strWhere += " and next_auditor = '" + Convert.ToString(this.CurrentUser.Code).Replace("'", "''") + "'";
                 }
 
