@@ -359,7 +359,7 @@ public partial class news_entity_edit : AuthorizationPage
                 //设置新闻评论方式
                 data.AllowComment = FormatConvert.ToBoolean(cbb_comment.SelectedValue);
                 //设置新闻内容
-                data.newsBody = HttpUtility.UrlDecode(txt_body.Content,Encoding.Default);
+                data.newsBody = txt_body.Content;
                 //设置新闻来源
                 data.Source = txt_from.Text;
                 //热门新闻
@@ -401,7 +401,7 @@ public partial class news_entity_edit : AuthorizationPage
                     }
                 }
                 //创建新闻附件
-                string[] attach = FormatConvert.ToStr(e.Argument).Split('_')[2].Split(';');
+                string[] attach = FormatConvert.ToStr(e.Argument).Split(new char[] { '_' }, 3)[2].Split(';');
                 if (attach.Length > 1)
                 {
                     for (int i = 0; i < attach.Length - 1; i++)
@@ -678,7 +678,7 @@ public partial class news_entity_edit : AuthorizationPage
                         }
                     }
                     //创建新闻附件
-                    string[] attach = FormatConvert.ToStr(e.Argument).Split('_')[2].Split(';');
+                    string[] attach = FormatConvert.ToStr(e.Argument).Split(new char[] { '_' }, 3)[2].Split(';');
                     if (attach.Length > 1)
                     {
                         for (int i = 0; i < attach.Length - 1; i++)
