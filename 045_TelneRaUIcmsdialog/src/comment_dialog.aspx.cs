@@ -56,11 +56,11 @@ namespace TelneRa.UI.cms.dialog
             paramList.Add(activityParam);
             DBParam bodyParam = helper.MakeInParam("@BODY", content, DbType.String);
             paramList.Add(bodyParam);
-            DBParam userIdParam = helper.MakeInParam(string.Empty, base.ClientUser.UserId, DbType.String);
+            DBParam userIdParam = helper.MakeInParam("@USERID", base.ClientUser.UserId, DbType.String);
             paramList.Add(userIdParam);
-            DBParam trueNameParam = helper.MakeInParam(string.Empty, base.ClientUser.TrueName, DbType.String);
+            DBParam trueNameParam = helper.MakeInParam("@TRUENAME", base.ClientUser.TrueName, DbType.String);
             paramList.Add(trueNameParam);
-            DBParam sequenceNameParam = helper.MakeInParam(string.Empty, base.ClientUser.SequenceName, DbType.String);
+            DBParam sequenceNameParam = helper.MakeInParam("@SEQUENCENAME", base.ClientUser.SequenceName, DbType.String);
             paramList.Add(sequenceNameParam);
             DBParam appContentParam = helper.MakeInParam("@APPCONTENT", appCotent, DbType.String);
             paramList.Add(appContentParam);
