@@ -61,12 +61,13 @@ namespace TelneRa.Tests
             Assert.Contains(title, client.Get("erp/meeting/office_apt_list.aspx").Html);
             var uuid = (string)SiteClient.Scalar("select uuid from office_apt where title = @t", ("t", title));
             var exam = client.Get("erp/meeting/office_apt_exam.aspx?uuid=" + uuid);
-            Assert.Contains("审批通过", client.Ajax(exam, "Edit_0_" + uuid, new Dictionary<string, string> { { "txt_comment", "同意" } }).Html);
+            Assert.Contains("审批通过", client.Ajax(exam, "Edit_0_" + uuid, new Dictionary<string, string> { { "txt_comment", "同意，请带<季度报表>" } }).Html);
             Assert.Contains("已审批或不存在", client.Ajax(exam, "Edit_1_" + uuid).Html);
             Assert.Contains(title, client.Ajax(client.Get("erp/meeting/office_apt_list.aspx"), "go_published").Html);
             Assert.Contains(title, client.Post(client.Get("erp/meeting/office_apt_list.aspx"), null, "tree_folder", "go_published").Html);
             var preview = client.Get("erp/meeting/office_apt_preview.aspx?id=" + uuid).Html;
             Assert.Contains("已通过", preview);
+            Assert.DoesNotContain("<季度报表>", preview);
             Assert.Contains(title, preview);
         }
     }

@@ -48,6 +48,9 @@ namespace TelneRa.Tests
         {
             var client = SiteClient.SignedIn();
             string title = SiteClient.Unique("项目"), key = AddProject(client, title);
+            var user = SiteClient.NewUser(out _);
+            Assert.Contains("当前操作要求系统管理员权限", user.Ajax(user.Get("project/project_entity_list.aspx?Status=Active"), "Suspend_" + key).Html);
+            Assert.Equal("Active", SiteClient.Scalar("select status from project_entity where title = @t", ("t", title)));
             client.Ajax(client.Get("project/project_entity_list.aspx?Status=Active"), "Suspend_" + key);
             Assert.Equal("Suspended", SiteClient.Scalar("select status from project_entity where title = @t", ("t", title)));
             var edit = client.Get("project/project_entity_edit.aspx?projid=" + key);

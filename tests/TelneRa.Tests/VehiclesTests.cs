@@ -17,6 +17,10 @@ namespace TelneRa.Tests
             Assert.Contains(title, page.Html);
             Assert.Contains("帕萨特", page.Html);
             Assert.Contains("机场", page.Html);
+            string gone = SiteClient.Unique("车已删除");
+            aid = SiteClient.Scalar("insert into office_vehicle_apt(uuid, car_id, title, from_address, to_address, use_time_s, use_time_e, ins_user_name, status) values(gen_random_uuid()::text, -1, @t, '公司', '机场', '2099-01-02 09:00', '2099-01-02 12:00', 'admin', 1) returning id",
+                ("t", gone));
+            Assert.Contains(gone, SiteClient.SignedIn().Get("erp/vehicle/dialog/info.aspx?aid=" + aid).Html);
         }
 
         [Fact]

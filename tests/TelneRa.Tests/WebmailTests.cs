@@ -211,9 +211,11 @@ namespace TelneRa.Tests
             var admin = Admin();
             string subject = Deliver(Address, AdminAddress);
             admin.Get(Dir + "webmail_inbox_list.aspx");
-            var reply = admin.Get(Dir + "dialog/webmail_reply.aspx?key=" + Key(subject));
-            string to = System.Net.WebUtility.HtmlDecode(reply.FormFields()["cbx_to"]);
+            SiteClient.Scalar("update webmail_account set is_default = false where uniqueid::text = @k", ("k", AccountKey(AdminAddress)));
+            string to = System.Net.WebUtility.HtmlDecode(admin.Get(Dir + "dialog/webmail_reply.aspx?key=" + Key(subject)).FormFields()["cbx_to"]);
             Assert.Contains(Address, to);
+            SiteClient.Scalar("update webmail_account set is_default = true where uniqueid::text = @k", ("k", AccountKey(AdminAddress)));
+            var reply = admin.Get(Dir + "dialog/webmail_reply.aspx?key=" + Key(subject));
             Assert.Contains("邮件已发送", admin.Ajax(reply, "Create_0_", SiteClient.Fields("cbx_to", to)).Html);
             Assert.True(Arrived("回复: " + subject));
         }
