@@ -1,7 +1,7 @@
 #!/bin/bash
 # Starts TelneRa on http://127.0.0.1:$PORT/ : builds, makes the site folder, sets up PostgreSQL and serves the site
 # with fastcgi-mono-server4 behind nginx. Env (all optional): PORT (8080), FCGIPORT (9094), DB (telnera), RESET=1 (recreate
-# the database from db/*.sql), BUILDTAG (site), EXTRAPARTS (a part folder to add to the build), NOBUILD=1.
+# the database from db/*.sql), BUILDTAG (site), NOBUILD=1.
 set -e
 cd "$(dirname "$0")/.."
 ROOT=$PWD
@@ -12,7 +12,7 @@ mkdir -p "$RUN/tmp"
 
 # --- build
 if [ "$NOBUILD" != 1 ]; then
-  dotnet build TelneRa.csproj -nologo -v q -p:BuildTag=$BUILDTAG ${EXTRAPARTS:+-p:ExtraParts=$EXTRAPARTS} > "$RUN/build.log" 2>&1 \
+  dotnet build TelneRa.csproj -nologo -v q -p:BuildTag=$BUILDTAG > "$RUN/build.log" 2>&1 \
     || { grep -E 'error' "$RUN/build.log" | sort -u | head -40; echo "build failed"; exit 1; }
 fi
 
@@ -21,16 +21,12 @@ fi
 mkdir -p "$SITE"; rm -rf "$SITE/bin" "$SITE/web.config"; find "$SITE" \( -name '*.aspx' -o -name '*.ascx' -o -name '*.asmx' \) -delete
 mkdir -p "$SITE/bin"
 cp "$BIN"/*.dll "$SITE/bin/"
-parts=$(grep -oE 'Include="[0-9]{3}_[^/"]+' TelneRa.csproj | cut -d'"' -f2 | sort -u)
-[ -n "$EXTRAPARTS" ] && parts=$(printf "%s\n" $parts $EXTRAPARTS | sort -u)
 pages=""
-for p in $parts; do
-  # compiled page classes: ASP.<class> with its AppRelativeVirtualPath
-  for f in $(grep -rlE '(AppRelativeVirtualPath|PagePath|const string VirtualPath) = "~/' "$p" --include='*.cs'); do
-    pages="$pages
+# compiled page classes: ASP.<class> with its AppRelativeVirtualPath
+for f in $(grep -rlE '(AppRelativeVirtualPath|PagePath|const string VirtualPath) = "~/' src --include='*.cs'); do
+  pages="$pages
 $(awk '/ class @?[A-Za-z0-9_]+ *:/ { match($0, / class @?[A-Za-z0-9_]+/); c = substr($0, RSTART+7, RLENGTH-7); sub(/^@/, "", c) }
        /(AppRelativeVirtualPath|PagePath|const string VirtualPath) = "~\// { match($0, /"~\/[^"]+"/); print c " " substr($0, RSTART+3, RLENGTH-4) }' "$f")"
-  done
 done
 served=$(echo "$pages" | awk 'NF==2 {print $2}')
 place_markup() { # file vpath
@@ -38,10 +34,10 @@ place_markup() { # file vpath
   mkdir -p "$SITE/$(dirname "$2")"
   sed -E 's/CodeFile="[^"]*"//' "$1" > "$SITE/$2"
 }
-for f in $(find src $parts -name '*.aspx' -o -name '*.ascx' -o -name '*.asmx' 2>/dev/null); do
+for f in $(find src -name '*.aspx' -o -name '*.ascx' -o -name '*.asmx'); do
   case "$f" in
     *.asmx) place_markup "$f" "$(basename "$f")"; continue ;;
-    src/*) place_markup "$f" "${f#src/TelneRa/UI/}"; continue ;;
+    src/TelneRa/UI/*) place_markup "$f" "${f#src/TelneRa/UI/}"; continue ;;
   esac
   inh=$(grep -oE 'Inherits="[^"]+"' "$f" | head -1 | cut -d'"' -f2)
   ext=${f##*.}
