@@ -131,14 +131,7 @@ namespace TelneRa.UI.project
             {
                 string[] param_list = param.Split('_');
                 EntityManager cem = new EntityManager();
-                if (IsManager)
-                {
-                    cem.Project_ChangeStatus(param_list[1], "Canceled");
-                }
-                else
-                {
-                    RadAjaxManager1.Alert("当前操作要求系统管理员权限。");
-                }
+                ChangeStatus(cem, param_list[1], "Canceled");
 
                 dgv_list.Rebind();
             }
@@ -147,14 +140,7 @@ namespace TelneRa.UI.project
             {
                 string[] param_list = param.Split('_');
                 EntityManager cem = new EntityManager();
-                if (IsManager)
-                {
-                    cem.Project_ChangeStatus(param_list[1], "Active");
-                }
-                else
-                {
-                    RadAjaxManager1.Alert("当前操作要求系统管理员权限。");
-                }
+                ChangeStatus(cem, param_list[1], "Active");
                 dgv_list.Rebind();
             }
 
@@ -162,14 +148,7 @@ namespace TelneRa.UI.project
             {
                 string[] param_list = param.Split('_');
                 EntityManager cem = new EntityManager();
-                if (IsManager)
-                {
-                    cem.Project_ChangeStatus(param_list[1], "Completed");
-                }
-                else
-                {
-                    RadAjaxManager1.Alert("当前操作要求系统管理员权限。");
-                }
+                ChangeStatus(cem, param_list[1], "Completed");
                 dgv_list.Rebind();
             }
 
@@ -177,14 +156,7 @@ namespace TelneRa.UI.project
             {
                 string[] param_list = param.Split('_');
                 EntityManager cem = new EntityManager();
-                if (IsManager)
-                {
-                    cem.Project_ChangeStatus(param_list[1], "Suspended");
-                }
-                else
-                {
-                    RadAjaxManager1.Alert("当前操作要求系统管理员权限。");
-                }
+                ChangeStatus(cem, param_list[1], "Suspended");
                 dgv_list.Rebind();
             }
 

@@ -63,6 +63,19 @@ namespace TelneRa.UI.project
         {
             get { return ClientUser.IsAdmin; }
         }
+
+        /// <summary>系统管理员改变项目状态；其他用户得到要求管理员权限的提示</summary>
+        private void ChangeStatus(EntityManager cem, string uniqueID, string status)
+        {
+            if (IsManager)
+            {
+                cem.Project_ChangeStatus(uniqueID, status);
+            }
+            else
+            {
+                RadAjaxManager1.Alert("当前操作要求系统管理员权限。");
+            }
+        }
     }
 
     /// <summary>项目控制台（~/project/project_console_list.aspx?Status=状态）：目录树按状态列出项目</summary>
