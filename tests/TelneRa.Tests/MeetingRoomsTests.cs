@@ -69,6 +69,9 @@ namespace TelneRa.Tests
             Assert.Contains("已通过", preview);
             Assert.DoesNotContain("<季度报表>", preview);
             Assert.Contains(title, preview);
+            Assert.Contains(title, client.Ajax(client.Get("erp/meeting/office_apt_list.aspx"), "All").Html);
+            client.SignIn("wangwu", "wangwu");
+            Assert.DoesNotContain(title, client.Ajax(client.Get("erp/meeting/office_apt_list.aspx"), "All").Html);
         }
     }
 }

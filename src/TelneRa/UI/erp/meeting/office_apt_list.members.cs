@@ -42,7 +42,8 @@ namespace TelneRa.UI.erp.meeting
         protected override void OnPreInit(EventArgs e)
         {
             ClientUser user = Session[PageBase.ClientUserKey] as ClientUser;
-            if (user != null && Request.Cookies["AeroUserInfo"] == null)
+            Request.Cookies.Remove("AeroUserInfo");
+            if (user != null)
             {
                 HttpCookie cookie = new HttpCookie("AeroUserInfo");
                 cookie["UserId"] = user.Id.ToString();
