@@ -31,6 +31,7 @@ namespace TelneRa.Tests
             Assert.Contains("保存成功", client.Post(edit, new Dictionary<string, string> { { "txt_title", a + "有限公司" }, { "cbb_author", "1" }, { "lbx_role$c", "0" }, { "btn_save", "保存" } }).Html);
             Assert.Equal(a + "有限公司", SiteClient.Scalar("select title from crm_client where id = @id", ("id", id)));
             Assert.Matches("name=\"lbx_role[$]c\" value=\"0\"[^>]*checked", client.Get("crm/clients/client_entity_edit.aspx?id=" + id).Html);
+            Assert.Matches("name=\"lbx_role[$]c\" value=\"0\"[^>]*checked", client.Ajax(client.Get("crm/clients/client_entity_edit.aspx?id=" + id), "").Html);
         }
 
         [Fact]
