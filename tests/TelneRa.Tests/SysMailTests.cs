@@ -20,6 +20,8 @@ namespace TelneRa.Tests
 
         static string MailId(string subject) => Convert.ToString(SiteClient.Scalar("select uniqueid from sys_mail where subject = @s", ("s", subject)));
 
+        static string DraftId(WebPage page) => Regex.Match(System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(page.FormFields()["__VIEWSTATE"])), "[0-9a-f]{8}(-[0-9a-f]{4}){3}-[0-9a-f]{12}").Value;
+
         [Fact]
         public void SentMailShowsInRecipientsInboxAndSendersOutbox()
         {
@@ -58,6 +60,16 @@ namespace TelneRa.Tests
             Assert.Contains("邮件已发送", admin.Ajax(edit, "Create_0_", new Dictionary<string, string> { { "txt_title", subject + "v2" } }).Html);
             Assert.Contains(subject + "v2", SiteClient.SignedIn("wangwu", "wangwu").Get(Dir + "sysmail_inbox_list.aspx").Html);
             Assert.DoesNotContain(subject, admin.Get(Dir + "sysmail_drafts_list.aspx").Html);
+        }
+
+        [Fact]
+        public void ComposePageKeepsItsDraftIdOnPostback()
+        {
+            var admin = SiteClient.SignedIn();
+            var page = admin.Get(Dir + "sysmail_edit.aspx");
+            string id = DraftId(page);
+            Assert.NotEqual("", id);
+            Assert.Equal(id, DraftId(admin.Post(page)));
         }
 
         [Fact]

@@ -27,6 +27,7 @@ namespace TelneRa.UI.communication.sysmail
             {
                 Document doc = sysmail_base.bll.CreateDocument(ClientUser.PartyID);
                 ViewState["DocID"] = doc.DocID;
+                ViewState.SetItemDirty("DocID", true);
             }
             base.OnInit(e);
         }
