@@ -66,7 +66,7 @@ namespace TelneRa.UI
                     if (string.IsNullOrEmpty(mobile_url))
                         RadAjaxManager1.Alert("服务器没有配置移动OA程序的地址，打开链接失败！\r\n请联系管理员添加AppSetting节点下的MobilePath节点。");
                     else
-                        DBHelper.GetWorkSession(_client_user.User_ID);
+                        RadAjaxManager1.ResponseScripts.Add("window.open('" + HttpUtility.JavaScriptStringEncode(mobile_url + "?session_id=" + DBHelper.GetWorkSession(_client_user.User_ID)) + "');");
                     break;
                 case "Edit_1": //更细主题
                     SaveUserThemes(_args[1], hid_identity.Value);
