@@ -101,7 +101,9 @@ namespace TelneRa.UI.hr.attendance
 
             //同部门 or  本部门非管理员
             //同一公司( 全局变色 )
-            if (this.CurrentUser.Role.Code.Equals("aaai@bjos@r004") ||
+            if (this.CurrentUser.Role.Code.Equals("aaai@bjos@r001") ||
+                this.CurrentUser.Role.Code.Equals("aaai@bjos@r002") ||
+                this.CurrentUser.Role.Code.Equals("aaai@bjos@r004") ||
                 this.CurrentUser.Role.Code.Equals("aaai@bjos@r005"))
             {
                 //总经理否决事项
