@@ -33,6 +33,10 @@ namespace TelneRa.Tests
             page = client.Get("cms/blog/blog_entity_edit.aspx?key=" + id);
             Assert.Matches(@"name=""lbx_reader\$c"" value=""0""[^>]*checked", page.Html);
             Assert.DoesNotMatch(@"name=""tree_dept\$c""[^>]*checked", page.Html);
+            // the readers action renders the lists again with the blog's stored readers and roles
+            page = client.Ajax(page, "Reader_Severalize_" + id, new Dictionary<string, string> { { "lbx_reader$c", "" }, { "lbx_role$c", "" } });
+            Assert.Matches(@"name=""lbx_reader\$c"" value=""0""[^>]*checked", page.Html);
+            Assert.Matches(@"name=""lbx_role\$c"" value=""0""[^>]*checked", page.Html);
         }
 
         [Fact]

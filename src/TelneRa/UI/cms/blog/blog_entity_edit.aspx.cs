@@ -154,11 +154,11 @@ namespace TelneRa.UI.cms.blog
             }
             else
             {
-                switch (e.Argument)
+                switch (key_arr[0] + "_" + key_arr[1])
                 {
                     case "Reader_Severalize"://权限
                         string[] clientids = (e.Argument ?? "").Split('-');
-                        var blog = TelneRa.Service.Blog_EntityService.GetBlog_Entity(key_arr[1]);
+                        var blog = TelneRa.Service.Blog_EntityService.GetBlog_Entity(key_arr[2]);
                         //绑定授权
                         lbx_reader.RenderListBoxItem((new TelneRa.Service.AdminUserService()).GetAdminUserList(false), loged_user, blog.Blog_EntityReadAuthorized.Select(t => t.AdminUser_UniqueID).ToArray(), "DisplayName", "UniqueID");
                         lbx_role.RenderListBoxItem((new TelneRa.Service.AdminRoleService()).GetAdminRoleList(false, false), loged_user, blog.Blog_EntityReadAuthorized.Select(t => t.AdminRole_UniqueID).ToArray(), "DisplayName", "UniqueID");
