@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Xunit;
 
@@ -37,6 +38,13 @@ namespace TelneRa.Tests
             page = client.Ajax(page, "Reader_Severalize_" + id, new Dictionary<string, string> { { "lbx_reader$c", "" }, { "lbx_role$c", "" } });
             Assert.Matches(@"name=""lbx_reader\$c"" value=""0""[^>]*checked", page.Html);
             Assert.Matches(@"name=""lbx_role\$c"" value=""0""[^>]*checked", page.Html);
+            // a draft saved again keeps the creation time of its first save
+            string draft = Guid.NewGuid().ToString();
+            page = client.Get("cms/blog/blog_entity_edit.aspx");
+            client.Ajax(page, "Temp_" + draft + "_|", new Dictionary<string, string> { { page.FieldName("txt_title"), title } });
+            SiteClient.Scalar("update blog_entity set createtime = '2001-02-03' where uniqueid = @id and blog_entitystate = 'Temp'", ("id", draft));
+            client.Ajax(page, "Temp_" + draft + "_|", new Dictionary<string, string> { { page.FieldName("txt_title"), renamed } });
+            Assert.Equal(new DateTime(2001, 2, 3), SiteClient.Scalar("select createtime from blog_entity where uniqueid = @id and title = @t", ("id", draft), ("t", renamed)));
         }
 
         [Fact]

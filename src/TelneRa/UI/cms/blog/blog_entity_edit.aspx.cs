@@ -175,12 +175,12 @@ namespace TelneRa.UI.cms.blog
                         break;
                     default:
                         string[] arg_arr = (e.Argument ?? "").Split('|');
+                        var blog_buffer = TelneRa.Service.Blog_EntityService.GetBlog_Entity(t => t.UniqueID == key_arr[1]).FirstOrDefault();
                         //删除草稿状态数据
                         var buffer = TelneRa.Service.Blog_EntityService.GetBlog_Entity(t => t.UniqueID == key_arr[1]);
                         if (buffer != null)
                             TelneRa.Service.Blog_EntityService.DeleteImmediately(TelneRa.Service.Blog_EntityService.GetBlog_Entity(t => t.UniqueID == key_arr[1]).FirstOrDefault());
                         //添加草稿数据
-                        var blog_buffer = TelneRa.Service.Blog_EntityService.GetBlog_Entity(t => t.UniqueID == key_arr[1]).FirstOrDefault();
                         Blog_Entity blogentity = new Blog_Entity();
                         blogentity.UniqueID = key_arr[1];
                         blogentity.Channel_UniqueID = cbb_channel.SelectedValue;
