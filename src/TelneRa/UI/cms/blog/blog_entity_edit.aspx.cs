@@ -154,11 +154,11 @@ namespace TelneRa.UI.cms.blog
             }
             else
             {
-                switch (e.Argument)
+                switch (key_arr[0] + "_" + key_arr[1])
                 {
                     case "Reader_Severalize"://权限
                         string[] clientids = (e.Argument ?? "").Split('-');
-                        var blog = TelneRa.Service.Blog_EntityService.GetBlog_Entity(key_arr[1]);
+                        var blog = TelneRa.Service.Blog_EntityService.GetBlog_Entity(key_arr[2]);
                         //绑定授权
                         lbx_reader.RenderListBoxItem((new TelneRa.Service.AdminUserService()).GetAdminUserList(false), loged_user, blog.Blog_EntityReadAuthorized.Select(t => t.AdminUser_UniqueID).ToArray(), "DisplayName", "UniqueID");
                         lbx_role.RenderListBoxItem((new TelneRa.Service.AdminRoleService()).GetAdminRoleList(false, false), loged_user, blog.Blog_EntityReadAuthorized.Select(t => t.AdminRole_UniqueID).ToArray(), "DisplayName", "UniqueID");
@@ -175,12 +175,12 @@ namespace TelneRa.UI.cms.blog
                         break;
                     default:
                         string[] arg_arr = (e.Argument ?? "").Split('|');
+                        var blog_buffer = TelneRa.Service.Blog_EntityService.GetBlog_Entity(t => t.UniqueID == key_arr[1]).FirstOrDefault();
                         //删除草稿状态数据
                         var buffer = TelneRa.Service.Blog_EntityService.GetBlog_Entity(t => t.UniqueID == key_arr[1]);
                         if (buffer != null)
                             TelneRa.Service.Blog_EntityService.DeleteImmediately(TelneRa.Service.Blog_EntityService.GetBlog_Entity(t => t.UniqueID == key_arr[1]).FirstOrDefault());
                         //添加草稿数据
-                        var blog_buffer = TelneRa.Service.Blog_EntityService.GetBlog_Entity(t => t.UniqueID == key_arr[1]).FirstOrDefault();
                         Blog_Entity blogentity = new Blog_Entity();
                         blogentity.UniqueID = key_arr[1];
                         blogentity.Channel_UniqueID = cbb_channel.SelectedValue;
