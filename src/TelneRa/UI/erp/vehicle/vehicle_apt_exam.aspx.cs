@@ -123,7 +123,7 @@ namespace TelneRa.UI.erp.vehicle
                     ene.strActionCommand = "OK";
                     ene.Action_STEP = str_step;
                     ent.Action_STEP = ene;
-                    ent.strEXPRESSION = "mySelfApply==false&&changeMode==false&&assignCar==true&&staffId=userCode && processByOwnerDepartment==processByCurrentUser";
+                    ent.strEXPRESSION = "mySelfApply==false&&changeMode==false&&assignCar==true&&staffId==userCode && processByOwnerDepartment==processByCurrentUser";
                     Object objTask = new Object();
                     String strRetInfoIn = "";
                     String strRetInfoOut = "";
