@@ -203,6 +203,19 @@ namespace TelneRa.Tests
             Assert.Contains("邮件已发送", admin.Ajax(draft, "Create_0_", SiteClient.Fields("ids", wangwu)).Html);
             Assert.True(Arrived(subject));
             Assert.Null(SiteClient.Scalar("select uniqueid from webmail_mail where subject = @s and folder = 'drafts'", ("s", subject)));
+
+            // two attachments of the document library, as the page's files list hands them on ("id;id;")
+            string files = "";
+            foreach (string name in new[] { "a.txt", "b.txt" })
+            {
+                string title = SiteClient.Unique("attach") + name;
+                admin.PostFile(admin.Get("document/attach_upload.aspx"), "syn_load", title, System.Text.Encoding.UTF8.GetBytes(name), "btn_save");
+                files += SiteClient.Scalar("select uniqueid::text from sys_attachment where title = @t", ("t", title)) + ";";
+            }
+            subject = SiteClient.Unique("attachs");
+            Assert.Contains("邮件已发送", admin.Ajax(admin.Get(Dir + "dialog/webmail_edit.aspx"), "Create_0_" + files, SiteClient.Fields("ids", wangwu, "txt_title", subject)).Html);
+            Assert.True(Arrived(subject));
+            Assert.Equal(true, SiteClient.Scalar("select has_attach from webmail_mail where subject = @s and folder = 'inbox'", ("s", subject)));
         }
 
         [Fact]

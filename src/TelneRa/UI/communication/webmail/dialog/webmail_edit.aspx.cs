@@ -149,9 +149,9 @@ namespace TelneRa.UI.communication.webmail.dialog
 								new XElement("ccs", Request["ccids"]),
                                 new XElement("bccs", Request["bccids"]),
 								new XElement("tos", Request["ids"]),
-								new XElement("attachs", (files[files.Length - 1] == string.Empty) ?
+								new XElement("attachs", string.Join(";", (files[files.Length - 1] == string.Empty) ?
 								                        	files.Where((file, index) => index < files.Length - 1) :
-								                        	files),
+								                        	files)),
 								new XElement("important", chk_improtant.Checked),
 								new XElement("address", cbb_address.SelectedItem.Text),
 								new XElement("smtp", ((MailAddressItem[])cbb_address.SelectedValue.Assert(cbb_address.SelectedValue, v => !string.IsNullOrEmpty(v), v => (MailAddressItem[])v.JsonToObject(typeof(MailAddressItem[])))).First().Smtp()))
