@@ -9,7 +9,7 @@ namespace TelneRa.Tests
         static readonly byte[] Png = System.Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAIAAACQd1PeAAAADElEQVR4nGP4z8AAAAMBAQDJ/pLvAAAAAElFTkSuQmCC");
 
         [Fact]
-        public void FileExplorerAddsAndRenamesFolders()
+        public void FileExplorerAddsRenamesAndDeletes()
         {
             var client = SiteClient.SignedIn();
             string name = SiteClient.Unique("目录");
@@ -20,6 +20,20 @@ namespace TelneRa.Tests
             page = client.Post(page, new Dictionary<string, string> { { page.FieldName("hid_edit"), name } }, "toolbar", "edit_folder");
             object id = SiteClient.Scalar("select id from sys_attachment where title = @t", ("t", name));
             Assert.Matches("&#39;\\d+(:\\d+)+&#39;\\)\" data-value=\"" + id + "\"", page.Html);   // nested: its node path has a parent
+            // a file of the first folder, ticked in the list (the list's ids are the rows' ID column) and deleted
+            string file = SiteClient.Unique("文件") + ".txt";
+            object fileId = SiteClient.Scalar("insert into sys_attachment (parentid, restype, kind, title, extension, status, isentityfile) select min(id), '0', 'file', @t, 'txt', 'SUCCESS', 0 from sys_attachment where parentid = 0 and isentityfile = 0 returning id", ("t", file));
+            page = client.Get("document/dialog/file_explorer.aspx");
+            Assert.Contains(file, page.Html);
+            page = client.Post(page, new Dictionary<string, string> { { page.FieldName("hid_uids"), "," + fileId } }, "toolbar", "dele_file");
+            Assert.Equal(0L, SiteClient.Scalar("select count(*) from sys_attachment where id = @id", ("id", fileId)));
+            Assert.DoesNotContain(file, page.Html);
+            // the renamed folder, empty, selected and deleted: it leaves the tree
+            page = client.Get("document/dialog/file_explorer.aspx");
+            page = client.Post(page, null, "tree_folder", System.Text.RegularExpressions.Regex.Match(page.Html, "&#39;([\\d:]+)&#39;\\)\" data-value=\"" + id + "\"").Groups[1].Value);
+            page = client.Post(page, null, "toolbar", "dele_folder");
+            Assert.Equal("DELETED", SiteClient.Scalar("select status from sys_attachment where id = @id", ("id", id)));
+            Assert.DoesNotContain(name, page.Html);
         }
 
         [Fact]

@@ -82,7 +82,7 @@ namespace TelneRa.UI.document.dialog
                             {
                                 if (string.IsNullOrWhiteSpace(ids[i]))
                                     continue;
-                                bll.Delete(new Guid(ids[i]));
+                                bll.Delete(bll.GetAttachment(int.Parse(ids[i])).UniqueID);
                             }
                             this.bll.Save();
                             this.RefreshAll(null, AttachmentColName.CreationDate, true);//刷新tree，列表

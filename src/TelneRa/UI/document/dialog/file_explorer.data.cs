@@ -14,9 +14,9 @@ namespace TelneRa.UI.document.dialog
 
         /// <summary>重命名文件夹的新名称</summary>
         protected global::System.Web.UI.WebControls.HiddenField hid_edit;
-        /// <summary>选中的文件（UniqueID，逗号分隔）</summary>
+        /// <summary>选中的文件（ID，逗号分隔）</summary>
         protected global::System.Web.UI.WebControls.HiddenField hid_uids;
-        /// <summary>当前文件（UniqueID）</summary>
+        /// <summary>当前文件（ID）</summary>
         protected global::System.Web.UI.WebControls.HiddenField hid_uid;
 
         /// <summary>请求的用户取自会话中登录的用户（Page_Init 由 Profile 读出用户名）</summary>
